@@ -1,0 +1,144 @@
+using System.Net.NetworkInformation;
+using System.Threading;
+using System.Windows.Forms;
+using ListViewGroupCollapse;
+using System.Diagnostics.Eventing.Reader;
+using Singletons;
+
+
+namespace WHDownloader
+{
+    public partial class MainForm : Form
+    {
+        /// <summary>
+        /// This and RefreshSupplementList both run RefreshDownloadList, so both lists are refreshed
+        /// by the same routine.
+        /// </summary>
+        private void RefreshPatchList() => RefreshDownloadList();
+        private void RefreshSupplementList() => RefreshDownloadList();
+        /// <summary>
+        /// Same effect as ReloadLists; both call LoadAllLists.
+        /// </summary>
+        private void ReloadAllLists() => LoadAllLists();
+        private void InitializeLayout() => LayoutHelper.Run(this);
+        /// <summary>
+        /// The Expand, Collapse and Toggle wrappers call UpdateColumnDisplay, AlignColumnHeaders
+        /// and CollectGroupRows. Behaviour follows those helpers, not the wrapper names. Many
+        /// wrappers share one target, so changing a helper changes every action bound to it.
+        /// </summary>
+        private void ExpandPatchGroups() => UpdateColumnDisplay(MainList);
+        private void CollapsePatchGroups() => AlignColumnHeaders(MainList);
+        private void TogglePatchGroups() => CollectGroupRows(MainList);
+        private void ExpandDownloadGroups() => UpdateColumnDisplay(UpsDown);
+        private void CollapseDownloadGroups() => AlignColumnHeaders(UpsDown);
+        private void RefreshDownloadGroups() => FitListColumns(UpsDown);
+        private void ExpandAllPatches() => UpdateColumnDisplay(MainList);
+        private void CollapseAllPatches() => AlignColumnHeaders(MainList);
+        private void ToggleAllPatches() => CollectGroupRows(MainList);
+        private void ExpandDownloadItems() => UpdateColumnDisplay(UpsDown);
+        private void CollapseDownloadItems() => AlignColumnHeaders(UpsDown);
+        private void RefreshDownloadItems() => FitListColumns(UpsDown);
+
+        private void ShowDownloadMenu()
+        {
+            // Each menu and dialog wrapper passes its own IntConstants key to the helper it calls.
+            string result = MessageHelper.Run(this, UpsDown, IntConstants.Get(16308));
+        }
+
+        private void CollapseDownloadView() => AlignColumnHeaders(UpsDown);
+        private void RefreshDownloadView() => FitListColumns(UpsDown);
+
+        private void ShowDownloadContext()
+        {
+            string result = DialogHelper.Run(this, UpsDown, IntConstants.Get(16312));
+        }
+
+        /// <summary>
+        /// Reset wrappers call AutoResizeColumns and Refresh wrappers call FitListColumns. These
+        /// are separate helpers, even where the wrapper names read alike.
+        /// </summary>
+        private void ResetDownloadGroups() => AutoResizeColumns(UpsDown);
+        /// <summary>
+        /// ComboBoxFiller.Apply receives the result of SingletonHolder102.Apply, not loadLists
+        /// directly.
+        /// </summary>
+        private void ShowLoadListsInfo() => ComboBoxFiller.Apply(SingletonHolder102.Apply(loadLists));
+
+        private void ShowDownloadDetails()
+        {
+            string result = DialogHelper.Run(this, UpsDown, IntConstants.Get(16316));
+        }
+
+        private void ResetDownloadView() => AutoResizeColumns(UpsDown);
+
+        private void ShowSupplementMenu()
+        {
+            string result = MessageHelper.Run(this, UpsSup, IntConstants.Get(16320));
+        }
+
+        private void CollapseSupplementView() => AlignColumnHeaders(UpsSup);
+
+        private void ShowSupplementDetails()
+        {
+            string result = DialogHelper.Run(this, UpsSup, IntConstants.Get(16324));
+        }
+
+        private void ResetSupplementGroups() => AutoResizeColumns(UpsSup);
+        private void CollapsePatchView() => AlignColumnHeaders(MainList);
+        private void CollapseDownloadGroupsAll() => AlignColumnHeaders(UpsDown);
+        private void RefreshDownloadGroupsAll() => FitListColumns(UpsDown);
+        private void CollapseSupplementGroups() => AlignColumnHeaders(UpsSup);
+        private void RefreshSupplementGroups() => FitListColumns(UpsSup);
+        private void ExpandPatchView() => UpdateColumnDisplay(MainList);
+        private void ExpandDownloadView() => UpdateColumnDisplay(UpsDown);
+        private void ExpandSupplementView() => UpdateColumnDisplay(UpsSup);
+        private void ResetPatchGroups() => AutoResizeColumns(MainList);
+        private void ShowAboutBox() => AboutDialog.Run(this);
+        private void ReloadLists() => LoadAllLists();
+        /// <summary>
+        /// Whatever state is passed, ThreadLauncher is always given Sseded as the ThreadStart.
+        /// </summary>
+        private void StartBackgroundWork(object state) => ThreadLauncher.Run(new ThreadStart(Sseded));
+        private void ShowOptions() => SingletonHolder27.Run(this);
+        private void ResetPatchView() => AutoResizeColumns(MainList);
+        private void ShowHelp() => HelpDialog.Run(this);
+        private void ShowLogWindow() => LogDialog.Run(this);
+        private void ShowUpdateHistory() => HistoryDialog.Run(this);
+        private void InitializeDownloads() => CheckForUpdates();
+        private void ShowUpdateList() => SingletonHolder25.Run(this, UpsList);
+        private void CollapseUpdateList() => AlignColumnHeaders(UpsList);
+        private void ExpandDownloadFolders() => UpdateColumnDisplay(UpsDown);
+        private void ResetDownloadFolders() => AutoResizeColumns(UpsDown);
+        private void RefreshDownloadFolders() => FitListColumns(UpsDown);
+        private void ExpandSupplementFolders() => UpdateColumnDisplay(UpsSup);
+        private void ResetSupplementFolders() => AutoResizeColumns(UpsSup);
+        private void RefreshSupplementFolders() => FitListColumns(UpsSup);
+        private void ExpandDownloadTree() => UpdateColumnDisplay(UpsDown);
+        private void ResetDownloadTree() => AutoResizeColumns(UpsDown);
+        private void RefreshDownloadTree() => FitListColumns(UpsDown);
+        private void ExpandSupplementTree() => UpdateColumnDisplay(UpsSup);
+        private void ResetSupplementTree() => AutoResizeColumns(UpsSup);
+        private void RefreshSupplementTree() => FitListColumns(UpsSup);
+        private void ShowStartupMessage() => DisplayStartupNotice();
+
+
+        /// <summary>
+        /// Plain holder with no validation. Website and Link stay null until assigned, so readers
+        /// must allow for null.
+        /// </summary>
+        public class UpdateLists
+        {
+            public string Website { get; set; }
+            public string Link { get; set; }
+        }
+
+
+        /// <summary>
+        /// ssitem stays null until assigned.
+        /// </summary>
+        public class CloneUpdates
+        {
+            public string ssitem { get; set; }     
+        }
+    }
+}

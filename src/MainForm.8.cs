@@ -1,0 +1,172 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Singletons;
+
+namespace WHDownloader
+{
+    public partial class MainForm : Form
+    {
+        /// <summary>
+        /// Refreshes the update lists and status controls, and fills loadLists when both lists are
+        /// empty.
+        /// </summary>
+        private void RunStartupTasks()
+        {
+            try
+            {
+                worktext.Text = ResourceLookup.GetString(18966);
+                UpsDown.Groups[0].Header = ResourceLookup.GetString(9224) + UpsDown.Items.Count + ResourceLookup.GetString(433);
+                // Failures in these view refreshes are ignored so the counts and status below are
+                // still updated.
+                try
+                {
+                    Invoke(new Action(ShowDownloadMenu));
+                    Invoke(new Action(CollapseDownloadView));
+                    Invoke(new Action(RefreshDownloadView));
+                }
+                catch { }
+                // Value goes to 0 before Maximum returns to 100, so Value stays in range after
+                // ProcessSupItems set Maximum to the checked count.
+                pb.Value = 0;
+                pb.Visible = false;
+                pb.Maximum = 100;
+                info.Visible = false;
+                tabLayout.Visible = false;
+                seperator.Visible = false;
+                btnWork.Visible = false;
+                tabPage1.Text = ResourceLookup.GetString(7504) + MainList.Items.Count + ResourceLookup.GetString(433);
+                tabPage2.Text = ResourceLookup.GetString(7529) + UpsDown.Items.Count + ResourceLookup.GetString(433);
+                tabPage3.Text = ResourceLookup.GetString(18906) + UpsSup.Items.Count + ResourceLookup.GetString(433);
+                DeleteDirectoryRecursive(DLocation.Text + ResourceLookup.GetString(6038));
+                UpsDown.Visible = true;
+                if (UpsDown.Items.Count == 0)
+                {
+                    btnWork.Visible = true;
+                    seperator.Visible = true;
+                    worktext.Text = ResourceLookup.GetString(19007);
+                    Invoke(new Action(ShowDownloadContext));
+                    Invoke(new Action(ResetDownloadGroups));
+                    if (MainList.Items.Count == 0)
+                    {
+                        Invoke(new Action(ShowLoadListsInfo));
+                        try
+                        {
+                            // A missing folder throws here; the catch below leaves loadLists as it
+                            // was.
+                            foreach (string path in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory + ResourceLookup.GetString(12384), ResourceLookup.GetString(12407), SearchOption.AllDirectories))
+                            {
+                                string item = Path.GetFileNameWithoutExtension(path);
+                                // Files searched in all subfolders can share a name, and each name
+                                // is listed only once.
+                                if (!loadLists.Items.Contains(item))
+                                {
+                                    loadLists.Items.AddRange(new string[] { item });
+                                }
+                            }
+                        }
+                        catch { }
+
+                        Application.DoEvents();
+                    }
+                }
+                if (UpsDown.Items.Count > 0)
+                {
+                    btnWork.Visible = true;
+                    seperator.Visible = true;
+                    worktext.Text = ResourceLookup.GetString(19054);
+                    Invoke(new Action(ShowDownloadDetails));
+                    Invoke(new Action(ResetDownloadView));
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+            }
+        }
+
+        private void ProcessSupItems()
+        {
+            // Does nothing if the folder already exists.
+            Directory.CreateDirectory(Path.Combine(Application.StartupPath, ResourceLookup.GetString(554)));
+            try
+            {
+                // Value rises by one per checked item, so the bar reaches Maximum when the loop
+                // ends; with nothing checked Maximum is 0 and the loop never runs.
+                pb.Maximum = UpsSup.CheckedItems.Count;
+                int my_counter = 1;
+
+                int allcount = UpsSup.CheckedItems.Count;
+                UpsSup.BeginUpdate();
+                foreach (ListViewItem itm in UpsSup.CheckedItems)
+                {
+                    // The counter starts at 1, so with three checked items the text runs 1 of 3, 2
+                    // of 3, 3 of 3.
+                    worktext.Text = ResourceLookup.GetString(18931) + my_counter + ResourceLookup.GetString(6282) + allcount + ResourceLookup.GetString(6285) + itm.Name + ResourceLookup.GetString(9640);
+
+                    try
+                    {
+                        // Any failure here, including a row with fewer than nine subitems, is
+                        // swallowed, so the row is removed from the list even when its file is
+                        // still on disk.
+                        File.Delete(itm.SubItems[8].Text);
+                    }
+                    catch { }
+                    itm.Remove();
+                    pb.Value += 1;
+                    my_counter += 1;
+                    // Lets the window repaint the status text and progress bar between deletions.
+                    Application.DoEvents();
+                }
+                UpsSup.EndUpdate();
+                // Refreshes the tab counts and group header after the removals.
+                UpdateUiState();
+            }
+            catch (Exception ex)
+            {
+                DialogResult e = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+
+            }
+        }
+
+        private void UpdateUiState()
+        {
+            try
+            {
+                worktext.Text = ResourceLookup.GetString(19109);
+                UpsSup.Groups[0].Header = ResourceLookup.GetString(9224) + UpsSup.Items.Count + ResourceLookup.GetString(433);
+                Invoke(new Action(ShowSupplementMenu));
+                Invoke(new Action(CollapseSupplementView));
+                pb.Value = 0;
+                pb.Visible = false;
+                pb.Maximum = 100;
+                info.Visible = false;
+                tabLayout.Visible = false;
+                btnWork.Visible = false;
+                seperator.Visible = false;
+                tabPage1.Text = ResourceLookup.GetString(7504) + MainList.Items.Count + ResourceLookup.GetString(433);
+                tabPage2.Text = ResourceLookup.GetString(7529) + UpsDown.Items.Count + ResourceLookup.GetString(433);
+                tabPage3.Text = ResourceLookup.GetString(18906) + UpsSup.Items.Count + ResourceLookup.GetString(433);
+                if (UpsSup.Items.Count == 0)
+                {
+                    btnWork.Visible = true;
+                    seperator.Visible = true;
+                    worktext.Text = ResourceLookup.GetString(19150);
+                    Invoke(new Action(ShowSupplementDetails));
+                    Invoke(new Action(ResetSupplementGroups));
+                }
+                DeleteDirectoryRecursive(DLocation.Text + ResourceLookup.GetString(6068));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+            }
+        }
+
+        private void OnTabChanged(object sender, TabControlEventArgs e)
+        {
+            // Remembers the selected tab.
+            selectedPage = tabLayout.SelectedTab;
+        }
+    }
+}

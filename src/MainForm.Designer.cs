@@ -1,0 +1,116 @@
+using System.Drawing;
+using System.IO;
+using System;
+using System.Windows.Forms;
+
+namespace WHDownloader
+{
+	public partial class MainForm : System.Windows.Forms.Form
+	{
+		public void FinishLoad()
+		{
+			try {
+				this.Invoke(new Action(InitializeLayout));
+				if (MainList.Groups.Count > 0 && UpsDown.Groups.Count == 0) {
+					this.tabLayout.SelectTab(this.tabPage1);
+					TabP = "Downloads";
+					busy = false;
+					expand = false;
+					info.Visible = false;
+					this.selectButton.Visible = false;
+					this.tabLayout.Visible = false;
+					this.btnWork.Visible = false;
+					this.seperator.Visible = false;
+					this.btnWork.Text = "Export";
+					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.export16;
+					this.worktext.Text = "Finish Loading...";
+					this.Invoke(new Action(ExpandPatchGroups));
+					this.Invoke(new Action(CollapsePatchGroups));
+					this.Invoke(new Action(TogglePatchGroups));
+					this.MainList.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
+				} else if (UpsDown.Groups.Count > 0 && MainList.Groups.Count == 0) {
+					this.tabLayout.SelectTab(this.tabPage2);
+					TabP = "UpLoads";
+					busy = false;
+					expand = false;
+					info.Visible = false;
+					this.selectButton.Visible = false;
+					this.tabLayout.Visible = false;
+					this.btnWork.Visible = false;
+					this.seperator.Visible = false;
+					this.btnWork.Text = "Download";
+					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.download16;
+					this.worktext.Text = "Loading Finished";
+					this.Invoke(new Action(ExpandDownloadGroups));
+					this.Invoke(new Action(CollapseDownloadGroups));
+					this.Invoke(new Action(RefreshDownloadGroups));
+					this.UpsDown.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
+				} else if (UpsDown.Groups.Count > 0 && MainList.Groups.Count > 0) {
+					this.tabLayout.SelectTab(this.tabPage1);
+					TabP = "Downloads";
+					busy = false;
+					expand = false;
+					info.Visible = false;
+					this.selectButton.Visible = false;
+					this.tabLayout.Visible = false;
+					this.btnWork.Visible = false;
+					this.seperator.Visible = false;
+					this.btnWork.Text = "Export";
+					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.export16;
+					this.worktext.Text = "Finish Loading...";
+					this.Invoke(new Action(ExpandAllPatches));
+					this.Invoke(new Action(CollapseAllPatches));
+					this.Invoke(new Action(ToggleAllPatches));
+					this.Invoke(new Action(ExpandDownloadItems));
+					this.Invoke(new Action(CollapseDownloadItems));
+					this.Invoke(new Action(RefreshDownloadItems));
+					this.MainList.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
+					this.UpsDown.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
+				} else {
+					this.tabLayout.SelectTab(this.tabPage1);
+					TabP = "Downloads";
+					busy = false;
+					expand = false;
+					info.Visible = false;
+					this.selectButton.Visible = false;
+					this.tabLayout.Visible = false;
+					this.btnWork.Visible = false;
+					this.seperator.Visible = false;
+					this.btnWork.Text = "Export";
+					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.export16;
+					this.worktext.Text = "No Items Found";
+					this.MainList.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
+				}
+				this.tabPage1.Text = string.Format("{0} ({1})", "Downloads", this.MainList.Groups.Count);
+				this.tabPage2.Text = string.Format("{0} ({1})", "UpLoads", this.UpsDown.Groups.Count);
+				this.tabPage3.Text = string.Format("{0} ({1})", "PreExisting", this.UpsSupList.Groups.Count);
+			} catch {
+			}
+		}
+		private void UpdateProgress()
+		{
+			Directory.CreateDirectory("Temp");
+
+			try {
+				ProgressBar.Maximum = UpsDown.Items.Count;
+				int i = 0;
+				int j = UpsDown.Items.Count;
+				UpsDown.BeginUpdate();
+				foreach (ListViewItem item in UpsDown.Items) {
+					worktext.Text = string.Format("{0}: {1}-{2} {3}...", "Checked", i, j, item.Text);
+					try {
+						File.Delete(item.SubItems[1].Text);
+					} catch { }
+					item.Remove();
+					ProgressBar.Value += 1;
+					i += 1;
+					Application.DoEvents();
+				}
+				UpsDown.EndUpdate();
+				RunStartupTasks();
+			} catch (Exception ex) {
+				MessageBox.Show(this, ex.Message, "Error");
+			}
+		}
+	}
+}

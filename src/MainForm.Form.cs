@@ -1,0 +1,94 @@
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+
+namespace WHDownloader
+{
+	public partial class MainForm : Form
+	{
+		private void SyncCheckStates()
+		{
+			// CreateDirectory does nothing when Extract already exists, so repeated calls are
+			// harmless.
+			Directory.CreateDirectory("Extract");
+			// Only the list on the active tab is inverted; any other TabP value changes no list.
+			if (TabP == "Upload")
+			{
+				for (int i = 0; i < MainList.Items.Count; i++)
+				{
+					if (MainList.Items[i].Checked)
+					{
+						MainList.Items[i].Checked = false;
+					}
+					else if (!MainList.Items[i].Checked)
+					{
+						MainList.Items[i].Checked = true;
+					}
+				}
+			}
+			else if (TabP == "Download")
+			{
+				for (int i = 0; i < UpsDown.Items.Count; i++)
+				{
+					if (UpsDown.Items[i].Checked)
+					{
+						UpsDown.Items[i].Checked = false;
+					}
+					else if (!UpsDown.Items[i].Checked)
+					{
+						UpsDown.Items[i].Checked = true;
+					}
+				}
+			}
+			else if (TabP == "Supervision")
+			{
+				for (int i = 0; i < UpsSupList.Items.Count; i++)
+				{
+					if (UpsSupList.Items[i].Checked)
+					{
+						UpsSupList.Items[i].Checked = false;
+					}
+					else if (!UpsSupList.Items[i].Checked)
+					{
+						UpsSupList.Items[i].Checked = true;
+					}
+				}
+			}
+			else if (TabP == "List")
+			{
+				for (int i = 0; i < UpsList.Items.Count; i++)
+				{
+					if (UpsList.Items[i].Checked)
+					{
+						UpsList.Items[i].Checked = false;
+					}
+					else if (!UpsList.Items[i].Checked)
+					{
+						UpsList.Items[i].Checked = true;
+					}
+				}
+			}
+		}
+
+		public void ExtractFiles(string zz, string source, string ex, string destination)
+		{
+			try
+			{
+				// Quoting keeps an archiver path with spaces as one program name.
+				string fileName = "\"" + zz + "\"";
+				string[] arguments = new string[5];
+				// Source and destination are quoted, giving e.g. x -y "a.cab" -aoa -o"Extract",
+				// with no space after -o.
+				arguments[0] = "x -y \"";
+				arguments[1] = source;
+				arguments[2] = "\" -aoa -o\"";
+				arguments[3] = destination;
+				arguments[4] = "\"";
+				RunProcess(fileName, string.Concat(arguments), true, ProcessWindowStyle.Hidden);
+			}
+			catch
+			{
+			}
+		}
+	}
+}

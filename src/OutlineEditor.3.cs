@@ -1,0 +1,437 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace WHDownloader
+{
+    public sealed partial class OutlineEditor : Form
+    {
+        /// <summary>
+        /// These imports map kernel32 SetProcessWorkingSetSize and psapi EmptyWorkingSet to the
+        /// names used here.
+        /// </summary>
+        [DllImport("kernel32.dll", EntryPoint = "SetProcessWorkingSetSize")]
+        public static extern bool SortSolution(IntPtr p0, int p1, int p2);
+
+        [DllImport("psapi.dll", EntryPoint = "EmptyWorkingSet")]
+        public static extern bool HideDialog(IntPtr p0);
+
+        /// <summary>
+        /// This maps shell32 SHChangeNotify. It shares its name with the import above and is told
+        /// apart only by its parameter types.
+        /// </summary>
+        [DllImport("shell32.dll", EntryPoint = "SHChangeNotify")]
+        private static extern void SortSolution(int p0, uint p1, IntPtr p2, IntPtr p3);
+
+        /// <summary>
+        /// Fills the list ey from the folder and sets which controls are enabled. Any exception is
+        /// shown in a message box instead of being thrown.
+        /// </summary>
+        public void ConnectResource()
+        {
+            try
+            {
+                ActivatorInvoker.SortSolution(this.ey, RegistryScope.SortSolution(18888));
+                // The folder path is rebuilt from the same parts at each use below, so all the
+                // checks look at one folder.
+                bool flag = (DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) == AssistantManager.SortSolution(12696);
+                if (!flag)
+                {
+                    string[] files = ActivitySerializer.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212)), RegistryScope.SortSolution(16235), (SearchOption)AssistantManager.SortSolution(12700));
+                    for (int i = AssistantManager.SortSolution(12704); i < files.Length; i += AssistantManager.SortSolution(12716))
+                    {
+                        string file = files[i];
+                        string text = StoreStack.SortSolution(file);
+                        // A file's text is added only when the check against the list's current
+                        // items returns false.
+                        bool flag2 = MenuItemInvoker.SortSolution(VectorDictionary.SortSolution(this.ey), text);
+                        if (!flag2)
+                        {
+                            ComboBox.ObjectCollection items = VectorDictionary.SortSolution(this.ey);
+                            // Each add passes a one-element array holding the text.
+                            string[] entries = new string[AssistantManager.SortSolution(12708)];
+                            entries[AssistantManager.SortSolution(12712)] = text;
+                            BitmapHelper.SortSolution(items, entries);
+                        }
+                    }
+                }
+                // The enabled states depend only on how many items the list holds once loading is
+                // done.
+                bool flag3 = BitmapContext.SortSolution(VectorDictionary.SortSolution(this.ey)) > AssistantManager.SortSolution(12720);
+                if (flag3)
+                {
+                    WindowSite.SortSolution(this.ey, AssistantManager.SortSolution(12736) != 0);
+                    WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12740) != 0);
+                    WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12744) != 0);
+                    DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(18980));
+                }
+                else
+                {
+                    // This list text and label text also appear at both checks below, so the same
+                    // empty state is set when the list has no items, when the folder check fails,
+                    // or when og fails.
+                    ActivatorInvoker.SortSolution(this.ey, RegistryScope.SortSolution(19031));
+                    DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(19074));
+                    WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12724) != 0);
+                    WindowSite.SortSolution(this.ey, AssistantManager.SortSolution(12728) != 0);
+                    WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12732) != 0);
+                }
+                // og is called only when the folder check passes. Otherwise a looked-up constant
+                // decides.
+                bool flag4 = DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212)))
+                    ? (og(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) == AssistantManager.SortSolution(12748)
+                    : AssistantManager.SortSolution(12752) != 0;
+                if (!flag4)
+                {
+                    ActivatorInvoker.SortSolution(this.ey, RegistryScope.SortSolution(19031));
+                    DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(19074));
+                }
+                bool flag5 = DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212)));
+                if (!flag5)
+                {
+                    ActivatorInvoker.SortSolution(this.ey, RegistryScope.SortSolution(19031));
+                    DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(19074));
+                }
+                this.HidePciture();
+                WindowSite.SortSolution(this.timerInstance, AssistantManager.SortSolution(12756) != 0);
+                PathFactory.SortSolution(this, this.ex);
+                this.ListAssistant();
+            }
+            catch (Exception exception)
+            {
+                DialogResult dialogResult = EmulatorConverter.SortSolution(this, EditorFactory.SortSolution(exception), RegistryScope.SortSolution(2821));
+            }
+        }
+
+        public void SplitGroup()
+        {
+            try
+            {
+                // Every exception in this sequence is dropped, so a step that fails leaves the
+                // earlier steps applied.
+                bool flag = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(this.fm)) > AssistantManager.SortSolution(12760) ? 1 : 0) == AssistantManager.SortSolution(12764);
+                if (!flag)
+                {
+                    ImageLoader.SortSolution(this.fm);
+                    PcitureManager.SortSolution(this.fm, AssistantManager.SortSolution(12768) != 0);
+                    WindowEventArgs.SortSolution(this.fm, AssistantManager.SortSolution(12772));
+                    PcitureManager.SortSolution(this.fm, AssistantManager.SortSolution(12776) != 0);
+                    EmulatorProvider.SortSolution(this.fm);
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Removes empty folders under path. Subfolders are handled first, so a folder that held
+        /// only empty subfolders is empty by the time its own check runs.
+        /// </summary>
+        private static void LoadPane(string path)
+        {
+            bool flag = NodeSerializer.SortSolution(path);
+            if (!flag)
+            {
+                try
+                {
+                    foreach (string text in PartitionHelper.SortSolution(path))
+                    {
+                        OutlineEditor.LoadPane(text);
+                    }
+                    // The inner catch lets one folder that can't be removed be skipped without
+                    // stopping the rest. The outer catch also covers a listing that fails part
+                    // way.
+                    IEnumerable<string> enumerable = AssistantSerializer.SortSolution(path);
+                    bool flag2 = enumerable.Any<string>();
+                    if (!flag2)
+                    {
+                        try
+                        {
+                            PcitureResolver.SortSolution(path);
+                        }
+                        catch
+                        {
+                        }
+                    }
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        public void ReduceResource()
+        {
+            // gz can be closed by either of its handlers, which both dispose it and set it to
+            // null.
+            NotifyIcon notifyIcon = OptionsTree.SortSolution();
+            ActivatorEventArgs.SortSolution(notifyIcon, MenuItemEditor.SortSolution());
+            SolutionTree.SortSolution(notifyIcon, AssistantManager.SortSolution(12780) != 0);
+            this.gz = notifyIcon;
+            ComponentOptions.SortSolution(this.gz, RegistryScope.SortSolution(20461));
+            FileScope.SortSolution(this.gz, new EventHandler(this.LoadPane));
+            DialogSet.SortSolution(this.gz, new EventHandler(this.SortSolution));
+            // These two handlers act on ha, so they are attached to whatever ha holds when this
+            // method runs.
+            FileScope.SortSolution(this.ha, new EventHandler(this.ToggleMenu));
+            DialogSet.SortSolution(this.ha, new EventHandler(this.ListActivator));
+        }
+
+        public void CleanPciture()
+        {
+            NotifyIcon notifyIcon = OptionsTree.SortSolution();
+            ActivatorEventArgs.SortSolution(notifyIcon, PackageEditor.SortSolution());
+            SolutionTree.SortSolution(notifyIcon, AssistantManager.SortSolution(12784) != 0);
+            this.ha = notifyIcon;
+            ComponentOptions.SortSolution(this.ha, RegistryScope.SortSolution(20484));
+            FileScope.SortSolution(this.ha, new EventHandler(this.ToggleMenu));
+            DialogSet.SortSolution(this.ha, new EventHandler(this.ListActivator));
+        }
+
+        /// <summary>
+        /// hb has only a handler that closes it. Unlike gz and ha, it isn't closed through the ia
+        /// check.
+        /// </summary>
+        public void ExtractCommand()
+        {
+            NotifyIcon notifyIcon = OptionsTree.SortSolution();
+            ActivatorEventArgs.SortSolution(notifyIcon, FunctionConverter.SortSolution());
+            SolutionTree.SortSolution(notifyIcon, AssistantManager.SortSolution(12788) != 0);
+            this.hb = notifyIcon;
+            ComponentOptions.SortSolution(this.hb, RegistryScope.SortSolution(20484));
+            DialogSet.SortSolution(this.hb, new EventHandler(this.HideDialog));
+        }
+
+        /// <summary>
+        /// Needs gz from ReduceResource first, since gz is used without a null check. The balloon
+        /// is shown only when global differs from the looked-up value. Otherwise only the title,
+        /// text and icon change.
+        /// </summary>
+        public void SortSolution(string title, string text, bool global)
+        {
+            CommandEventArgs.SortSolution(this.gz, title);
+            RegistrySettings.SortSolution(this.gz, text);
+            ConfigSerializer.SortSolution(this.gz, (ToolTipIcon)AssistantManager.SortSolution(12792));
+            bool flag = (global ? 1 : 0) != AssistantManager.SortSolution(12796);
+            if (flag)
+            {
+                VectorType.SortSolution(this.gz, AssistantManager.SortSolution(12800));
+            }
+        }
+
+        /// <summary>
+        /// Same rule for hb, which ExtractCommand creates.
+        /// </summary>
+        public void HideDialog(string title, string text, bool global)
+        {
+            CommandEventArgs.SortSolution(this.hb, title);
+            RegistrySettings.SortSolution(this.hb, text);
+            ConfigSerializer.SortSolution(this.hb, (ToolTipIcon)AssistantManager.SortSolution(12804));
+            bool flag = (global ? 1 : 0) != AssistantManager.SortSolution(12808);
+            if (flag)
+            {
+                VectorType.SortSolution(this.hb, AssistantManager.SortSolution(12812));
+            }
+        }
+
+        /// <summary>
+        /// Same rule for ha, which CleanPciture creates.
+        /// </summary>
+        public void ListActivator(string title, string text, bool global)
+        {
+            CommandEventArgs.SortSolution(this.ha, title);
+            RegistrySettings.SortSolution(this.ha, text);
+            ConfigSerializer.SortSolution(this.ha, (ToolTipIcon)AssistantManager.SortSolution(12816));
+            bool flag = (global ? 1 : 0) != AssistantManager.SortSolution(12820);
+            if (flag)
+            {
+                VectorType.SortSolution(this.ha, AssistantManager.SortSolution(12824));
+            }
+        }
+
+        public void SortSolution(object sender, EventArgs e)
+        {
+            try
+            {
+                // While ia is set the icon is kept. The icon is hidden and cleared before it is
+                // disposed, and the field is set to null so a second click finds nothing left to
+                // dispose.
+                bool flag = !this.ia;
+                if (flag)
+                {
+                    bool flag2 = this.gz != null;
+                    if (flag2)
+                    {
+                        SolutionTree.SortSolution(this.gz, AssistantManager.SortSolution(12828) != 0);
+                        ActivatorEventArgs.SortSolution(this.gz, null);
+                        PageContext.SortSolution(this.gz);
+                        this.gz = null;
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        public void HideDialog(object sender, EventArgs e)
+        {
+            try
+            {
+                // Unlike the other handlers, this one does not check ia.
+                bool flag = this.hb != null;
+                if (flag)
+                {
+                    SolutionTree.SortSolution(this.hb, AssistantManager.SortSolution(12832) != 0);
+                    ActivatorEventArgs.SortSolution(this.hb, null);
+                    PageContext.SortSolution(this.hb);
+                    this.hb = null;
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        public void ListActivator(object sender, EventArgs e)
+        {
+            try
+            {
+                bool flag = !this.ia;
+                if (flag)
+                {
+                    bool flag2 = this.ha != null;
+                    if (flag2)
+                    {
+                        SolutionTree.SortSolution(this.ha, AssistantManager.SortSolution(12836) != 0);
+                        ActivatorEventArgs.SortSolution(this.ha, null);
+                        PageContext.SortSolution(this.ha);
+                        this.ha = null;
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        public void LoadPane(object sender, EventArgs e)
+        {
+            try
+            {
+                bool flag = !this.ia;
+                if (flag)
+                {
+                    bool flag2 = this.gz != null;
+                    if (flag2)
+                    {
+                        SolutionTree.SortSolution(this.gz, AssistantManager.SortSolution(12840) != 0);
+                        ActivatorEventArgs.SortSolution(this.gz, null);
+                        PageContext.SortSolution(this.gz);
+                        this.gz = null;
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        public void ToggleMenu(object sender, EventArgs e)
+        {
+            try
+            {
+                bool flag = !this.ia;
+                if (flag)
+                {
+                    bool flag2 = this.ha != null;
+                    if (flag2)
+                    {
+                        SolutionTree.SortSolution(this.ha, AssistantManager.SortSolution(12844) != 0);
+                        ActivatorEventArgs.SortSolution(this.ha, null);
+                        PageContext.SortSolution(this.ha);
+                        this.ha = null;
+                    }
+                    // Each icon gets its own try, so a failure on hb still lets the process start
+                    // below.
+                    try
+                    {
+                        bool flag3 = this.hb != null;
+                        if (flag3)
+                        {
+                            SolutionTree.SortSolution(this.hb, AssistantManager.SortSolution(12848) != 0);
+                            ActivatorEventArgs.SortSolution(this.hb, null);
+                            PageContext.SortSolution(this.hb);
+                            this.hb = null;
+                        }
+                    }
+                    catch
+                    {
+                    }
+                    try
+                    {
+                        Process process = Toolbar.SortSolution(RegistryScope.SortSolution(8867));
+                        NetworkDesigner.HideDialog(this);
+                    }
+                    catch
+                    {
+                        // When the process can't be started, a new OutlineEditor is created only
+                        // to own the message box.
+                        OutlineEditor outlineEditor = new OutlineEditor();
+                        PartitionStack.SortSolution(outlineEditor, AssistantManager.SortSolution(12852) != 0);
+                        DialogResult dialogResult = EmulatorConverter.SortSolution(outlineEditor, RegistryScope.SortSolution(20515), RegistryScope.SortSolution(2821));
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        private void SplitDirectory()
+        {
+            this.SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            try
+            {
+                MemoryCollection.SortSolution();
+                // Any failure to download, split or parse the remote text is swallowed by the
+                // catch below, so the check simply ends with no notice.
+                string text = OutlineEditor.om(RegistryScope.SortSolution(20592));
+                // The local and remote version texts both lose every occurrence of the same
+                // looked-up string before being read as int. Only the digits left over are
+                // compared.
+                string text2 = OutlineStream.SortSolution(StubSet.SortSolution(), RegistryScope.SortSolution(2615), "");
+                string text3 = OutlineStream.SortSolution(this.SortSolution(text, AssistantManager.SortSolution(12856)), RegistryScope.SortSolution(2615), "");
+                string text4 = this.SortSolution(text, AssistantManager.SortSolution(12860));
+                int num = ToolbarOptions.SortSolution(text3);
+                int num2 = ToolbarOptions.SortSolution(text2);
+                // The newer-version notice on ha is raised only when this check returns false.
+                bool flag = DialogAttribute.SortSolution(ref num2, num);
+                if (!flag)
+                {
+                    this.ListActivator(TextFileEditor.SortSolution(RegistryScope.SortSolution(20719), text4), RegistryScope.SortSolution(20766), AssistantManager.SortSolution(12864) != 0);
+                }
+            }
+            catch
+            {
+            }
+        }
+
+        /// <summary>
+        /// Fetches the text at address in one call. Any failure is thrown to the caller, and the
+        /// caller shown here catches it.
+        /// </summary>
+        public static string om(string address)
+        {
+            WebClient webClient = StreamLayout.SortSolution();
+            string text = ProjectStack.SortSolution(webClient, address);
+            return text;
+        }
+    }
+}

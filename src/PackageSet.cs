@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PackageSet
+    {
+        protected internal static readonly PackageSet currentUri;
+    }
+}

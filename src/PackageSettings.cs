@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PackageSettings
+    {
+        protected internal static readonly PackageSettings currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PackageStream
+    {
+        internal static readonly PackageStream currentUri;
+    }
+}

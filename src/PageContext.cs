@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace WHDownloader            {
+    sealed class PageContext     {
+        protected internal static readonly PageContext currentUri;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PageEditor
+    {
+        protected internal static readonly PageEditor currentUri;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PageHelper
+    {
+        protected internal static readonly PageHelper currentUri;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PageInvoker
+    {
+        internal static readonly PageInvoker currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace WHDownloader            {
+    sealed class PageLayout    {
+        internal static readonly PageLayout currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PageScope
+    {
+        protected internal static readonly PageScope currentUri;
+    }
+}

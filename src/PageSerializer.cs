@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PageSerializer
+    {
+        protected internal static readonly PageSerializer currentUri;
+    }
+}

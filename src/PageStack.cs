@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PageStack
+    {
+        internal static readonly PageStack currentUri;
+    }
+}

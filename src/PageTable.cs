@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PageTable
+    {
+        internal static readonly PageTable currentUri;
+    }
+}

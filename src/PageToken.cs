@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PageToken
+    {
+        protected internal static readonly PageToken currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PageType
+    {
+        internal static readonly PageType currentUri;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PaneAttribute
+    {
+        protected internal static readonly PaneAttribute currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PaneEventArgs
+    {
+        protected internal static readonly PaneEventArgs currentUri;
+    }
+}

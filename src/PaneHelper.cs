@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PaneHelper
+    {
+        protected internal static readonly PaneHelper currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PaneInvoker
+    {
+        protected internal static readonly PaneInvoker currentUri;
+    }
+}

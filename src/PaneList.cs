@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PaneList
+    {
+        protected internal static readonly PaneList currentUri;
+    }
+}

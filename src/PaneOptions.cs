@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PaneOptions
+    {
+        protected internal static readonly PaneOptions currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PaneScope
+    {
+        protected internal static readonly PaneScope currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PaneSerializer
+    {
+        protected internal static readonly PaneSerializer currentUri;
+    }
+}

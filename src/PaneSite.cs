@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PaneSite
+    {
+        internal static readonly PaneSite currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PaneStack
+    {
+        internal static readonly PaneStack currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PaneStream
+    {
+        protected internal static readonly PaneStream currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PaneTable
+    {
+        internal static readonly PaneTable currentUri;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PaneToken
+    {
+        protected internal static readonly PaneToken currentUri;
+    }
+}

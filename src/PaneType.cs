@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PaneType
+    {
+        internal static readonly PaneType currentUri;
+    }
+}

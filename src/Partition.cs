@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class Partition
+    {
+        protected internal static readonly Partition currentUri;
+    }
+}

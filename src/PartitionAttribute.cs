@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PartitionAttribute
+    {
+        protected internal static readonly PartitionAttribute currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PartitionCollection
+    {
+        protected internal static readonly PartitionCollection currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PartitionDictionary
+    {
+        protected internal static readonly PartitionDictionary currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PartitionHelper
+    {
+        internal static readonly PartitionHelper currentUri;
+    }
+}

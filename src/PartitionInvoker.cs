@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PartitionInvoker
+    {
+        protected internal static readonly PartitionInvoker currentUri;
+    }
+}

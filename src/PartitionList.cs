@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PartitionList
+    {
+        internal static readonly PartitionList currentUri;
+    }
+}

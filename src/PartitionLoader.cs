@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PartitionLoader
+    {
+        protected internal static readonly PartitionLoader currentUri;
+    }
+}

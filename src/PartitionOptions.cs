@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PartitionOptions
+    {
+        protected internal static readonly PartitionOptions currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PartitionQueue
+    {
+        internal static readonly PartitionQueue currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PartitionSerializer
+    {
+        internal static readonly PartitionSerializer currentUri;
+    }
+}

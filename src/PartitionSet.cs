@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PartitionSet
+    {
+        protected internal static readonly PartitionSet currentUri;
+    }
+}

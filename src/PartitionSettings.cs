@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PartitionSettings
+    {
+        internal static readonly PartitionSettings currentUri;
+    }
+}

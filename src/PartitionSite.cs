@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PartitionSite
+    {
+        protected internal static readonly PartitionSite currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PartitionStream
+    {
+        protected internal static readonly PartitionStream currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PartitionTable
+    {
+        protected internal static readonly PartitionTable currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PartitionType
+    {
+        internal static readonly PartitionType currentUri;
+    }
+}

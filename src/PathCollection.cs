@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PathCollection
+    {
+        internal static readonly PathCollection currentUri;
+    }
+}

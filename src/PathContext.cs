@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PathContext
+    {
+        internal static readonly PathContext currentUri;
+    }
+}

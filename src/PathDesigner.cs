@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PathDesigner
+    {
+        protected internal static readonly PathDesigner currentUri;
+    }
+}

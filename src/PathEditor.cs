@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PathEditor
+    {
+        protected internal static readonly PathEditor currentUri;
+    }
+}

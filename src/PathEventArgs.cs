@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PathEventArgs
+    {
+        protected internal static readonly PathEventArgs currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PathFactory
+    {
+        internal static readonly PathFactory currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PathInvoker
+    {
+        protected internal static readonly PathInvoker currentUri;
+    }
+}

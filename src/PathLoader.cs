@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PathLoader
+    {
+        internal static readonly PathLoader currentUri;
+    }
+}

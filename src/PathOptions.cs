@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PathOptions
+    {
+        protected internal static readonly PathOptions currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PathQueue
+    {
+        internal static readonly PathQueue currentUri;
+    }
+}

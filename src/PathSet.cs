@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PathSet
+    {
+        protected internal static readonly PathSet currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PathSettings
+    {
+        protected internal static readonly PathSettings currentUri;
+    }
+}

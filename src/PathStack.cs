@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PathStack
+    {
+        protected internal static readonly PathStack currentUri;
+    }
+}

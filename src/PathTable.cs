@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PathTable
+    {
+        protected internal static readonly PathTable currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PathType
+    {
+        internal static readonly PathType currentUri;
+    }
+}

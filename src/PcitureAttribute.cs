@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PcitureAttribute
+    {
+        protected internal static readonly PcitureAttribute currentUri;
+    }
+}

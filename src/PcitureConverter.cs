@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PcitureConverter
+    {
+        internal static readonly PcitureConverter currentUri;
+    }
+}

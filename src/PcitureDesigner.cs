@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PcitureDesigner
+    {
+        internal static readonly PcitureDesigner currentUri;
+    }
+}

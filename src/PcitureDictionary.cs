@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PcitureDictionary
+    {
+        protected internal static readonly PcitureDictionary currentUri;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PcitureEditor
+    {
+        protected internal static readonly PcitureEditor currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PcitureInfo
+    {
+        internal static readonly PcitureInfo currentUri;
+    }
+}

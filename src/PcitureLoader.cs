@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PcitureLoader
+    {
+        protected internal static readonly PcitureLoader currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PcitureManager
+    {
+        protected internal static readonly PcitureManager currentUri;
+    }
+}

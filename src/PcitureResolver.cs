@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PcitureResolver
+    {
+        internal static readonly PcitureResolver currentUri;
+    }
+}

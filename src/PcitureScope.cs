@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PcitureScope
+    {
+        internal static readonly PcitureScope currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PcitureSerializer
+    {
+        internal static readonly PcitureSerializer currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PcitureStack
+    {
+        protected internal static readonly PcitureStack currentUri;
+    }
+}

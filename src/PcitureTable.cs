@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PcitureTable
+    {
+        internal static readonly PcitureTable currentUri;
+    }
+}

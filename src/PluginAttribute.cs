@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PluginAttribute
+    {
+        protected internal static readonly PluginAttribute currentUri;
+    }
+}

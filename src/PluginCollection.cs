@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PluginCollection
+    {
+        protected internal static readonly PluginCollection currentUri;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PluginDesigner
+    {
+        internal static readonly PluginDesigner currentUri;
+    }
+}

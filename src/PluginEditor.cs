@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PluginEditor
+    {
+        internal static readonly PluginEditor currentUri;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PluginHelper
+    {
+        protected internal static readonly PluginHelper currentUri;
+    }
+}

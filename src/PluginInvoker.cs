@@ -1,0 +1,8 @@
+namespace WHDownloader
+{
+    sealed class PluginInvoker
+    {
+        protected internal static readonly PluginInvoker currentUri;
+        internal static readonly PluginInvoker uriPosition;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PluginLayout
+    {
+        internal static readonly PluginLayout currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PluginList
+    {
+        protected internal static readonly PluginList currentUri;
+    }
+}

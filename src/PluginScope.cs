@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PluginScope
+    {
+        protected internal static readonly PluginScope currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PluginSettings
+    {
+        protected internal static readonly PluginSettings currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class PluginTable
+    {
+        protected internal static readonly PluginTable currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PluginToken
+    {
+        internal static readonly PluginToken currentUri;
+    }
+}

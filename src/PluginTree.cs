@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class PluginTree
+    {
+        protected internal static readonly PluginTree currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class PluginType
+    {
+        internal static readonly PluginType currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class ProcessAttribute
+    {
+        internal static readonly ProcessAttribute currentUri;
+    }
+}

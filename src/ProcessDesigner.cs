@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class ProcessDesigner
+    {
+        internal static readonly ProcessDesigner currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ProcessFactory
+    {
+        protected internal static readonly ProcessFactory currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ProcessInvoker
+    {
+        internal static readonly ProcessInvoker currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ProcessList
+    {
+        protected internal static readonly ProcessList currentUri;
+    }
+}

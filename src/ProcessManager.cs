@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class ProcessManager
+    {
+        protected internal static readonly ProcessManager currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ProcessOptions
+    {
+        protected internal static readonly ProcessOptions currentUri;
+    }
+}

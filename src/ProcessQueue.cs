@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ProcessQueue
+    {
+        protected internal static readonly ProcessQueue currentUri;
+    }
+}

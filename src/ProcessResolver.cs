@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class ProcessResolver
+    {
+        internal static readonly ProcessResolver currentUri;
+    }
+}

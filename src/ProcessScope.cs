@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class ProcessScope
+    {
+        internal static readonly ProcessScope currentUri;
+    }
+}

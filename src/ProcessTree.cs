@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class ProcessTree
+    {
+        internal static readonly ProcessTree currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class ProjectAttribute
+    {
+        protected internal static readonly ProjectAttribute currentUri;
+    }
+}

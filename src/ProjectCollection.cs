@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ProjectCollection
+    {
+        internal static readonly ProjectCollection currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ProjectConverter
+    {
+        internal static readonly ProjectConverter currentUri;
+    }
+}

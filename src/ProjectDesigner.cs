@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class ProjectDesigner
+    {
+        protected internal static readonly ProjectDesigner currentUri;
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class ProjectEditor
+    {
+        protected internal static readonly ProjectEditor currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ProjectManager
+    {
+        protected internal static readonly ProjectManager currentUri;
+    }
+}

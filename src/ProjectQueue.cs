@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ProjectQueue
+    {
+        protected internal static readonly ProjectQueue currentUri;
+    }
+}

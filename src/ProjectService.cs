@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class ProjectService
+    {
+        internal static readonly ProjectService currentUri;
+    }
+}

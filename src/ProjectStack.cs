@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class ProjectStack
+    {
+        protected internal static readonly ProjectStack currentUri;
+    }
+}

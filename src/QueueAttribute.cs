@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class QueueAttribute
+    {
+        protected internal static readonly QueueAttribute currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class QueueDesigner
+    {
+        protected internal static readonly QueueDesigner currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class QueueDictionary
+    {
+        internal static readonly QueueDictionary currentUri;
+    }
+}

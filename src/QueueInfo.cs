@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class QueueInfo
+    {
+        protected internal static readonly QueueInfo currentUri;
+    }
+}

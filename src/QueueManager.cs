@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class QueueManager
+    {
+        internal static readonly QueueManager currentUri;
+    }
+}

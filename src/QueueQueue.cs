@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class QueueQueue
+    {
+        internal static readonly QueueQueue currentUri;
+    }
+}

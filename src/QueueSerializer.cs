@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class QueueSerializer
+    {
+        protected internal static readonly QueueSerializer currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class QueueStack
+    {
+        protected internal static readonly QueueStack currentUri;
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class ReferenceEventArgs
+    {
+        internal static readonly ReferenceEventArgs currentUri;
+        protected internal static readonly ReferenceEventArgs uriPosition;
+    }
+}

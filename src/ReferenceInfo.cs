@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class ReferenceInfo
+    {
+        protected internal static readonly ReferenceInfo currentUri;
+    }
+}

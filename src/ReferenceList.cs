@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class ReferenceList
+    {
+        protected internal static readonly ReferenceList currentUri;
+    }
+}

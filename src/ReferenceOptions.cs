@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ReferenceOptions
+    {
+        protected internal static readonly ReferenceOptions currentUri;
+    }
+}

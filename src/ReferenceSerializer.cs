@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ReferenceSerializer
+    {
+        protected internal static readonly ReferenceSerializer currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ReferenceSet
+    {
+        protected internal static readonly ReferenceSet currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class ReferenceSettings
+    {
+        protected internal static readonly ReferenceSettings currentUri;
+    }
+}

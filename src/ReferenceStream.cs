@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ReferenceStream
+    {
+        internal static readonly ReferenceStream currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ReferenceTable
+    {
+        internal static readonly ReferenceTable currentUri;
+    }
+}

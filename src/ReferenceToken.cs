@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ReferenceToken
+    {
+        internal static readonly ReferenceToken currentUri;
+    }
+}

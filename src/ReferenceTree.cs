@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ReferenceTree
+    {
+        internal static readonly ReferenceTree currentUri;
+    }
+}

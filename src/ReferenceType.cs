@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ReferenceType
+    {
+        protected internal static readonly ReferenceType currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class Registry
+    {
+        internal static readonly Registry currentUri;
+    }
+}

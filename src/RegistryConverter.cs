@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class RegistryConverter
+    {
+        protected internal static readonly RegistryConverter currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class RegistryDesigner
+    {
+        internal static readonly RegistryDesigner currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class RegistryEventArgs
+    {
+        protected internal static readonly RegistryEventArgs currentUri;
+    }
+}

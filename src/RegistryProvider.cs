@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class RegistryProvider
+    {
+        protected internal static readonly RegistryProvider currentUri;
+    }
+}

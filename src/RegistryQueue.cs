@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class RegistryQueue
+    {
+        protected internal static readonly RegistryQueue currentUri;
+    }
+}

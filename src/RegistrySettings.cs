@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class RegistrySettings
+    {
+        protected internal static readonly RegistrySettings currentUri;
+    }
+}

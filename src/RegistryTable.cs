@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class RegistryTable
+    {
+        protected internal static readonly RegistryTable currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class RegistryType
+    {
+        protected internal static readonly RegistryType currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ResourceCollection
+    {
+        protected internal static readonly ResourceCollection currentUri;
+    }
+}

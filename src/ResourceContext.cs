@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace WHDownloader
+{
+    sealed class ResourceContext
+    {
+        internal static readonly ResourceContext currentUri;
+    }
+}

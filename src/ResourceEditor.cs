@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ResourceEditor
+    {
+        protected internal static readonly ResourceEditor currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ResourceList
+    {
+        protected internal static readonly ResourceList currentUri;
+    }
+}

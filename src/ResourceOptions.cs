@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class ResourceOptions
+    {
+        protected internal static readonly ResourceOptions currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace WHDownloader
+{
+    sealed class ResourceService
+    {
+        internal static readonly ResourceService currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ResourceToken
+    {
+        protected internal static readonly ResourceToken currentUri;
+    }
+}

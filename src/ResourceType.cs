@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ResourceType
+    {
+        protected internal static readonly ResourceType currentUri;
+    }
+}

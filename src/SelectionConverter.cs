@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SelectionConverter
+    {
+        internal static readonly SelectionConverter currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class SelectionInfo
+    {
+        internal static readonly SelectionInfo currentUri;
+    }
+}

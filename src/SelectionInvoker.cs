@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SelectionInvoker
+    {
+        internal static readonly SelectionInvoker currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader        
+{
+    sealed class SelectionSerializer
+    {
+        protected internal static readonly SelectionSerializer currentUri;
+    }
+}

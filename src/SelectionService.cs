@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class SelectionService
+    {
+        protected internal static readonly SelectionService currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using WHDownloader;
+
+namespace WHDownloader
+{
+    sealed class SelectionSite
+    {
+        internal static readonly SelectionSite currentUri;
+    }
+}

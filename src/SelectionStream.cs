@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SelectionStream
+    {
+        protected internal static readonly SelectionStream currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SelectionTree
+    {
+        internal static readonly SelectionTree currentUri;
+    }
+}

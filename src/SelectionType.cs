@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SelectionType
+    {
+        protected internal static readonly SelectionType currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ServerLayout
+    {
+        internal static readonly ServerLayout currentUri;
+    }
+}

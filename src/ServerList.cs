@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ServerList
+    {
+        protected internal static readonly ServerList currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ServerProvider
+    {
+        protected internal static readonly ServerProvider currentUri;
+    }
+}

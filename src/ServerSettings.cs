@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class ServerSettings
+    {
+        internal static readonly ServerSettings currentUri;
+    }
+}

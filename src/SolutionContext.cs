@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SolutionContext
+    {
+        internal static readonly SolutionContext currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SolutionConverter
+    {
+        protected internal static readonly SolutionConverter currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SolutionDesigner
+    {
+        internal static readonly SolutionDesigner currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SolutionHelper
+    {
+        protected internal static readonly SolutionHelper currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class SolutionLayout
+    {
+        protected internal static readonly SolutionLayout currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SolutionList
+    {
+        protected internal static readonly SolutionList currentUri;
+    }
+}

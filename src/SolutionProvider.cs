@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SolutionProvider
+    {
+        protected internal static readonly SolutionProvider currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SolutionResolver
+    {
+        internal static readonly SolutionResolver currentUri;
+    }
+}

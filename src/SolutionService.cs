@@ -1,0 +1,7 @@
+namespace WHDownloader        
+{
+    sealed class SolutionService
+    {
+        internal static readonly SolutionService currentUri;
+    }
+}

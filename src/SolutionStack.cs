@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SolutionStack
+    {
+        internal static readonly SolutionStack currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class SolutionStream
+    {
+        internal static readonly SolutionStream currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SolutionTree
+    {
+        protected internal static readonly SolutionTree currentUri;
+    }
+}

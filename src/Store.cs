@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class Store
+    {
+        internal static readonly Store currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StoreDesigner
+    {
+        internal static readonly StoreDesigner currentUri;
+    }
+}

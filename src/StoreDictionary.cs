@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StoreDictionary
+    {
+        protected internal static readonly StoreDictionary currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StoreEditor
+    {
+        protected internal static readonly StoreEditor currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StoreLoader
+    {
+        internal static readonly StoreLoader currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class StoreManager
+    {
+        protected internal static readonly StoreManager currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StoreResolver
+    {
+        internal static readonly StoreResolver currentUri;
+    }
+}

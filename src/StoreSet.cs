@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StoreSet
+    {
+        internal static readonly StoreSet currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StoreStack
+    {
+        internal static readonly StoreStack currentUri;
+    }
+}

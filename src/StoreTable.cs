@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StoreTable
+    {
+        protected internal static readonly StoreTable currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class StreamAttribute
+    {
+        internal static readonly StreamAttribute currentUri;
+    }
+}

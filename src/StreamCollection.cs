@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StreamCollection
+    {
+        internal static readonly StreamCollection currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader            
+{
+    sealed class StreamHelper
+    {
+        protected internal static readonly StreamHelper currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace WHDownloader
+{
+    sealed class StreamInvoker
+    {
+        protected internal static readonly StreamInvoker currentUri;
+    }
+}

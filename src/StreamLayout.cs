@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace WHDownloader
+{
+    sealed class StreamLayout
+    {
+        internal static readonly StreamLayout currentUri;
+    }
+}

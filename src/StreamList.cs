@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace WHDownloader
+{
+    sealed class StreamList
+    {
+        protected internal static readonly StreamList currentUri;
+    }
+}

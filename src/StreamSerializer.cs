@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StreamSerializer
+    {
+        internal static readonly StreamSerializer currentUri;
+    }
+}

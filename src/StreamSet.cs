@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StreamSet
+    {
+        protected internal static readonly StreamSet currentUri;
+    }
+}

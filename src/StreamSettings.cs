@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StreamSettings
+    {
+        protected internal static readonly StreamSettings currentUri;
+    }
+}

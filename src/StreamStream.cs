@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StreamStream
+    {
+        internal static readonly StreamStream currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StreamToken
+    {
+        protected internal static readonly StreamToken currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StreamTree
+    {
+        internal static readonly StreamTree currentUri;
+    }
+}

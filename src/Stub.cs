@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class Stub
+    {
+        protected internal static readonly Stub currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StubAttribute
+    {
+        protected internal static readonly StubAttribute currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StubDictionary
+    {
+        internal static readonly StubDictionary currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StubInfo
+    {
+        internal static readonly StubInfo currentUri;
+    }
+}

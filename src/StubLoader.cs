@@ -1,0 +1,9 @@
+using System.Security.Permissions;
+
+namespace WHDownloader
+{
+    sealed class StubLoader
+    {
+        protected internal static readonly StubLoader currentUri;
+    }
+}

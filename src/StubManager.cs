@@ -1,0 +1,9 @@
+using System.Security.Permissions;
+
+namespace WHDownloader
+{
+    sealed class StubManager
+    {
+        internal static readonly StubManager currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StubService
+    {
+        internal static readonly StubService currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class StubSet
+    {
+        internal static readonly StubSet currentUri;
+    }
+}

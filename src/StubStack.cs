@@ -1,0 +1,9 @@
+using System.Security.Permissions;
+
+namespace WHDownloader
+{
+    sealed class StubStack
+    {
+        protected internal static readonly StubStack currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Security.Permissions;
+
+namespace WHDownloader
+{
+    sealed class StubStream
+    {
+        protected internal static readonly StubStream currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader            
+{
+    sealed class SymbolConverter
+    {
+        protected internal static readonly SymbolConverter currentUri;
+    }
+}

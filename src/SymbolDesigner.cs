@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SymbolDesigner
+    {
+        protected internal static readonly SymbolDesigner currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SymbolLayout
+    {
+        internal static readonly SymbolLayout currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SymbolManager
+    {
+        protected internal static readonly SymbolManager currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SymbolProvider
+    {
+        internal static readonly SymbolProvider currentUri;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Security.Permissions;
+
+namespace WHDownloader
+{
+    sealed class SymbolScope
+    {
+        internal static readonly SymbolScope currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class SymbolSerializer
+    {
+        protected internal static readonly SymbolSerializer currentUri;
+    }
+}

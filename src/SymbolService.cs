@@ -1,0 +1,7 @@
+namespace WHDownloader            
+{
+    sealed class SymbolService
+    {
+        internal static readonly SymbolService currentUri;
+    }
+}

@@ -1,0 +1,10 @@
+using System.Security.Permissions;
+
+namespace WHDownloader
+{
+    sealed class SymbolToken
+    {
+        protected internal static readonly SymbolToken currentUri;
+        internal static readonly SymbolToken uriPosition;
+    }
+}

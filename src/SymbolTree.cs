@@ -1,0 +1,9 @@
+using System.Security.Permissions;
+
+namespace WHDownloader
+{
+    sealed class SymbolTree
+    {
+        internal static readonly SymbolTree currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader            
+{
+    sealed class TemplateAttribute
+    {
+        protected internal static readonly TemplateAttribute currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class TemplateDesigner
+    {
+        protected internal static readonly TemplateDesigner currentUri;
+    }
+}

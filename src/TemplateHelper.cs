@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class TemplateHelper
+    {
+        protected internal static readonly TemplateHelper currentUri;
+    }
+}

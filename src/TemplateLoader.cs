@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class TemplateLoader
+    {
+        protected internal static readonly TemplateLoader currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class TemplateManager
+    {
+        protected internal static readonly TemplateManager currentUri;
+    }
+}

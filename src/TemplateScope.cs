@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class TemplateScope
+    {
+        protected internal static readonly TemplateScope currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader            
+{
+    sealed class TemplateSerializer
+    {
+        internal static readonly TemplateSerializer currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class TemplateService
+    {
+        internal static readonly TemplateService currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader
+{
+    sealed class TemplateSet
+    {
+        protected internal static readonly TemplateSet currentUri;
+    }
+}

@@ -1,0 +1,7 @@
+namespace WHDownloader            
+{
+    sealed class TemplateSettings
+    {
+        internal static readonly TemplateSettings currentUri;
+    }
+}
