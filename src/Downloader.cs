@@ -221,6 +221,8 @@ namespace WHDownloader
 			}
 		}
 
+		public void Download() => throw new NotImplementedException();
+
 		public void CancelDownload()
 		{
 			Console.Out.WriteLine(ResourceLookup.GetString(554));
@@ -278,8 +280,8 @@ namespace WHDownloader
 				Session.MaximizeBox = IntConstants.Get(1752) != 0;
 				Session.MinimizeBox = IntConstants.Get(1756) != 0;
 				Session.Cursor = Cursors.Default;
-				Session.RefreshList(Session.MainList);
-				Session.RefreshList(Session.UpsDown);
+				Session.UpdateColumn(Session.MainList);
+				Session.UpdateColumn(Session.UpsDown);
 				Session.tabLayout.Enabled = IntConstants.Get(1760) != 0;
 				Session.btnWork.Text = ResourceLookup.GetString(5978);
 				Session.seperator.Visible = IntConstants.Get(1764) != 0;
@@ -619,11 +621,11 @@ namespace WHDownloader
 				// does not carry into the next run.
 				if ((Session.BrokenLink ? 1 : 0) == IntConstants.Get(2516))
 				{
-					Session.ShowNotification(ResourceLookup.GetString(7584), ResourceLookup.GetString(7659), IntConstants.Get(2520) != 0);
+					Session.NotifyMessage(ResourceLookup.GetString(7584), ResourceLookup.GetString(7659), IntConstants.Get(2520) != 0);
 				}
 				else
 				{
-					Session.ShowNotification(ResourceLookup.GetString(7694), ResourceLookup.GetString(7852), IntConstants.Get(2524) != 0);
+					Session.NotifyMessage(ResourceLookup.GetString(7694), ResourceLookup.GetString(7852), IntConstants.Get(2524) != 0);
 				}
 				Session.BrokenLink = IntConstants.Get(2528) != 0;
 				if (Directory.Exists(Session.DLocation.Text + ResourceLookup.GetString(6038)))

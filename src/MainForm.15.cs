@@ -15,7 +15,7 @@ namespace WHDownloader
     {
         public void SupsFinishNo()
         {
-            wd.WriteLine(li, "Function SupsFinishNo");
+            Downloader.DLang(Thread.CurrentThread);
             try
             {
                 // Folder groups are reset only when there are more than five supplement items.
@@ -50,9 +50,9 @@ namespace WHDownloader
                 Fstatus = string.Join("", new string[] { "" });
                 info.Visible = Convert.ToBoolean(1);
                 tabLayout.Visible = Convert.ToBoolean(1);
-                this.FormResizer(Convert.ToBoolean(1));
+                this.MaximizeBox = Convert.ToBoolean(1);
 
-                this.SetForm1Controls(Convert.ToBoolean(1));
+                this.MinimizeBox = Convert.ToBoolean(1);
                 if (UpsSupList.Items.Count == 0)
                 {
                     // An empty list gets a blank first column header.
@@ -122,7 +122,7 @@ namespace WHDownloader
         }
         public static void ClearEmptyLines(string input, int num)
         {
-            wd.WriteLine(li, "Function ClearEmptyLines");
+            Downloader.DLang(Thread.CurrentThread);
             if (input == null || input.Length == 0)
             {
                 // An empty path is rejected the same way as null.
@@ -188,7 +188,7 @@ namespace WHDownloader
         }
         public void ExtractMSP(string input, string output)
         {
-            wd.WriteLine(li, "Function ExtractMSP");
+            Downloader.DLang(Thread.CurrentThread);
             try
             {
                 if (Directory.Exists(output) == false)
@@ -244,7 +244,7 @@ namespace WHDownloader
         }
         private void DeleteFilesMatching(string path)
         {
-            wd.WriteLine(li, "Function RemoveFilesBannedFromWorkstationSxS");
+            Downloader.DLang(Thread.CurrentThread);
             string[] files = Directory.GetFiles(path, "**.msi", SearchOption.AllDirectories);
             for (int i = 0; i < files.Length; i += Convert.ToInt32(1))
             {

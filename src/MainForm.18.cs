@@ -73,25 +73,25 @@ namespace WHDownloader
 
         private void ShowSupplementMenu()
         {
-            string result = MessageHelper.Run(this, UpsSup, IntConstants.Get(16320));
+            string result = MessageHelper.Run(this, UpsSupList, IntConstants.Get(16320));
         }
 
-        private void CollapseSupplementView() => AlignColumnHeaders(UpsSup);
+        private void CollapseSupplementView() => AlignColumnHeaders(UpsSupList);
 
         private void ShowSupplementDetails()
         {
-            string result = DialogHelper.Run(this, UpsSup, IntConstants.Get(16324));
+            string result = DialogHelper.Run(this, UpsSupList, IntConstants.Get(16324));
         }
 
-        private void ResetSupplementGroups() => AutoResizeColumns(UpsSup);
+        private void ResetSupplementGroups() => AutoResizeColumns(UpsSupList);
         private void CollapsePatchView() => AlignColumnHeaders(MainList);
         private void CollapseDownloadGroupsAll() => AlignColumnHeaders(UpsDown);
         private void RefreshDownloadGroupsAll() => FitListColumns(UpsDown);
-        private void CollapseSupplementGroups() => AlignColumnHeaders(UpsSup);
-        private void RefreshSupplementGroups() => FitListColumns(UpsSup);
+        private void CollapseSupplementGroups() => AlignColumnHeaders(UpsSupList);
+        private void RefreshSupplementGroups() => FitListColumns(UpsSupList);
         private void ExpandPatchView() => UpdateColumnDisplay(MainList);
         private void ExpandDownloadView() => UpdateColumnDisplay(UpsDown);
-        private void ExpandSupplementView() => UpdateColumnDisplay(UpsSup);
+        private void ExpandSupplementView() => UpdateColumnDisplay(UpsSupList);
         private void ResetPatchGroups() => AutoResizeColumns(MainList);
         private void ShowAboutBox() => AboutDialog.Run(this);
         private void ReloadLists() => LoadAllLists();
@@ -110,35 +110,56 @@ namespace WHDownloader
         private void ExpandDownloadFolders() => UpdateColumnDisplay(UpsDown);
         private void ResetDownloadFolders() => AutoResizeColumns(UpsDown);
         private void RefreshDownloadFolders() => FitListColumns(UpsDown);
-        private void ExpandSupplementFolders() => UpdateColumnDisplay(UpsSup);
-        private void ResetSupplementFolders() => AutoResizeColumns(UpsSup);
-        private void RefreshSupplementFolders() => FitListColumns(UpsSup);
+        private void ExpandSupplementFolders() => UpdateColumnDisplay(UpsSupList);
+        private void ResetSupplementFolders() => AutoResizeColumns(UpsSupList);
+        private void RefreshSupplementFolders() => FitListColumns(UpsSupList);
         private void ExpandDownloadTree() => UpdateColumnDisplay(UpsDown);
         private void ResetDownloadTree() => AutoResizeColumns(UpsDown);
         private void RefreshDownloadTree() => FitListColumns(UpsDown);
-        private void ExpandSupplementTree() => UpdateColumnDisplay(UpsSup);
-        private void ResetSupplementTree() => AutoResizeColumns(UpsSup);
-        private void RefreshSupplementTree() => FitListColumns(UpsSup);
+        private void ExpandSupplementTree() => UpdateColumnDisplay(UpsSupList);
+        private void ResetSupplementTree() => AutoResizeColumns(UpsSupList);
+        private void RefreshSupplementTree() => FitListColumns(UpsSupList);
         private void ShowStartupMessage() => DisplayStartupNotice();
 
 
         /// <summary>
-        /// Plain holder with no validation. Website and Link stay null until assigned, so readers
+        /// Plain holder with no validation. remote and url stay null until assigned, so readers
         /// must allow for null.
         /// </summary>
         public class UpdateLists
         {
-            public string Website { get; set; }
-            public string Link { get; set; }
+            public string remote { get; set; }
+            public string url { get; set; }
         }
 
 
         /// <summary>
-        /// ssitem stays null until assigned.
+        /// Version stays null until assigned.
         /// </summary>
         public class CloneUpdates
         {
-            public string ssitem { get; set; }     
+            public string Version { get; set; }     
+        }
+
+        /// <summary>
+        /// Carries the catalogue path to the loader that runs on the UI thread.
+        /// </summary>
+        private sealed class HandlerContext
+        {
+            public MainForm Owner;
+            public string Message;
+
+            public void SendStatus() => Owner.LoadCatalog(Message);
+        }
+
+        /// <summary>
+        /// Carries one row to the UI thread, which removes it from its list.
+        /// </summary>
+        private sealed class ListItemRemover
+        {
+            public ListViewItem Item;
+
+            public void RemoveItem() => Item.Remove();
         }
     }
 }

@@ -73,7 +73,7 @@ namespace WHDownloader
                             SaveLists = Path.Combine(Environment.CurrentDirectory, "Data");
                             string em = Temp + list.remote + ".temp";
                             clent.DownloadFile(list.url, em);
-                            DownloadedFailed(this, this.SzPath, em, "*.duser", SaveLists);
+                            ExtractFiles(this.SzPath, em, "*.duser", SaveLists);
                             try
                             {
                                 File.Delete(em);
@@ -129,7 +129,7 @@ namespace WHDownloader
                 info.Enabled = true;
                 tabLayout.Enabled = true;
                 this.Cursor = Cursors.Default;
-                tabLayout.Margin = boxptc.Margin;
+                tabLayout.Margin = DefaultMargin;
                 btnWork.Visible = true;
                 seperator.Visible = true;
                 selectButton.Enabled = true;

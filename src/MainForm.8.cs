@@ -28,16 +28,16 @@ namespace WHDownloader
                 catch { }
                 // Value goes to 0 before Maximum returns to 100, so Value stays in range after
                 // ProcessSupItems set Maximum to the checked count.
-                pb.Value = 0;
-                pb.Visible = false;
-                pb.Maximum = 100;
+                ProgressBar.Value = 0;
+                ProgressBar.Visible = false;
+                ProgressBar.Maximum = 100;
                 info.Visible = false;
                 tabLayout.Visible = false;
                 seperator.Visible = false;
                 btnWork.Visible = false;
                 tabPage1.Text = ResourceLookup.GetString(7504) + MainList.Items.Count + ResourceLookup.GetString(433);
                 tabPage2.Text = ResourceLookup.GetString(7529) + UpsDown.Items.Count + ResourceLookup.GetString(433);
-                tabPage3.Text = ResourceLookup.GetString(18906) + UpsSup.Items.Count + ResourceLookup.GetString(433);
+                tabPage3.Text = ResourceLookup.GetString(18906) + UpsSupList.Items.Count + ResourceLookup.GetString(433);
                 DeleteDirectoryRecursive(DLocation.Text + ResourceLookup.GetString(6038));
                 UpsDown.Visible = true;
                 if (UpsDown.Items.Count == 0)
@@ -93,12 +93,12 @@ namespace WHDownloader
             {
                 // Value rises by one per checked item, so the bar reaches Maximum when the loop
                 // ends; with nothing checked Maximum is 0 and the loop never runs.
-                pb.Maximum = UpsSup.CheckedItems.Count;
+                ProgressBar.Maximum = UpsSupList.CheckedItems.Count;
                 int my_counter = 1;
 
-                int allcount = UpsSup.CheckedItems.Count;
-                UpsSup.BeginUpdate();
-                foreach (ListViewItem itm in UpsSup.CheckedItems)
+                int allcount = UpsSupList.CheckedItems.Count;
+                UpsSupList.BeginUpdate();
+                foreach (ListViewItem itm in UpsSupList.CheckedItems)
                 {
                     // The counter starts at 1, so with three checked items the text runs 1 of 3, 2
                     // of 3, 3 of 3.
@@ -113,12 +113,12 @@ namespace WHDownloader
                     }
                     catch { }
                     itm.Remove();
-                    pb.Value += 1;
+                    ProgressBar.Value += 1;
                     my_counter += 1;
                     // Lets the window repaint the status text and progress bar between deletions.
                     Application.DoEvents();
                 }
-                UpsSup.EndUpdate();
+                UpsSupList.EndUpdate();
                 // Refreshes the tab counts and group header after the removals.
                 UpdateUiState();
             }
@@ -134,20 +134,20 @@ namespace WHDownloader
             try
             {
                 worktext.Text = ResourceLookup.GetString(19109);
-                UpsSup.Groups[0].Header = ResourceLookup.GetString(9224) + UpsSup.Items.Count + ResourceLookup.GetString(433);
+                UpsSupList.Groups[0].Header = ResourceLookup.GetString(9224) + UpsSupList.Items.Count + ResourceLookup.GetString(433);
                 Invoke(new Action(ShowSupplementMenu));
                 Invoke(new Action(CollapseSupplementView));
-                pb.Value = 0;
-                pb.Visible = false;
-                pb.Maximum = 100;
+                ProgressBar.Value = 0;
+                ProgressBar.Visible = false;
+                ProgressBar.Maximum = 100;
                 info.Visible = false;
                 tabLayout.Visible = false;
                 btnWork.Visible = false;
                 seperator.Visible = false;
                 tabPage1.Text = ResourceLookup.GetString(7504) + MainList.Items.Count + ResourceLookup.GetString(433);
                 tabPage2.Text = ResourceLookup.GetString(7529) + UpsDown.Items.Count + ResourceLookup.GetString(433);
-                tabPage3.Text = ResourceLookup.GetString(18906) + UpsSup.Items.Count + ResourceLookup.GetString(433);
-                if (UpsSup.Items.Count == 0)
+                tabPage3.Text = ResourceLookup.GetString(18906) + UpsSupList.Items.Count + ResourceLookup.GetString(433);
+                if (UpsSupList.Items.Count == 0)
                 {
                     btnWork.Visible = true;
                     seperator.Visible = true;

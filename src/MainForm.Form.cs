@@ -84,7 +84,7 @@ namespace WHDownloader
 				arguments[2] = "\" -aoa -o\"";
 				arguments[3] = destination;
 				arguments[4] = "\"";
-				RunProcess(fileName, string.Concat(arguments), true, ProcessWindowStyle.Hidden);
+				runProcess(fileName, string.Concat(arguments), true, ProcessWindowStyle.Hidden);
 			}
 			catch
 			{

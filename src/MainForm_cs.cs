@@ -55,7 +55,7 @@ namespace WHDownloader
                     // on disk.
                     List<CloneUpdates> cloneList = clone;
                     CloneUpdates cloneItem = new CloneUpdates();
-                    cloneItem.name = Path.GetFileName(downloadUrl);
+                    cloneItem.Version = Path.GetFileName(downloadUrl);
                     cloneList.Add(cloneItem);
                     // Path.GetExtension returns an empty string for a URL with no extension.
                     // Substring with a start beyond the length then throws and aborts the load.

@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace Singletons
+{
+	/// <summary>Stands for ComboBox.Text (getter).</summary>
+	public static class ComboBoxTextGetter
+	{
+		public static string Apply(ComboBox box) => box.Text;
+	}
+}

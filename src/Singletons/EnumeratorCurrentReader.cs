@@ -1,0 +1,10 @@
+using System.Collections;
+
+namespace Singletons
+{
+	/// <summary>Stands for IEnumerator.Current.</summary>
+	public static class EnumeratorCurrentReader
+	{
+		public static object Invoke(IEnumerator enumerator) => enumerator.Current;
+	}
+}
