@@ -152,17 +152,17 @@ public partial class MainForm : Form
 					DialogResult dialogResult = MessageBox.Show(this, "Invalid filter text.", "Filter Error", MessageBoxButtons.OK);
 					return;
 				}
-				if (TabP == "tabPage1")
+				if (TabP == Singletons.ResourceLookup.GetString(18712))
 				{
 					MainList.CollapsedState = ListViewGroupState.Expanded;
 					FilterListItems(MainList, filter);
 				}
-				else if (TabP == "tabPage2")
+				else if (TabP == Singletons.ResourceLookup.GetString(18727))
 				{
 					UpsDown.CollapsedState = ListViewGroupState.Expanded;
 					FilterListItems(UpsDown, filter);
 				}
-				else if (TabP == "tabPage3")
+				else if (TabP == Singletons.ResourceLookup.GetString(18742))
 				{
 					UpsSupList.CollapsedState = ListViewGroupState.Expanded;
 					FilterListItems(UpsSupList, filter);
@@ -180,19 +180,19 @@ public partial class MainForm : Form
 		try
 		{
 			// A TabP value that matches no tab changes nothing.
-			if (TabP == "tabPage1")
+			if (TabP == Singletons.ResourceLookup.GetString(18712))
 			{
 				UpdateGroupCollapse(MainList);
 			}
-			else if (TabP == "tabPage2")
+			else if (TabP == Singletons.ResourceLookup.GetString(18727))
 			{
 				UpdateGroupCollapse(UpsDown);
 			}
-			else if (TabP == "tabPage3")
+			else if (TabP == Singletons.ResourceLookup.GetString(18742))
 			{
 				UpdateGroupCollapse(UpsSupList);
 			}
-			else if (TabP == "tabPage4")
+			else if (TabP == Singletons.ResourceLookup.GetString(18755))
 			{
 				UpdateGroupCollapse(UpsList);
 			}

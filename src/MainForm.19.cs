@@ -2,6 +2,11 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using ListViewGroupCollapse;
 using Singletons;
@@ -206,13 +211,117 @@ namespace WHDownloader
 
         private void ShowProxyDialog(object sender, EventArgs e) => throw new NotImplementedException();
 
-        internal void RefreshListChooser() => throw new NotImplementedException();
+        /// <summary>
+        /// Fills the list chooser from the list folder beside the program, updates the list-files tab, and
+        /// tells of lists that are newer on the web.
+        /// </summary>
+        internal void RefreshListChooser()
+        {
+            try
+            {
+                loadLists.Text = ResourceLookup.GetString(19400);
+                string folder = AppDomain.CurrentDomain.BaseDirectory + ResourceLookup.GetString(12384);
+                if (Directory.Exists(folder))
+                {
+                    foreach (string path in Directory.GetFiles(folder, ResourceLookup.GetString(12407), SearchOption.AllDirectories))
+                    {
+                        string item = Path.GetFileNameWithoutExtension(path);
+                        if (!loadLists.Items.Contains(item))
+                            loadLists.Items.Add(item);
+                    }
+                }
+                UPs();
+                Refresh();
+                ActiveControl = DLocation;
+                DisplayStartupNotice();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+            }
+        }
 
-        private void DisplayStartupNotice() => throw new NotImplementedException();
+        /// <summary>
+        /// Compares the date the web gives for each list, one line per list, with the date of the list
+        /// file on disk, and names the lists that are newer on the web.
+        /// </summary>
+        private void DisplayStartupNotice()
+        {
+            Downloader.DLang(Thread.CurrentThread);
+            try
+            {
+                string info = DownloadString(ResourceLookup.GetString(30090));
+                int[] names = { 13793, 13964, 13451, 13622, 13109, 13280, 12441, 12604, 12767, 12938, 14135, 14338, 14541, 14708, 14875, 19528 };
+                int[] files = { 19555, 19590, 19625, 19660, 19695, 19730, 19765, 19796, 19827, 19862, 19897, 19948, 19999, 20032, 20065, 20098 };
+                string notice = "";
+                for (int i = 0; i < files.Length; i++)
+                {
+                    string file = AppDomain.CurrentDomain.BaseDirectory + ResourceLookup.GetString(12416) + ResourceLookup.GetString(files[i]);
+                    string line = GetSplitPart(info, i + 1);
+                    if (line == null || !File.Exists(file))
+                        continue;
+                    // Both dates are digits only, most significant first, so they compare as numbers.
+                    long remoteDate = long.Parse(line.Trim().Substring(line.Trim().Length - 8));
+                    long localDate = long.Parse(File.GetLastWriteTime(file).ToString(ResourceLookup.GetString(30091)));
+                    if (remoteDate > localDate)
+                        notice += ResourceLookup.GetString(names[i]) + Environment.NewLine;
+                }
+                if (notice != "")
+                    MessageBox.Show(this, ResourceLookup.GetString(30092) + Environment.NewLine + notice, ResourceLookup.GetString(30093));
+            }
+            catch
+            {
+            }
+        }
 
-        private void LoadAllLists() => throw new NotImplementedException();
+        /// <summary>
+        /// Fills the superseded list: the files in the list's download folder that no package of the
+        /// loaded catalogue names any more.
+        /// </summary>
+        private void LoadAllLists()
+        {
+            string downloadFolder = DLocation.Text + ResourceLookup.GetString(6229) + loadLists.Text;
+            if (!Directory.Exists(downloadFolder))
+                return;
+            foreach (string file in Directory.GetFiles(downloadFolder, "*", SearchOption.AllDirectories))
+            {
+                string name = Path.GetFileName(file);
+                if (clone.Any(package => !string.IsNullOrEmpty(package.Version) && name.Contains(package.Version)) || UpsSupList.FindItemWithText(file) != null)
+                    continue;
+                FileInfo info = new FileInfo(file);
+                ListViewItem item = new ListViewItem(name);
+                item.SubItems.Add(FormatFileSize(info.Length));
+                item.SubItems.Add(info.LastWriteTime.ToString(ResourceLookup.GetString(18007)));
+                for (int i = 3; i < 8; i++)
+                    item.SubItems.Add("");
+                item.SubItems.Add(file);
+                item.Group = UpsSupList.Groups[0];
+                UpsSupList.Items.Add(item);
+            }
+            UpdateColumn(UpsSupList);
+        }
 
-        private static string DecryptFileText(string path) => throw new NotImplementedException();
+        /// <summary>
+        /// Decrypts a stored list (DES; key and IV are the bytes of one hidden text). A file that cannot be
+        /// read or decrypted shows the error and gives an empty text.
+        /// </summary>
+        private static string DecryptFileText(string path)
+        {
+            try
+            {
+                DESCryptoServiceProvider des = new DESCryptoServiceProvider();
+                des.Key = des.IV = Encoding.UTF8.GetBytes(ResourceLookup.GetString(30060));
+                using (FileStream file = new FileStream(path, FileMode.Open, FileAccess.Read))
+                using (CryptoStream decrypted = new CryptoStream(file, des.CreateDecryptor(), CryptoStreamMode.Read))
+                using (StreamReader reader = new StreamReader(decrypted))
+                    return reader.ReadToEnd();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ResourceLookup.GetString(30070) + ex.Message + ResourceLookup.GetString(30080), ResourceLookup.GetString(1215));
+                return "";
+            }
+        }
 
         private void Sseded() => throw new NotImplementedException();
     }

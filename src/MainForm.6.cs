@@ -237,7 +237,7 @@ namespace WHDownloader
                                 {
                                     // The default group is set first. Any matching test below
                                     // replaces it, and the last match wins.
-                                    item.Group = MainList.Groups[IntConstants.Get(8224)];
+                                    item.Group = UpsDown.Groups[IntConstants.Get(8224)];
                                     if (item.SubItems[IntConstants.Get(8228)].Text.ToLower().Contains(ResourceLookup.GetString(8405)))
                                     {
                                         item.Group = UpsDown.Groups[IntConstants.Get(8232)];

@@ -293,19 +293,19 @@ public partial class MainForm : Form
  private void CollapseSelectedGroup()
         {
 			// Only these four tab names refresh a list; any other value does nothing.
-			if (TabP =="options")
+			if (TabP == Singletons.ResourceLookup.GetString(18712))
 			{
 			 RefreshItemCheckStates(MainList); 
 			}
-            else if (TabP =="updateWait")
+            else if (TabP == Singletons.ResourceLookup.GetString(18727))
 			{
 			 RefreshItemCheckStates(UpsDown);
 			}
-			else if (TabP =="upload")
+			else if (TabP == Singletons.ResourceLookup.GetString(18742))
 			{
 			 RefreshItemCheckStates(UpsSupList);
 			}
-			else if (TabP =="uploadQueue")
+			else if (TabP == Singletons.ResourceLookup.GetString(18755))
 			{
 			 RefreshItemCheckStates(UpsList);
 			}			

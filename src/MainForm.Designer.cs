@@ -13,14 +13,14 @@ namespace WHDownloader
 				this.Invoke(new Action(InitializeLayout));
 				if (MainList.Groups.Count > 0 && UpsDown.Groups.Count == 0) {
 					this.tabLayout.SelectTab(this.tabPage1);
-					TabP = "Downloads";
+					TabP = Singletons.ResourceLookup.GetString(18712);
 					busy = false;
 					expand = false;
-					info.Visible = false;
-					this.selectButton.Visible = false;
-					this.tabLayout.Visible = false;
-					this.btnWork.Visible = false;
-					this.seperator.Visible = false;
+					info.Visible = true;
+					this.selectButton.Visible = true;
+					this.tabLayout.Visible = true;
+					this.btnWork.Visible = true;
+					this.seperator.Visible = true;
 					this.btnWork.Text = "Export";
 					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.export16;
 					this.worktext.Text = "Finish Loading...";
@@ -30,15 +30,15 @@ namespace WHDownloader
 					this.MainList.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
 				} else if (UpsDown.Groups.Count > 0 && MainList.Groups.Count == 0) {
 					this.tabLayout.SelectTab(this.tabPage2);
-					TabP = "UpLoads";
+					TabP = Singletons.ResourceLookup.GetString(18727);
 					busy = false;
 					expand = false;
-					info.Visible = false;
-					this.selectButton.Visible = false;
-					this.tabLayout.Visible = false;
-					this.btnWork.Visible = false;
-					this.seperator.Visible = false;
-					this.btnWork.Text = "Download";
+					info.Visible = true;
+					this.selectButton.Visible = true;
+					this.tabLayout.Visible = true;
+					this.btnWork.Visible = true;
+					this.seperator.Visible = true;
+					this.btnWork.Text = Singletons.ResourceLookup.GetString(5978);
 					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.download16;
 					this.worktext.Text = "Loading Finished";
 					this.Invoke(new Action(ExpandDownloadGroups));
@@ -47,14 +47,14 @@ namespace WHDownloader
 					this.UpsDown.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
 				} else if (UpsDown.Groups.Count > 0 && MainList.Groups.Count > 0) {
 					this.tabLayout.SelectTab(this.tabPage1);
-					TabP = "Downloads";
+					TabP = Singletons.ResourceLookup.GetString(18712);
 					busy = false;
 					expand = false;
-					info.Visible = false;
-					this.selectButton.Visible = false;
-					this.tabLayout.Visible = false;
-					this.btnWork.Visible = false;
-					this.seperator.Visible = false;
+					info.Visible = true;
+					this.selectButton.Visible = true;
+					this.tabLayout.Visible = true;
+					this.btnWork.Visible = true;
+					this.seperator.Visible = true;
 					this.btnWork.Text = "Export";
 					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.export16;
 					this.worktext.Text = "Finish Loading...";
@@ -68,14 +68,14 @@ namespace WHDownloader
 					this.UpsDown.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
 				} else {
 					this.tabLayout.SelectTab(this.tabPage1);
-					TabP = "Downloads";
+					TabP = Singletons.ResourceLookup.GetString(18712);
 					busy = false;
 					expand = false;
-					info.Visible = false;
-					this.selectButton.Visible = false;
-					this.tabLayout.Visible = false;
-					this.btnWork.Visible = false;
-					this.seperator.Visible = false;
+					info.Visible = true;
+					this.selectButton.Visible = true;
+					this.tabLayout.Visible = true;
+					this.btnWork.Visible = true;
+					this.seperator.Visible = true;
 					this.btnWork.Text = "Export";
 					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.export16;
 					this.worktext.Text = "No Items Found";

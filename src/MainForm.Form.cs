@@ -12,7 +12,7 @@ namespace WHDownloader
 			// harmless.
 			Directory.CreateDirectory("Extract");
 			// Only the list on the active tab is inverted; any other TabP value changes no list.
-			if (TabP == "Upload")
+			if (TabP == Singletons.ResourceLookup.GetString(18712))
 			{
 				for (int i = 0; i < MainList.Items.Count; i++)
 				{
@@ -26,7 +26,7 @@ namespace WHDownloader
 					}
 				}
 			}
-			else if (TabP == "Download")
+			else if (TabP == Singletons.ResourceLookup.GetString(18727))
 			{
 				for (int i = 0; i < UpsDown.Items.Count; i++)
 				{
@@ -40,7 +40,7 @@ namespace WHDownloader
 					}
 				}
 			}
-			else if (TabP == "Supervision")
+			else if (TabP == Singletons.ResourceLookup.GetString(18742))
 			{
 				for (int i = 0; i < UpsSupList.Items.Count; i++)
 				{
@@ -54,7 +54,7 @@ namespace WHDownloader
 					}
 				}
 			}
-			else if (TabP == "List")
+			else if (TabP == Singletons.ResourceLookup.GetString(18755))
 			{
 				for (int i = 0; i < UpsList.Items.Count; i++)
 				{

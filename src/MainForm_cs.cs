@@ -119,9 +119,9 @@ namespace WHDownloader
                     }
                     string localPath = string.Concat(new string[]
                     {
-                        DLocation.ToString(),
+                        DLocation.Text,
                         ResourceLookup.GetString(6229),
-                        loadLists.ToString(),
+                        loadLists.Text,
                         ResourceLookup.GetString(5866),
                         listItem.SubItems[IntConstants.Get(7748)].Text.Replace(ResourceLookup.GetString(6282), ResourceLookup.GetString(5866)),
                         ResourceLookup.GetString(5866),
@@ -187,7 +187,7 @@ namespace WHDownloader
         /// <summary>
         /// Column and image keys advance in steps of 8 per extension. For example, index 2 reads
         /// key firstColumnKey + 16 and sets key firstImageKey + 16. With no match, the image key
-        /// after the last step is used (firstImageKey + 80).
+        /// four past the last step is used (firstImageKey + 76).
         /// </summary>
         private static void SetImageIndex(ListViewItem listItem, int firstColumnKey, int firstImageKey)
         {
@@ -202,7 +202,7 @@ namespace WHDownloader
                     return;
                 }
             }
-            listItem.ImageIndex = IntConstants.Get(firstImageKey + extensionKeys.Length * 8);
+            listItem.ImageIndex = IntConstants.Get(firstImageKey + extensionKeys.Length * 8 - 4);
         }
     }
 }
