@@ -74,8 +74,8 @@ namespace WHDownloader
 		{
 			try
 			{
-				// Quoting keeps an archiver path with spaces as one program name.
-				string fileName = "\"" + zz + "\"";
+				// FileName takes the archiver path unquoted, spaces and all; Mono finds no quoted name.
+				string fileName = zz;
 				string[] arguments = new string[5];
 				// Source and destination are quoted, giving e.g. x -y "a.cab" -aoa -o"Extract",
 				// with no space after -o.

@@ -49,6 +49,18 @@ namespace Singletons
 			{ 11596, 0 },      // network flag off
 			{ 11600, 3072 },   // SecurityProtocolType.Tls12
 			{ 11604, 1 },      // delete the empty lists folder recursively
+			// MainForm.10.cs: StartDownload2 (Down_Lists undoes these at its end).
+			{ 11216, 1 },      // busy while the lists are fetched
+			{ 11220, 0 },      // progress starts at 0
+			{ 11224, 1 },      // progress bar shown
+			{ 11228, 0 }, { 11232, 0 }, { 11236, 0 }, // the one column all three lists share: the name column
+			{ 11240, 0 },      // info disabled
+			{ 11244, 0 },      // tabLayout disabled
+			{ 11248, 0 },      // btnWork hidden
+			{ 11252, 0 },      // seperator hidden
+			{ 11256, 0 },      // a missing Temp folder is created
+			{ 11260, 0 }, { 11264, 0 }, // a missing helper file is written
+			{ 11268, 0 },      // the archiver is still missing: stop
 		};
 
 		public static int Get(int id) => (int)Table[id];
