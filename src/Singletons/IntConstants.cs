@@ -97,6 +97,18 @@ namespace Singletons
 			{ 11132, 0 }, { 11136, 0 }, { 11140, 0 }, { 11144, 0 }, { 11148, 0 }, { 11152, 0 }, { 11156, 1 },
 			{ 11160, 0 }, { 11164, 1 }, { 11168, 0 }, { 11172, 0 }, { 11176, 1 }, // list files: all subfolders, every file
 			{ 11180, 0 }, { 11184, 0 }, { 11188, 0 }, { 11192, 0 }, { 11196, 0 }, { 11200, 0 }, { 11204, 0 }, { 11208, 0 }, { 11212, 1 },
+			// MainForm.10.cs: StartDownload2 (Down_Lists undoes these at its end).
+			{ 11216, 1 },      // busy while the lists are fetched
+			{ 11220, 0 },      // progress starts at 0
+			{ 11224, 1 },      // progress bar shown
+			{ 11228, 0 }, { 11232, 0 }, { 11236, 0 }, // the one column all three lists share: the name column
+			{ 11240, 0 },      // info disabled
+			{ 11244, 0 },      // tabLayout disabled
+			{ 11248, 0 },      // btnWork hidden
+			{ 11252, 0 },      // seperator hidden
+			{ 11256, 0 },      // a missing Temp folder is created
+			{ 11260, 0 }, { 11264, 0 }, // a missing helper file is written
+			{ 11268, 0 },      // the archiver is still missing: stop
 		};
 
 		public static int Get(int id) => (int)Table[id];
