@@ -221,7 +221,81 @@ namespace WHDownloader
 			}
 		}
 
-		public void Download() => throw new NotImplementedException();
+		/// <summary>
+		/// Downloads the checked rows of the main list one after another, each to the place where the list
+		/// loader looks for it, resuming a file that is already partly there. The window shows the file's and
+		/// the whole run's progress, the speed and a log; a row whose address does not answer marks a broken
+		/// link. The end goes through DownloadFinished.
+		/// </summary>
+		public void Download()
+		{
+			DLang(Thread.CurrentThread);
+			thrDownload = Session.thrDownload;
+			stopwatch_totaltime = Stopwatch.StartNew();
+			Lists = Session.loadLists.Text;
+			ListViewItem[] rows = Session.MainList.CheckedItems.Cast<ListViewItem>().ToArray();
+			Session.Invoke(new Action(() =>
+			{
+				ResetListScroll();
+				pb2.Maximum = rows.Length;
+				timerUpdate.Enabled = true;
+				try
+				{
+					// The total of the list's sizes; a row without a size (the status row) leaves it out.
+					label5.Text = UpsLoad_Size();
+				}
+				catch
+				{
+				}
+			}));
+			foreach (ListViewItem row in rows)
+			{
+				if (Session.CancelD)
+					return;
+				string url = row.SubItems[3].Text;
+				string path = string.Concat(Session.DLocation.Text, ResourceLookup.GetString(6229), Lists, ResourceLookup.GetString(5866), row.SubItems[9].Text.Replace(ResourceLookup.GetString(6282), ResourceLookup.GetString(5866)), ResourceLookup.GetString(5866), row.Name, ResourceLookup.GetString(6), Path.GetFileName(url));
+				Session.Invoke(new Action(() => { pb.Value = 0; label4.Text = row.Text; textBox1.AppendText(url + Environment.NewLine); }));
+				try
+				{
+					if (!UrlExists(url))
+						throw new WebException(url);
+					Directory.CreateDirectory(Path.GetDirectoryName(path));
+					long existing = File.Exists(path) ? new FileInfo(path).Length : 0;
+					HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+					request.Timeout = Session.tmout;
+					request.AddRange(existing);
+					try
+					{
+						using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+						{
+							long total = existing + response.ContentLength, done = existing;
+							responseStream = response.GetResponseStream();
+							remoteStream = new FileStream(path, FileMode.Append, FileAccess.Write);
+							byte[] buffer = new byte[65536];
+							int read;
+							while ((read = responseStream.Read(buffer, 0, buffer.Length)) > 0)
+							{
+								remoteStream.Write(buffer, 0, read);
+								done += read;
+								Session.Invoke(new Action(() => UpdateProgress(done, total)));
+							}
+							remoteStream.Close();
+						}
+					}
+					catch (WebException ex) when ((ex.Response as HttpWebResponse)?.StatusCode == HttpStatusCode.RequestedRangeNotSatisfiable)
+					{
+						// The whole file is already on disk.
+					}
+				}
+				catch (Exception ex) when (!(ex is ThreadAbortException))
+				{
+					Session.BrokenLink = true;
+					Session.Invoke(new Action(() => textBox1.AppendText(ResourceLookup.GetString(30500) + url + Environment.NewLine)));
+				}
+				Session.Invoke(new Action(() => pb2.Value++));
+			}
+			Session.Invoke(new Action(DownloadFinished));
+		}
 
 		public void CancelDownload()
 		{
@@ -386,14 +460,15 @@ namespace WHDownloader
 
 			try
 			{
-				this.Hide();
+				// This runs on the cancel thread: showing and hiding windows goes through their own thread.
+				this.Invoke(new Action(this.Hide));
 				Session.Activate();
 				this.Refresh();
 				// The main form is looked up by name. If it is missing or is not a MainForm, the
 				// null result throws on the next line and the message box shows the error.
 				this.CurrentSession = Application.OpenForms[ResourceLookup.GetString(1226)] as MainForm;
 				this.CurrentSession.worktext.Text = ResourceLookup.GetString(5995);
-				this.CurrentSession.Show();
+				this.CurrentSession.Invoke(new Action(this.CurrentSession.Show));
 			}
 			catch (Exception ex)
 			{
