@@ -204,7 +204,20 @@ namespace WHDownloader
 
         private void InitializeAppState(object sender, EventArgs e) => throw new NotImplementedException();
 
-        private void ShowProxyDialog(object sender, EventArgs e) => throw new NotImplementedException();
+        private void ShowProxyDialog(object sender, EventArgs e)
+        {
+            try
+            {
+                ControlFocus.Apply(this, DLocation);
+                FormRefresh.Apply(this);
+                Proxy proxyForm = new Proxy();
+                DialogResult result = proxyForm.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                DialogResult val = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+            }
+        }
 
         internal void RefreshListChooser() => throw new NotImplementedException();
 

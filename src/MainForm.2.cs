@@ -91,44 +91,9 @@ namespace WHDownloader
 			if ( ( Singletons.NameMatcher.Invoke ( Singletons.SingletonHolder04.Invoke ( content ), Singletons.ResourceLookup.Get ( 28084 ) ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16468 ) )
 			{
 			Singletons.FileDeleter.Call ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) );
-			// The line order here is part of the file format. The download-path repair further
-			// down overwrites a fixed index with a line built from the same prefix as the first
-			// line, so reordering these writes would make that repair overwrite another setting.
-			LogWriter = new System.IO.StreamWriter ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20302 ), Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.SingletonHolder062.Call ( Singletons.ResourceLookup.Get ( 20329 ), Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 20360 ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20373 ), Singletons.BoolFormatter.Call ( ref MspExtended ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20396 ), MSPlang ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20425 ), Singletons.BoolFormatter.Call ( ref OLDups ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20456 ), Singletons.BoolFormatter.Call ( ref release ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20481 ), Singletons.BoolFormatter.Call ( ref useproxy ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11542 ), address ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11578 ), port ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20500 ), Singletons.BoolFormatter.Call ( ref useauth ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11559 ), username ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11589 ), password ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.TabPageTitleFormatter.Call ( Singletons.ResourceLookup.Get ( 20537 ), tmout ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20560 ), Singletons.BoolFormatter.Call ( ref mstance ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.TabPageTitleFormatter.Call ( Singletons.ResourceLookup.Get ( 11608 ), throttle ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.TabPageTitleFormatter.Call ( Singletons.ResourceLookup.Get ( 11649 ), chunk ) );
-			Singletons.BlankLineWriter.Invoke ( LogWriter );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20589 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20614 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20796 ) );
-			Singletons.BlankLineWriter.Invoke ( LogWriter );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20982 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21152 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21380 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21566 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21850 ) );
-			Singletons.BlankLineWriter.Invoke ( LogWriter );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21929 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 22081 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 22301 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 22338 ) );
 			// Any failure during the rebuild is swallowed so startup continues with the field
 			// defaults.
-			Singletons.WriterCloser.Invoke ( LogWriter );
+			SaveSettings ( );
 			}
 			}
 			catch
@@ -136,46 +101,12 @@ namespace WHDownloader
 			}
 			}
 			// Existence is checked again after the possible rebuild. One branch writes a fresh
-			// file from the defaults, the other reads the file back. The written block must stay
-			// in step with the one above, because the reader and the path repair rely on the same
-			// layout.
+			// file from the defaults, the other reads the file back.
 			if ( ( Singletons.SingletonHolder09.Call ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16472 ) )
 			{
 			try
 			{
-			LogWriter = new System.IO.StreamWriter ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20302 ), Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.SingletonHolder062.Call ( Singletons.ResourceLookup.Get ( 20329 ), Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 20360 ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20373 ), Singletons.BoolFormatter.Call ( ref MspExtended ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20396 ), MSPlang ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20425 ), Singletons.BoolFormatter.Call ( ref OLDups ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20456 ), Singletons.BoolFormatter.Call ( ref release ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20481 ), Singletons.BoolFormatter.Call ( ref useproxy ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11542 ), address ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11578 ), port ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20500 ), Singletons.BoolFormatter.Call ( ref useauth ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11559 ), username ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11589 ), password ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.TabPageTitleFormatter.Call ( Singletons.ResourceLookup.Get ( 20537 ), tmout ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20560 ), Singletons.BoolFormatter.Call ( ref mstance ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.TabPageTitleFormatter.Call ( Singletons.ResourceLookup.Get ( 11608 ), throttle ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.TabPageTitleFormatter.Call ( Singletons.ResourceLookup.Get ( 11649 ), chunk ) );
-			Singletons.BlankLineWriter.Invoke ( LogWriter );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20589 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20614 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20796 ) );
-			Singletons.BlankLineWriter.Invoke ( LogWriter );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20982 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21152 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21380 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21566 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21850 ) );
-			Singletons.BlankLineWriter.Invoke ( LogWriter );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21929 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 22081 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 22301 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 22338 ) );
-			Singletons.WriterCloser.Invoke ( LogWriter );
+			SaveSettings ( );
 			}
 			catch
 			{
@@ -184,54 +115,7 @@ namespace WHDownloader
 			else
 			{
 			Singletons.SingletonHolder322.Call ( );
-			try
-			{
-			read = new System.IO.StreamReader ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) );
-			// StreamReader.Peek returns -1 at end of stream. The loop compares its result with the
-			// constants, so it stops without an extra ReadLine.
-			while ( ( Singletons.ReaderPeek.Invoke ( read ) == Singletons.IntConstants.Get ( 16480 ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16484 ) )
-			{
-			string read2 = Singletons.SingletonHolder39.Invoke ( read );
-			if ( ( Singletons.InstanceHolder148.Call ( read2 ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16476 ) )
-			{
-			// The try covers one line only. If BoolParser or IntParser throws, the rest of that
-			// line's assignments are skipped, those fields keep their earlier values, and reading
-			// goes on with the next line.
-			try
-			{
-			// Every line is tested against every key. When a key appears more than once, the last
-			// occurrence wins. DLocation is updated together with DPath so the box shows the value
-			// read from the file.
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28111 ) ) ) { DPath = GetLastSegment ( read2 ); Singletons.TabPageTextSetter.Invoke ( DLocation, DPath ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28136 ) ) ) { MSPexPath = GetLastSegment ( read2 ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28165 ) ) ) { MspExtended = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28186 ) ) ) { MSPlang = GetLastSegment ( read2 ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28213 ) ) ) { OLDups = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28242 ) ) ) { release = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28265 ) ) ) { useproxy = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28282 ) ) ) { address = GetLastSegment ( read2 ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28297 ) ) ) { port = GetLastSegment ( read2 ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28306 ) ) ) { useauth = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28341 ) ) ) { username = GetLastSegment ( read2 ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28358 ) ) ) { password = GetLastSegment ( read2 ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28375 ) ) ) { tmout = Singletons.IntParser.Call ( GetLastSegment ( read2 ) ); }
-			// This is the same key the rebuild test above looks at.
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28084 ) ) ) { mstance = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28396 ) ) ) { throttle = Singletons.IntParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28435 ) ) ) { chunk = Singletons.IntParser.Call ( GetLastSegment ( read2 ) ); }
-			}
-			catch
-			{
-			}
-			}
-			}
-			// An exception outside the per-line try is caught below, and the fields keep whatever
-			// values were read up to that point.
-			Singletons.ReaderCloser.Invoke ( read );
-			}
-			catch
-			{
-			}
+			LoadSettings ( );
 			}
 			try
 			{
@@ -312,6 +196,104 @@ namespace WHDownloader
 			// is called with a fixed code.
 			Singletons.ErrorMessageBox.Call ( this, Singletons.SingletonHolder34.Invoke ( ex ), Singletons.ResourceLookup.Get ( 1215 ) );
 			Singletons.InstanceHolder077.Call ( Singletons.IntConstants.Get ( 16512 ) );
+			}
+		}
+
+		/// <summary>
+		/// Writes the settings file from the fields, in the order the reader and the line indexes expect.
+		/// </summary>
+		public void SaveSettings ( )
+		{
+			// The line order here is part of the file format. The constructor's download-path repair
+			// overwrites a fixed index with a line built from the same prefix as the first
+			// line, so reordering these writes would make that repair overwrite another setting.
+			LogWriter = new System.IO.StreamWriter ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20302 ), DPath ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20329 ), MSPexPath ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20373 ), Singletons.BoolFormatter.Call ( ref MspExtended ) ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20396 ), MSPlang ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20425 ), Singletons.BoolFormatter.Call ( ref OLDups ) ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20456 ), Singletons.BoolFormatter.Call ( ref release ) ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20481 ), Singletons.BoolFormatter.Call ( ref useproxy ) ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11542 ), address ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11578 ), port ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20500 ), Singletons.BoolFormatter.Call ( ref useauth ) ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11559 ), username ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11589 ), password ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.TabPageTitleFormatter.Call ( Singletons.ResourceLookup.Get ( 20537 ), tmout ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20560 ), Singletons.BoolFormatter.Call ( ref mstance ) ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.TabPageTitleFormatter.Call ( Singletons.ResourceLookup.Get ( 11608 ), throttle ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.TabPageTitleFormatter.Call ( Singletons.ResourceLookup.Get ( 11649 ), chunk ) );
+			Singletons.BlankLineWriter.Invoke ( LogWriter );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20589 ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20614 ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20796 ) );
+			Singletons.BlankLineWriter.Invoke ( LogWriter );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20982 ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21152 ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21380 ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21566 ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21850 ) );
+			Singletons.BlankLineWriter.Invoke ( LogWriter );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21929 ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 22081 ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 22301 ) );
+			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 22338 ) );
+			Singletons.WriterCloser.Invoke ( LogWriter );
+		}
+
+		/// <summary>
+		/// Reads the settings file back into the fields (and DLocation).
+		/// </summary>
+		public void LoadSettings ( )
+		{
+			try
+			{
+			read = new System.IO.StreamReader ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) );
+			// StreamReader.Peek returns -1 at end of stream. The loop compares its result with the
+			// constants, so it stops without an extra ReadLine.
+			while ( ( Singletons.ReaderPeek.Invoke ( read ) == Singletons.IntConstants.Get ( 16480 ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16484 ) )
+			{
+			string read2 = Singletons.SingletonHolder39.Invoke ( read );
+			if ( ( Singletons.InstanceHolder148.Call ( read2 ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16476 ) )
+			{
+			// The try covers one line only. If BoolParser or IntParser throws, the rest of that
+			// line's assignments are skipped, those fields keep their earlier values, and reading
+			// goes on with the next line.
+			try
+			{
+			// Every line is tested against every key. When a key appears more than once, the last
+			// occurrence wins. DLocation is updated together with DPath so the box shows the value
+			// read from the file.
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28111 ) ) ) { DPath = GetLastSegment ( read2 ); Singletons.TabPageTextSetter.Invoke ( DLocation, DPath ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28136 ) ) ) { MSPexPath = GetLastSegment ( read2 ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28165 ) ) ) { MspExtended = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28186 ) ) ) { MSPlang = GetLastSegment ( read2 ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28213 ) ) ) { OLDups = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28242 ) ) ) { release = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28265 ) ) ) { useproxy = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28282 ) ) ) { address = GetLastSegment ( read2 ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28297 ) ) ) { port = GetLastSegment ( read2 ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28306 ) ) ) { useauth = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28341 ) ) ) { username = GetLastSegment ( read2 ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28358 ) ) ) { password = GetLastSegment ( read2 ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28375 ) ) ) { tmout = Singletons.IntParser.Call ( GetLastSegment ( read2 ) ); }
+			// This is the same key the constructor's rebuild test looks at.
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28084 ) ) ) { mstance = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28396 ) ) ) { throttle = Singletons.IntParser.Call ( GetLastSegment ( read2 ) ); }
+			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28435 ) ) ) { chunk = Singletons.IntParser.Call ( GetLastSegment ( read2 ) ); }
+			}
+			catch
+			{
+			}
+			}
+			}
+			// An exception outside the per-line try is caught below, and the fields keep whatever
+			// values were read up to that point.
+			Singletons.ReaderCloser.Invoke ( read );
+			}
+			catch
+			{
 			}
 		}
 	}

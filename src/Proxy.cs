@@ -57,6 +57,24 @@ namespace WHDownloader
             }
         }
 
+        private void Proxy_Load(System.Object sender, System.EventArgs e)
+        {
+            try
+            {
+                checkUseProxy.Checked = mainForm.useproxy;
+                checkUseProxyAuthentication.Checked = mainForm.useauth;
+                textboxProxyURL.Text = mainForm.address;
+                textboxProxyPort.Text = mainForm.port;
+                textboxProxyUsername.Text = mainForm.username;
+                textboxProxyPassword.Text = mainForm.password;
+                Alloc.Value = mainForm.throttle;
+                numericUpDown1.Value = mainForm.chunk;
+            }
+            catch
+            {
+            }
+        }
+
         private void RadioDirect_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             if (checkUseProxy.Checked == true)
