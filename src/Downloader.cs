@@ -211,9 +211,10 @@ namespace WHDownloader
 				Session.colex.Enabled = IntConstants.Get(1660) != 0;
 				Session.loadLists.Text = this.Lists;
 				Application.DoEvents();
-				// The cancel work runs on its own thread so this handler can return. DoEvents
-				// first lets the reset bars repaint.
-				thrCancel = new Thread(new ThreadStart(CancelDownload));
+				// The cancel work is started from its own thread so this handler can return, and
+				// runs on the window's thread, which owns the controls it resets. DoEvents first
+				// lets the reset bars repaint.
+				thrCancel = new Thread(new ThreadStart(() => Invoke(new Action(CancelDownload))));
 				thrCancel.Start();
 			}
 			catch
@@ -460,15 +461,14 @@ namespace WHDownloader
 
 			try
 			{
-				// This runs on the cancel thread: showing and hiding windows goes through their own thread.
-				this.Invoke(new Action(this.Hide));
+				this.Hide();
 				Session.Activate();
 				this.Refresh();
 				// The main form is looked up by name. If it is missing or is not a MainForm, the
 				// null result throws on the next line and the message box shows the error.
 				this.CurrentSession = Application.OpenForms[ResourceLookup.GetString(1226)] as MainForm;
 				this.CurrentSession.worktext.Text = ResourceLookup.GetString(5995);
-				this.CurrentSession.Invoke(new Action(this.CurrentSession.Show));
+				this.CurrentSession.Show();
 			}
 			catch (Exception ex)
 			{
@@ -1070,7 +1070,7 @@ namespace WHDownloader
 				Session.loadLists.Text = this.Lists;
 				Application.DoEvents();
 				// Same sequence as the Cancel button, used when the connection check fails.
-				thrCancel = new Thread(new ThreadStart(CancelDownload));
+				thrCancel = new Thread(new ThreadStart(() => Invoke(new Action(CancelDownload))));
 				thrCancel.Start();
 			}
 			catch

@@ -37,7 +37,13 @@ namespace WHDownloader.Tests
 				CatalogueTests.Entry("gone.bin", "3", "http://files.example:8081/gone.bin", "cat", "Package gone", "KB3") + "</r>");
 		}
 
-		public void Dispose() => File.Delete(SettingsFile);
+		private Downloader downloader;
+
+		public void Dispose()
+		{
+			downloader?.Dispose();
+			File.Delete(SettingsFile);
+		}
 
 		// Where the list loader looks for a package's file.
 		private string Target(string name) => root + "dl" + T(5866) + T(6229) + list + T(5866) + "cat" + T(5866) + name + T(6) + name;
@@ -56,7 +62,8 @@ namespace WHDownloader.Tests
 			foreach (ListViewItem row in form.MainList.Items)
 				row.Checked = rows.Contains(row.Text);
 			form.btnWork.PerformClick();
-			started?.Invoke(form.ActiveDownloader);
+			downloader = form.ActiveDownloader;
+			started?.Invoke(downloader);
 			// The downloader's threads touch the windows: a modal message loop runs until they have ended.
 			using (var wait = new Form { ShowInTaskbar = false, Opacity = 0 })
 			using (var poll = new System.Windows.Forms.Timer { Interval = 10 })
