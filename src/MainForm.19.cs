@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Windows.Forms;
 using ListViewGroupCollapse;
 using Singletons;
@@ -200,9 +201,59 @@ namespace WHDownloader
         /// </summary>
         private void OnFormClosingCleanup(object sender, FormClosingEventArgs e) => DisposeTrayIcons();
 
-        private void OnLaunchHelpClick(object sender, EventArgs e) => throw new NotImplementedException();
+        /// <summary>
+        /// Opens the change log modally, with the steps ShowAbout takes before its box. The main window stays
+        /// shown: the change log's closing only activates it.
+        /// </summary>
+        private void OnLaunchHelpClick(object sender, EventArgs e)
+        {
+            try
+            {
+                ControlFocus.Apply(this, DLocation);
+                FormRefresh.Apply(this);
+                ChLog changeLog = new ChLog();
+                DialogResult result = changeLog.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                DialogResult val = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+            }
+        }
 
-        private void InitializeAppState(object sender, EventArgs e) => throw new NotImplementedException();
+        /// <summary>
+        /// Opens the extractor modally, as OnLaunchHelpClick opens the change log.
+        /// </summary>
+        private void InitializeAppState(object sender, EventArgs e)
+        {
+            try
+            {
+                ControlFocus.Apply(this, DLocation);
+                FormRefresh.Apply(this);
+                OffEX extractor = new OffEX();
+                DialogResult result = extractor.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                DialogResult val = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+            }
+        }
+
+        /// <summary>
+        /// What a download leaves behind goes, as at the end of Downloader: the emptied work folders in the
+        /// download location and in Temp, the helper files and folder in Temp, the update id files. Each step
+        /// fails on its own.
+        /// </summary>
+        public void DownloadClean()
+        {
+            DeleteDirectoryRecursive(DLocation.Text + ResourceLookup.GetString(6038));
+            DeleteDirectoryRecursive(Temp + ResourceLookup.GetString(6053));
+            DeleteDirectoryRecursive(DLocation.Text + ResourceLookup.GetString(6068));
+            foreach (string file in new[] { Temp + ResourceLookup.GetString(6089), Temp + ResourceLookup.GetString(6112), UpdateId, UpIDex })
+            {
+                try { if (File.Exists(file)) File.Delete(file); } catch { }
+            }
+            try { if (Directory.Exists(Temp + ResourceLookup.GetString(6135))) Directory.Delete(Temp + ResourceLookup.GetString(6135), true); } catch { }
+        }
 
         private void ShowProxyDialog(object sender, EventArgs e) => throw new NotImplementedException();
 

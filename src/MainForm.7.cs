@@ -92,7 +92,7 @@ public partial class MainForm : Form
         public void LoadNotifyIcon() {
             NotifyIcon notify = new NotifyIcon();
 
-            notify.ContextMenu = new ContextMenu();
+            notify.Icon = Resources.Placeholder.Icon();
             notify.Visible = true;
 
             Notify = notify;
@@ -110,7 +110,7 @@ public partial class MainForm : Form
         public void LoadNotifyIconUp() {
             NotifyIcon notify = new NotifyIcon();
 
-            notify.ContextMenu = new ContextMenu();
+            notify.Icon = Resources.Placeholder.Icon();
             notify.Visible = true;
 
             NotifyUp = notify;
@@ -125,7 +125,7 @@ public partial class MainForm : Form
         public void LoadNotifyIconList() {
             NotifyIcon notify = new NotifyIcon();
 
-            notify.ContextMenu = new ContextMenu();
+            notify.Icon = Resources.Placeholder.Icon();
             notify.Visible = true;
 
             NotifyList = notify;

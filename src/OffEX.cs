@@ -323,6 +323,27 @@ namespace WHDownloader
         }
 
         /// <summary>
+        /// The worker: each listed archive (its path is the third column) is unpacked by the archiver in Temp
+        /// into the chosen folder with 7-Zip's command line, then handed to ExtractArchive with the resize
+        /// folder; at the end the window is reset on the UI thread.
+        /// </summary>
+        private void LangModz(string lang)
+        {
+            try
+            {
+                foreach (ListViewItem item in FileList.Items)
+                {
+                    runProcess(SzPath, "x -y \"" + item.SubItems[2].Text + "\" -aoa -o\"" + savePath + "\"", true, ProcessWindowStyle.Hidden);
+
+                    ExtractArchive(item.SubItems[2].Text, savePath + "resize");
+                }
+            }
+            catch { }
+
+            object f = Invoke((Action)ResetExtraction);
+        }
+
+        /// <summary>
         /// Undoes lResBtn_Click: removes the resize folder, the unpacked helpers and OtherModes,
         /// clears paths and language, and restores the toolbar. Delete failures are ignored so a
         /// locked file does not stop the rest of the reset. It sets control properties directly, so

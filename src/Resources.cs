@@ -32,6 +32,27 @@ namespace WHDownloader.My.Resources
 		internal static Bitmap download => Placeholder.Image();
 		internal static Bitmap alcohol => Placeholder.Image();
 		internal static Icon WHD => Placeholder.Icon();
+		internal static Icon red_down_arrow => Placeholder.Icon();
+		internal static Bitmap whO => Placeholder.Image();
+		internal static Bitmap nSYf => Placeholder.Image();
+		internal static Bitmap newI => Placeholder.Image();
+		internal static Bitmap Mb => Placeholder.Image();
+		internal static Bitmap WHLogo_Png => Placeholder.Image();
+	}
+}
+
+namespace WHDownloader.My
+{
+	using System.Linq;
+	using System.Windows.Forms;
+
+	/// <summary>The VB default instances ChLog reads: Forms.MainForm is the running main window.</summary>
+	internal static class MyProject
+	{
+		internal static class Forms
+		{
+			internal static MainForm MainForm => Application.OpenForms.OfType<MainForm>().FirstOrDefault();
+		}
 	}
 }
 
@@ -40,13 +61,18 @@ namespace WHDownloader.Properties
 	using System.IO;
 
 	/// <summary>
-	/// The archiver the program writes into its Temp folder: the stand-in of stubs/Archiver, embedded at build
-	/// time. Library and executable are the same program.
+	/// The extractor's images, and the archiver the program writes into its Temp folder: the stand-in of
+	/// stubs/Archiver, embedded at build time. Library and executable are the same program.
 	/// </summary>
 	internal static class Resources
 	{
 		internal static byte[] SzLibrary => Archiver();
 		internal static byte[] SzExecutable => Archiver();
+		internal static Icon AppIcon => WHDownloader.Resources.Placeholder.Icon();
+		internal static Bitmap AddImage => WHDownloader.Resources.Placeholder.Image();
+		internal static Bitmap RemoveImage => WHDownloader.Resources.Placeholder.Image();
+		internal static Bitmap ExtractImage => WHDownloader.Resources.Placeholder.Image();
+		internal static Bitmap ModeImage => WHDownloader.Resources.Placeholder.Image();
 
 		private static byte[] Archiver()
 		{
