@@ -61,6 +61,8 @@ namespace Singletons
 			{ 11256, 0 },      // a missing Temp folder is created
 			{ 11260, 0 }, { 11264, 0 }, // a missing helper file is written
 			{ 11268, 0 },      // the archiver is still missing: stop
+			// MainForm.17.cs: ToggleOptionsMenu.
+			{ 14204, 1048576 }, // MouseButtons.Left on the status label opens the options menu
 		};
 
 		public static int Get(int id) => (int)Table[id];

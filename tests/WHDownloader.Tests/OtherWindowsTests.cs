@@ -22,19 +22,52 @@ namespace WHDownloader.Tests
 		private static object Call(object target, string method, params object[] args) =>
 			target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
 
-		// Once a window whose type is named typeName is open, act on it; the modal loop that shows it runs the timer.
-		private static void WhenOpen(string typeName, Action<Form> act)
+		private static object Field(object target, string field) =>
+			target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+
+		// Once an open window is ready, act on it; the modal loop that shows the window runs the timer.
+		private static void WhenOpen(Func<Form, bool> ready, Action<Form> act)
 		{
 			var timer = new Timer { Interval = 100 };
 			timer.Tick += (sender, e) =>
 			{
-				Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == typeName);
+				Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && ready(f));
 				if (form == null)
 					return;
 				timer.Dispose();
 				act(form);
 			};
 			timer.Start();
+		}
+
+		// The change log's version check reads https://updates.example/downloader/version.txt (the file server on 443).
+		[Theory]
+		[InlineData(".1")]
+		[InlineData("")]
+		public void TheChangeLogTellsWhetherTheServedVersionIsNewer(string added)
+		{
+			string installed = typeof(MainForm).Assembly.GetName().Version.ToString(), served = installed + added;
+			string site = Path.Combine(Path.GetTempPath(), "whd-version");
+			Directory.CreateDirectory(site + "/downloader");
+			File.WriteAllText(site + "/downloader/version.txt", served);
+			string line5 = null, line6 = null;
+			using (FileServer.Start(site, 443, true))
+			using (var form = new MainForm())
+			{
+				DateTime giveUp = DateTime.Now.AddSeconds(20);
+				form.Show();
+				WhenOpen(f => f is ChLog && (((Label)Field(f, "Label5")).Text != "" || DateTime.Now > giveUp), changeLog =>
+				{
+					line5 = ((Label)Field(changeLog, "Label5")).Text;
+					Label label6 = (Label)Field(changeLog, "Label6");
+					line6 = label6.Visible ? label6.Text : null;
+					changeLog.Close();
+				});
+				((ToolStripMenuItem)Field(form, "listOpenItem")).PerformClick();
+			}
+
+			Assert.Equal(added != "" ? "New version " + served + " is available for download" : "Installed version: " + installed + " (up to date)", line5);
+			Assert.Equal(added != "" ? "Installed version: " + installed : null, line6);
 		}
 
 		[Fact]
@@ -61,7 +94,7 @@ namespace WHDownloader.Tests
 				extractor.Show();
 				foreach (string archive in archives)
 					extractor.FileList.Items.Add(new ListViewItem(new[] { archive, "", Path.Combine(root, archive) }));
-				WhenOpen("DialogForm", dialog => dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick());
+				WhenOpen(f => f.GetType().Name == "DialogForm", dialog => dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick());
 				Call(extractor, "lResBtn_Click", null, EventArgs.Empty);
 				while (extractor.thrEx.IsAlive)
 					Application.DoEvents();
