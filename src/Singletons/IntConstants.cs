@@ -208,6 +208,8 @@ namespace Singletons
 			{ 6820, 9 }, { 6836, 15 }, { 6840, 22 }, { 6848, 120 }, { 6852, 19 }, { 6856, 0 }, // checkUseProxy
 			{ 6864, 12 }, { 6868, 170 }, { 6872, 440 }, { 6876, 75 }, { 6880, 1 }, // groupBox15
 			{ 6888, 7 }, { 6892, 15 }, { 6900, 464 }, { 6904, 257 }, // AutoScaleDimensions, ClientSize
+			// MainForm.17.cs: ToggleOptionsMenu.
+			{ 14204, 1048576 }, // MouseButtons.Left on the status label opens the options menu
 		};
 
 		public static int Get(int id) => (int)Table[id];
