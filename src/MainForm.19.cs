@@ -323,6 +323,46 @@ namespace WHDownloader
             }
         }
 
-        private void Sseded() => throw new NotImplementedException();
+        /// <summary>
+        /// The superseded check (OnWorkClicked's thread): drops from UpsDown the rows of the files the superseded
+        /// list holds, then gives the window back as SupsFinishNo does, with what OnWorkClicked locked.
+        /// </summary>
+        private void Sseded()
+        {
+            Downloader.DLang(Thread.CurrentThread);
+            try
+            {
+                if (UpsSupList.Items.Count > 0 && UpsDown.Items.Count > 0)
+                {
+                    foreach (ListViewItem superseded in UpsSupList.Items)
+                    {
+                        foreach (ListViewItem row in UpsDown.Items.Cast<ListViewItem>().ToArray())
+                        {
+                            // Same name, and the superseded file's path (column 8) holds it.
+                            string name = row.Text.Trim().ToLower();
+                            if (superseded.Text.Trim().ToLower() == name && superseded.SubItems[8].Text.ToLower().Contains(name))
+                                Invoke(new Action(new ListItemRemover { Item = row }.RemoveItem));
+                        }
+                    }
+                    Invoke(new Action(ExpandDownloadTree));
+                    Invoke(new Action(ResetDownloadTree));
+                    Invoke(new Action(RefreshDownloadTree));
+                    Invoke(new Action(ExpandSupplementTree));
+                    Invoke(new Action(ResetSupplementTree));
+                    Invoke(new Action(RefreshSupplementTree));
+                    UpsSupList.SetGroupState(ListViewGroupState.Collapsible);
+                }
+            }
+            catch
+            {
+            }
+            SupsFinishNo();
+            colex.Enabled = true;
+            info.Enabled = true;
+            tabLayout.Enabled = true;
+            btnWork.Visible = true;
+            Cursor = Cursors.Default;
+            wyDay.Controls.Windows7Taskbar.SetProgressState(Handle, wyDay.Controls.ThumbnailProgressState.NoProgress);
+        }
     }
 }

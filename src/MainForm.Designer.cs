@@ -92,14 +92,14 @@ namespace WHDownloader
 			Directory.CreateDirectory("Temp");
 
 			try {
-				ProgressBar.Maximum = UpsDown.Items.Count;
+				ProgressBar.Maximum = UpsDown.CheckedItems.Count;
 				int i = 0;
-				int j = UpsDown.Items.Count;
+				int j = UpsDown.CheckedItems.Count;
 				UpsDown.BeginUpdate();
-				foreach (ListViewItem item in UpsDown.Items) {
+				foreach (ListViewItem item in UpsDown.CheckedItems) {
 					worktext.Text = string.Format("{0}: {1}-{2} {3}...", "Checked", i, j, item.Text);
 					try {
-						File.Delete(item.SubItems[1].Text);
+						File.Delete(item.SubItems[3].Text);
 					} catch { }
 					item.Remove();
 					ProgressBar.Value += 1;

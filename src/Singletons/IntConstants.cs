@@ -109,6 +109,46 @@ namespace Singletons
 			{ 11256, 0 },      // a missing Temp folder is created
 			{ 11260, 0 }, { 11264, 0 }, // a missing helper file is written
 			{ 11268, 0 },      // the archiver is still missing: stop
+			// MainForm.12.cs: OnWorkClicked, the check caption; OnToolstripMouseDown.
+			{ 11476, 1 },      // busy while the check runs
+			{ 11480, 1 },      // SSLoad: the superseded check is on
+			{ 11484, 0 }, { 11488, 0 }, // options menu and info disabled
+			{ 11492, 0 }, { 11496, 0 }, // no maximize or minimize box
+			{ 11500, 0 },      // tabs disabled
+			{ 11504, 0 }, { 11508, 0 }, // work button and separator hidden
+			{ 11512, 1 },      // ThumbnailProgressState.Indeterminate
+			{ 11584, 2097152 }, // MouseButtons.Right opens the options menu
+			// MainForm.17.cs: ToggleOptionsMenu.
+			{ 14204, 2097152 }, // MouseButtons.Right
+			// MainForm.2.Designer.cs: OnFormLoad3 ("Newer"), the delete and open entries of the list menus.
+			{ 11804, 1 }, { 11808, 1 }, // info and the tabs enabled
+			{ 11812, 0 }, { 11816, 0 }, // empty lists: work button and separator hidden
+			{ 11820, 0 }, { 11860, 0 }, // at least one row checked
+			{ 11824, 1 }, { 11864, 1 }, // MessageBoxButtons.OKCancel
+			{ 11828, 32 }, { 11868, 32 }, // MessageBoxIcon.Question
+			{ 11832, 1 }, { 11872, 1 }, // DialogResult.OK
+			{ 11836, 0 }, { 11876, 0 }, // progress from 0
+			{ 11840, 100 }, { 11880, 100 }, // the worker sets its own maximum
+			{ 11844, 1 }, { 11884, 1 }, // progress bar shown
+			{ 11848, 0 }, { 11852, 0 }, { 11888, 0 }, { 11892, 0 }, // work button and separator hidden
+			{ 11856, 3 },      // UpsDown: the file's path
+			{ 11896, 8 },      // UpsSupList: the file's path
+			// MainForm.16.cs: the lists' check handlers (first column's header) and menus.
+			{ 13996, 0 },      // MainList recounts while not busy
+			{ 14000, 0 }, { 14076, 0 }, { 14128, 0 }, // nothing checked: the short form
+			{ 14004, 0 }, { 14008, 0 }, { 14080, 0 }, { 14084, 0 }, { 14132, 0 }, { 14136, 0 }, // first column
+			{ 14012, 6 }, { 14088, 6 }, { 14140, 6 }, // six pieces
+			{ 14016, 0 }, { 14020, 1 }, { 14024, 2 }, { 14028, 3 }, { 14032, 4 }, { 14036, 5 },
+			{ 14092, 0 }, { 14096, 1 }, { 14100, 2 }, { 14104, 3 }, { 14108, 4 }, { 14112, 5 },
+			{ 14144, 0 }, { 14148, 1 }, { 14152, 2 }, { 14156, 3 }, { 14160, 4 }, { 14164, 5 },
+			{ 14040, 2 },      // MainList: size column
+			{ 14116, 1 }, { 14168, 1 }, // UpsDown, UpsSupList: size column
+			{ 14068, 2097152 }, { 14120, 2097152 }, { 14172, 2097152 }, { 14180, 2097152 }, // MouseButtons.Right over a row
+			{ 14072, 0 }, { 14124, 0 }, { 14176, 0 }, { 14184, 0 }, // other buttons: no menu
+			// MainForm.14.cs: RefreshDownloadList, when the list's folder holds files.
+			{ 13124, 0 },      // a name not starting with the marker (24696) is listed
+			// MainForm.18.cs: the size totals of UpsDown and UpsSupList.
+			{ 16308, 1 }, { 16312, 1 }, { 16316, 1 }, { 16320, 1 }, { 16324, 1 },
 		};
 
 		public static int Get(int id) => (int)Table[id];
