@@ -605,6 +605,7 @@ namespace WHDownloader
             this.tabPage4.Size = new System.Drawing.Size(778, 360);
             this.tabPage4.TabIndex = 3;
             this.UpsList.BackColor = System.Drawing.Color.White;
+            this.UpsList.CheckBoxes = true;
             this.UpsList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.listColumnDate, this.listColumnStatus });
             this.UpsList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.UpsList.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -31,8 +31,8 @@ namespace WHDownloader
                 ProgressBar.Value = 0;
                 ProgressBar.Visible = false;
                 ProgressBar.Maximum = 100;
-                info.Visible = false;
-                tabLayout.Visible = false;
+                info.Visible = true;
+                tabLayout.Visible = true;
                 seperator.Visible = false;
                 btnWork.Visible = false;
                 tabPage1.Text = ResourceLookup.GetString(7504) + MainList.Items.Count + ResourceLookup.GetString(433);
@@ -140,8 +140,8 @@ namespace WHDownloader
                 ProgressBar.Value = 0;
                 ProgressBar.Visible = false;
                 ProgressBar.Maximum = 100;
-                info.Visible = false;
-                tabLayout.Visible = false;
+                info.Visible = true;
+                tabLayout.Visible = true;
                 btnWork.Visible = false;
                 seperator.Visible = false;
                 tabPage1.Text = ResourceLookup.GetString(7504) + MainList.Items.Count + ResourceLookup.GetString(433);
