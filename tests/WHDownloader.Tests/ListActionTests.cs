@@ -71,7 +71,7 @@ namespace WHDownloader.Tests
 			{
 				timer.Tick += (sender, e) =>
 				{
-					foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToList())
+					foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Modal).ToList())
 					{
 						TextBox box = dialog.Controls.OfType<TextBox>().FirstOrDefault();
 						if (box != null)

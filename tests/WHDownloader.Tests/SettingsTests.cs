@@ -37,7 +37,7 @@ namespace WHDownloader.Tests
 			timer.Tick += (s, e) =>
 			{
 				foreach (Form form in Application.OpenForms)
-					if (!(form is MainForm) && form != except)
+					if (!(form is MainForm) && form != except && form.Modal)
 					{
 						timer.Stop();
 						act(form);
