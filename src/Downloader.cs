@@ -290,6 +290,7 @@ namespace WHDownloader
 				}
 				catch (Exception ex) when (!(ex is ThreadAbortException))
 				{
+					remoteStream?.Close();
 					Session.BrokenLink = true;
 					Session.Invoke(new Action(() => textBox1.AppendText(ResourceLookup.GetString(30500) + url + Environment.NewLine)));
 				}
