@@ -209,14 +209,19 @@ namespace WHDownloader
         /// Opens the change log modally, with the steps ShowAbout takes before its box. The main window stays
         /// shown: the change log's closing only activates it.
         /// </summary>
-        private void OnLaunchHelpClick(object sender, EventArgs e)
+        private void OnLaunchHelpClick(object sender, EventArgs e) => ShowModal(() => new ChLog());
+
+        /// <summary>
+        /// Opens a window of the program modally, with the steps ShowAbout takes before its box; an error shows
+        /// its message.
+        /// </summary>
+        private void ShowModal(Func<Form> create)
         {
             try
             {
                 ControlFocus.Apply(this, DLocation);
                 FormRefresh.Apply(this);
-                ChLog changeLog = new ChLog();
-                DialogResult result = changeLog.ShowDialog();
+                DialogResult result = create().ShowDialog();
             }
             catch (Exception ex)
             {
@@ -227,20 +232,7 @@ namespace WHDownloader
         /// <summary>
         /// Opens the extractor modally, as OnLaunchHelpClick opens the change log.
         /// </summary>
-        private void InitializeAppState(object sender, EventArgs e)
-        {
-            try
-            {
-                ControlFocus.Apply(this, DLocation);
-                FormRefresh.Apply(this);
-                OffEX extractor = new OffEX();
-                DialogResult result = extractor.ShowDialog();
-            }
-            catch (Exception ex)
-            {
-                DialogResult val = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
-            }
-        }
+        private void InitializeAppState(object sender, EventArgs e) => ShowModal(() => new OffEX());
 
         /// <summary>
         /// What a download leaves behind goes, as at the end of Downloader: the emptied work folders in the
@@ -259,20 +251,7 @@ namespace WHDownloader
             try { if (Directory.Exists(Temp + ResourceLookup.GetString(6135))) Directory.Delete(Temp + ResourceLookup.GetString(6135), true); } catch { }
         }
 
-        private void ShowProxyDialog(object sender, EventArgs e)
-        {
-            try
-            {
-                ControlFocus.Apply(this, DLocation);
-                FormRefresh.Apply(this);
-                Proxy proxyForm = new Proxy();
-                DialogResult result = proxyForm.ShowDialog();
-            }
-            catch (Exception ex)
-            {
-                DialogResult val = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
-            }
-        }
+        private void ShowProxyDialog(object sender, EventArgs e) => ShowModal(() => new Proxy());
 
         /// <summary>
         /// Fills the list chooser from the list folder beside the program, updates the list-files tab, and
