@@ -184,7 +184,6 @@ namespace WHDownloader
             DLang(Thread.CurrentThread, "en-US");
             try
             {
-                Application.DoEvents();
                 string T_Z = DownloadString("https://updates.example/downloader/version.txt");
                 string V = Application.ProductVersion;
                 int V1 = Conversions.ToInteger(T_Z.Replace(".", ""));
