@@ -71,7 +71,7 @@ namespace WHDownloader.Tests
 			{
 				timer.Tick += (sender, e) =>
 				{
-					foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Modal).ToList())
+					foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Modal && !f.InvokeRequired).ToList())
 					{
 						TextBox box = dialog.Controls.OfType<TextBox>().FirstOrDefault();
 						if (box != null)
@@ -87,10 +87,15 @@ namespace WHDownloader.Tests
 			return boxes;
 		}
 
+		// Runs the window's messages only while the thread waits (on its Invokes): it also sets controls itself, which
+		// under Mono must not run beside the window's own painting.
 		protected static void Wait(Thread thread)
 		{
 			for (DateTime end = DateTime.Now.AddSeconds(20); thread.IsAlive && DateTime.Now < end;)
-				Application.DoEvents();
+				if ((thread.ThreadState & ThreadState.WaitSleepJoin) != 0)
+					Application.DoEvents();
+				else
+					thread.Join(1);
 		}
 
 		protected static string[] Texts(ListView list) => list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();

@@ -31,7 +31,7 @@ namespace WHDownloader.Tests
 			var timer = new Timer { Interval = 100 };
 			timer.Tick += (sender, e) =>
 			{
-				Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && ready(f));
+				Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !f.InvokeRequired && ready(f));
 				if (form == null)
 					return;
 				timer.Dispose();
@@ -56,7 +56,8 @@ namespace WHDownloader.Tests
 			{
 				DateTime giveUp = DateTime.Now.AddSeconds(20);
 				form.Show();
-				WhenOpen(f => f is ChLog && (((Label)Field(f, "Label5")).Text != "" || DateTime.Now > giveUp), changeLog =>
+				// Closed once its version check (its thread) has ended: the check sets the labels from that thread.
+				WhenOpen(f => f is ChLog && (Field(f, "th") is System.Threading.Thread check && !check.IsAlive || DateTime.Now > giveUp), changeLog =>
 				{
 					line5 = ((Label)Field(changeLog, "Label5")).Text;
 					Label label6 = (Label)Field(changeLog, "Label6");

@@ -30,14 +30,15 @@ namespace WHDownloader.Tests
 		static object Field(MainForm form, string name) =>
 			typeof(MainForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
-		// Runs act on the first window other than a MainForm (and other than except) that opens: the program's modal dialogs.
+		// Runs act on the first window other than a MainForm (and other than except) that opens on this thread: the
+		// program's modal dialogs.
 		static void WhenOpen(Action<Form> act, Form except = null)
 		{
 			var timer = new Timer { Interval = 200 };
 			timer.Tick += (s, e) =>
 			{
 				foreach (Form form in Application.OpenForms)
-					if (!(form is MainForm) && form != except && form.Modal)
+					if (!(form is MainForm) && form != except && form.Modal && !form.InvokeRequired)
 					{
 						timer.Stop();
 						act(form);
