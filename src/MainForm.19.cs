@@ -221,7 +221,10 @@ namespace WHDownloader
             {
                 ControlFocus.Apply(this, DLocation);
                 FormRefresh.Apply(this);
-                DialogResult result = create().ShowDialog();
+                using (Form form = create())
+                {
+                    DialogResult result = form.ShowDialog();
+                }
             }
             catch (Exception ex)
             {

@@ -11,6 +11,7 @@ namespace WHDownloader
 		[STAThread]
 		private static void Main()
 		{
+			Application.EnableVisualStyles();
 			Application.Run(new MainForm());
 		}
 	}
