@@ -409,7 +409,7 @@ namespace WHDownloader
             this.tabLayout.ShowToolTips = true;
             this.tabLayout.Size = new System.Drawing.Size(786, 390);
             this.tabLayout.TabIndex = 1;
-            this.tabLayout.Deselected += new System.Windows.Forms.TabControlEventHandler(this.OnTabChanged);
+            this.tabLayout.Selected += new System.Windows.Forms.TabControlEventHandler(this.OnTabChanged);
             this.tabLayout.MouseUp += new System.Windows.Forms.MouseEventHandler(this.HandleMouseClick);
             this.tabPage1.BackColor = System.Drawing.Color.White;
             this.tabPage1.Controls.Add(this.MainList);

@@ -10,13 +10,12 @@ namespace WHDownloader
 			{
 				if (listView != null && listView.Items.Count > 0)
 				{
-					// Either reference missing means both get a fresh sorter, keeping field and
-					// view in step.
-					if (listView.ListViewItemSorter == null || sizer == null)
+					// Each list keeps its own sorter; one is made only for a list that has none.
+					if (listView.ListViewItemSorter == null)
 					{
-						sizer = new ListViewSizeSorter();
-						listView.ListViewItemSorter = sizer;
+						listView.ListViewItemSorter = new ListViewSizeSorter();
 					}
+					sizer = (ListViewSizeSorter)listView.ListViewItemSorter;
 					// A repeat click flips the order; a new column restarts ascending.
 					if (e.Column == sizer.SortColumn)
 					{

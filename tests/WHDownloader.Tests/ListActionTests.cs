@@ -54,13 +54,7 @@ namespace WHDownloader.Tests
 		// Where the loader looks for a package: folder, list, category and name joined by the hidden separators.
 		protected string OnDisk(string name) => Folder + T(5866) + "cat" + T(5866) + name + T(6) + name;
 
-		// The tab's mouse-up handler acts on the page left (selectedPage), named by its token as the code compares it.
-		protected void OnTab(TabPage page, int name)
-		{
-			page.Name = T(name);
-			Form.selectedPage = page;
-			Call(Form, "HandleMouseClick", Form.tabLayout, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
-		}
+		protected void OnTab(TabPage page, int name) => ClickTab(Form, page, name);
 
 		// Clicks a menu entry as the user does, typing input into an input box and pressing OK on each message box;
 		// gives the number of message boxes.
@@ -220,13 +214,19 @@ namespace WHDownloader.Tests
 	public class SortAndCountTests : LoadedList
 	{
 		[Fact]
-		public void SortOrderFlipsOnASecondClick()
+		public void SortOrderFlipsOnASecondClickAlsoAfterAnotherListWasSorted()
 		{
 			MethodInfo click = typeof(ListView).GetMethod("OnColumnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+			OnTab(Form.tabPage2, 19197);
 			click.Invoke(Form.UpsDown, new object[] { new ColumnClickEventArgs(0) });
 			Assert.Equal(new[] { "Package three", "Package two", T(9388) }, Texts(Form.UpsDown));
 			click.Invoke(Form.UpsDown, new object[] { new ColumnClickEventArgs(0) });
 			Assert.Equal(new[] { T(9388), "Package two", "Package three" }, Texts(Form.UpsDown));
+			OnTab(Form.tabPage3, 19214);
+			click.Invoke(Form.UpsSupList, new object[] { new ColumnClickEventArgs(0) });
+			OnTab(Form.tabPage2, 19197);
+			click.Invoke(Form.UpsDown, new object[] { new ColumnClickEventArgs(0) });
+			Assert.Equal(new[] { "Package three", "Package two", T(9388) }, Texts(Form.UpsDown));
 		}
 
 		[Fact]

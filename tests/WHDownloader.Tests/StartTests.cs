@@ -17,6 +17,15 @@ namespace WHDownloader.Tests
 		// A settings line as the constructor reads it: key, separator, value.
 		internal static string Line(int key, object value) => T(key) + T(15404) + value;
 
+		// A click on a tab: the page becomes the selected one (OnTabChanged), then the tab's mouse-up handler acts on it.
+		// The page is named by its token, as the handler compares it.
+		internal static void ClickTab(MainForm form, TabPage page, int name)
+		{
+			page.Name = T(name);
+			form.tabLayout.SelectedTab = page;
+			CatalogueTests.Call(form, "HandleMouseClick", form.tabLayout, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+		}
+
 		public StartTests() => File.Delete(SettingsFile);
 
 		public void Dispose() => File.Delete(SettingsFile);
