@@ -155,7 +155,8 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// The sizes in column of all rows, added up. A cell that is not a size throws to the caller.
+        /// The sizes in column of all rows, added up; a row whose cell is empty is left out. A cell that is not
+        /// a size throws to the caller.
         /// </summary>
         internal string SizeTotal(ListView listView, int column) => Total(listView.Items, column);
 
@@ -168,7 +169,8 @@ namespace WHDownloader
         {
             double total = 0;
             foreach (ListViewItem row in rows)
-                total += double.Parse(SizeToBytes(row.SubItems[column].Text), CultureInfo.InvariantCulture);
+                if (row.SubItems[column].Text != "")
+                    total += double.Parse(SizeToBytes(row.SubItems[column].Text), CultureInfo.InvariantCulture);
             return Downloader.ToSizeString(Math.Round(total));
         }
 

@@ -84,7 +84,7 @@ namespace WHDownloader
                     // be completed straight after its last field is read.
                     if (reader.NodeType == (XmlNodeType)IntConstants.Get(7980))
                     {
-                        if (MainList.FindItemWithText(keyText) == null)
+                        if (MainList.FindItemWithText(keyText) == null && UpsDown.FindItemWithText(keyText) == null)
                         {
                             // The subitems below go in at fixed positions after the item text at
                             // index 0: extension 1, size 2, link 3, category 4, info 5, display 6,

@@ -64,6 +64,23 @@ public partial class MainForm : Form
         }
 
         /// <summary>
+        /// Scrolls the main list back to its first row. BeginUpdate and EndUpdate hold off repainting
+        /// while Scrollable is toggled around EnsureVisible; any failure is swallowed.
+        /// </summary>
+        public void ScrollMainListToTop() {
+            try {
+                if (MainList.Items.Count > 0) {
+                    MainList.BeginUpdate();
+                    MainList.Scrollable = false;
+                    MainList.EnsureVisible(0);
+                    MainList.Scrollable = true;
+                    MainList.EndUpdate();
+                }
+            } catch {
+            }
+        }
+
+        /// <summary>
         /// This removes only empty directories, bottom-up. Children go first so a parent emptied by
         /// them can then be deleted. Any folder still holding a file survives, and all errors are
         /// ignored.

@@ -1,8 +1,8 @@
 namespace Singletons
 {
-	/// <summary>Stands for MainForm.EnsureItem().</summary>
+	/// <summary>Stands for MainForm.ScrollMainListToTop().</summary>
 	public static class LayoutHelper
 	{
-		public static void Run(WHDownloader.MainForm form) => form.EnsureItem();
+		public static void Run(WHDownloader.MainForm form) => form.ScrollMainListToTop();
 	}
 }

@@ -46,26 +46,66 @@ namespace WHDownloader.Tests
 		internal static object Call(object target, string method, params object[] args) =>
 			target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
 
-		[Fact]
-		public void ChoosingAListLoadsItsCatalogue()
+		// The list named by hidden text 13793 (stored as hidden text 12416 + 19555 beside the program): four packages,
+		// the second on disk where the loader looks for it (folder, list, category and name joined by the hidden
+		// separators). The list named by 13964 (stored as 12416 + 19590) holds one.
+		private MainForm ShowLists()
 		{
-			// The list named by hidden text 13793 is stored as hidden text 12416 + 19555 beside the program.
 			WriteEncrypted(Base + T(12416) + T(19555), "<r>" +
-				Entry("one.bin", "1.5", "http://files.example/one.bin", "cat", "Package one", "KB1") +
-				Entry("two.bin", "2", "http://files.example/two.bin", "cat", "Package two", "KB2") + "</r>");
-			string list = T(13793);
-			// A package is on disk where the loader looks for it: folder, list, category and name joined by the hidden separators.
-			File.WriteAllText(download + T(5866) + T(6229) + list + T(5866) + "cat" + T(5866) + "two.bin" + T(6) + "two.bin", "x");
-			using (var form = new MainForm())
+				Entry("one.bin", "1", "http://files.example/one.bin", "cat", "Package one", "KB1") +
+				Entry("two.bin", "2", "http://files.example/two.bin", "cat", "Package two", "KB2") +
+				Entry("three.bin", "3", "http://files.example/three.bin", "cat", "Package three", "KB3") +
+				Entry("four.bin", "4", "http://files.example/four.bin", "cat", "Package four", "KB4") + "</r>");
+			WriteEncrypted(Base + T(12416) + T(19590), "<r>" + Entry("five.bin", "5", "http://files.example/five.bin", "cat", "Package five", "KB5") + "</r>");
+			File.WriteAllText(download + T(5866) + T(6229) + T(13793) + T(5866) + "cat" + T(5866) + "two.bin" + T(6) + "two.bin", "x");
+			var form = new MainForm();
+			form.Show();
+			form.loadLists.Items.AddRange(new object[] { T(13793), T(13964) });
+			return form;
+		}
+
+		private static void Choose(MainForm form, string list)
+		{
+			form.loadLists.SelectedItem = list;
+			Application.DoEvents();
+		}
+
+		// Row 0 of MainList is the loader's first row, built at the first field's end before any key is read.
+		private static string[] Downloads(MainForm form) => form.MainList.Items.Cast<ListViewItem>().Skip(1).Select(i => i.Text).ToArray();
+
+		[Fact]
+		public void ChoosingListsInTurnLandsEachListsRowsAndThePackageOnDiskOnlyInUploads()
+		{
+			using (MainForm form = ShowLists())
 			{
-				form.Show();
-				form.loadLists.Items.Add(list);
-				form.loadLists.SelectedItem = list;
-				Application.DoEvents();
-				// Row 0 of MainList is the status row that FinishLoad labels.
-				Assert.Equal(new[] { "Package one" }, form.MainList.Items.Cast<ListViewItem>().Skip(1).Select(i => i.Text));
-				Assert.Equal(new[] { "Package two" }, form.UpsDown.Items.Cast<ListViewItem>().Select(i => i.Text));
-				Assert.Same(form.UpsDown.Groups[0], form.UpsDown.Items[0].Group);
+				foreach (string list in new[] { T(13793), T(13964), T(13793) })
+				{
+					Choose(form, list);
+					if (list == T(13964))
+					{
+						Assert.Equal(new[] { "Package five" }, Downloads(form));
+						Assert.Empty(form.UpsDown.Items);
+						continue;
+					}
+					Assert.Equal(new[] { "Package one", "Package three", "Package four" }, Downloads(form));
+					Assert.Equal(new[] { "Package two" }, form.UpsDown.Items.Cast<ListViewItem>().Select(i => i.Text));
+					Assert.Same(form.UpsDown.Groups[0], form.UpsDown.Items[0].Group);
+				}
+			}
+		}
+
+		[Fact]
+		public void CheckingEveryDownloadsRowTotalsTheSizesInTheHeader()
+		{
+			using (MainForm form = ShowLists())
+			{
+				Choose(form, T(13793));
+				Assert.Equal(0, MessageBoxWatcher.ClosingEach(() =>
+				{
+					foreach (ListViewItem row in form.MainList.Items)
+						row.Checked = true;
+				}));
+				Assert.Equal(T(9224) + 4 + T(6282) + 4 + T(15114) + Downloader.ToSizeString(1 + 3 + 4), form.MainList.Columns[0].Text);
 			}
 		}
 

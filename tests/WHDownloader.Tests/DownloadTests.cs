@@ -59,6 +59,10 @@ namespace WHDownloader.Tests
 			form.loadLists.SelectedItem = list;
 			Application.DoEvents();
 			partial?.Invoke();
+			// The work button takes the download caption when the Downloads tab is clicked; it is shown already, so
+			// another tab first.
+			ClickTab(form, form.tabPage2, 19197);
+			ClickTab(form, form.tabPage1, 15232);
 			foreach (ListViewItem row in form.MainList.Items)
 				row.Checked = rows.Contains(row.Text);
 			form.btnWork.PerformClick();
