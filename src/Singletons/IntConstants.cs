@@ -117,6 +117,8 @@ namespace Singletons
 			{ 11552, 0 }, { 11556, 0 }, { 11560, 0 }, { 11564, 0 }, // menu, panel, maximize and minimize locked
 			{ 11568, 2 },      // ThumbnailProgressState.Normal
 			{ 11572, 0 }, { 11576, 0 }, { 11580, 0 }, // groups Normal
+			// MainForm.11.cs: ShowAbout.
+			{ 11452, 0 },      // the main window hides while the About box shows (closing the box shows it again)
 			// MainForm.11.cs: isConnected.
 			{ 11456, 0 }, { 11460, 0 }, { 11464, 1 }, { 11468, 0 }, { 11472, 0 },
 			// Downloader.cs: the constructor, the window and its controls.
@@ -240,8 +242,20 @@ namespace Singletons
 			{ 14116, 1 }, { 14168, 1 }, // UpsDown, UpsSupList: size column
 			{ 14068, 2097152 }, { 14120, 2097152 }, { 14172, 2097152 }, { 14180, 2097152 }, // MouseButtons.Right over a row
 			{ 14072, 0 }, { 14124, 0 }, { 14176, 0 }, { 14184, 0 }, // other buttons: no menu
+			// MainForm.16.cs: OnMainListDoubleClick.
+			{ 14044, 3 },      // a double-click on the address cell ("More")
+			{ 14048, 3 }, { 14052, 3 }, // the address: tested for the separator (12358), then split at it
+			{ 14056, 1 }, { 14060, 0 }, { 14064, 0 }, // one separator; StringSplitOptions.None
 			// MainForm.14.cs: RefreshDownloadList, when the list's folder holds files.
 			{ 13124, 0 },      // a name not starting with the marker (24696) is listed
+			// ...and, with OLDups on, moved first by the same name test.
+			{ 12104, 1 }, { 12108, 0 }, { 13140, 1 }, { 13144, 0 }, // the status text: one piece
+			{ 12112, 0 }, { 12116, 0 }, { 12196, 0 }, { 12276, 0 }, { 12404, 0 }, { 12532, 0 }, { 12660, 0 }, { 12788, 0 }, { 12916, 0 }, { 13044, 0 }, // a missing folder is created
+			{ 12168, 0 }, { 12248, 0 }, { 12328, 0 }, { 12496, 0 }, { 12584, 0 }, { 12752, 0 }, { 12840, 0 }, { 13008, 0 }, { 13096, 0 }, // the name test of 13124
+			{ 12364, 0 }, { 12620, 0 }, { 12876, 0 }, // StringSplitOptions.None, the text after the last marker
+			{ 12368, 8 }, { 12624, 8 }, { 12880, 8 }, // length of the separator text (ResourceLookup 5866), as 16504
+			{ 12372, 0 }, { 12376, 8 }, { 12628, 0 }, { 12632, 8 }, { 12884, 0 }, { 12888, 8 }, // the sub-path without its trailing separator
+			{ 13136, 0 }, { 13132, 0 }, // the old folder's rows go only when it exists and holds files, as 11992/11996
 			// MainForm.18.cs: the size totals of UpsDown and UpsSupList.
 			{ 16308, 1 }, { 16312, 1 }, { 16316, 1 }, { 16320, 1 }, { 16324, 1 },
 		};

@@ -109,6 +109,30 @@ namespace WHDownloader.Tests
 			}
 		}
 
+		// With old updates on (settings key 28213), the refresh after a load takes the list folder's files the catalogue
+		// does not name into UpsDown's first group, then drops that group's rows (the group named by hidden text 25068)
+		// while the list's old-updates folder (24635) holds files.
+		[Fact]
+		public void WithOldUpdatesOnTheOldGroupsRowsLeaveOnceTheOldFolderHoldsFiles()
+		{
+			string folder = download + T(5866) + T(6229) + T(13793);
+			File.WriteAllLines(SettingsFile, new[] { Line(28111, download + T(5866)), Line(28084, false), Line(28213, true) });
+			WriteEncrypted(Base + T(12416) + T(19555), "<r>" + Entry("one.bin", "1", "http://files.example/one.bin", "cat", "Package one", "KB1") + "</r>");
+			Directory.CreateDirectory(folder + "/sub");
+			File.WriteAllText(folder + "/sub/" + T(9388), "x");
+			Directory.CreateDirectory(folder + T(24635));
+			File.WriteAllText(folder + T(24635) + "/old.bin", "x");
+			using (var form = new MainForm())
+			{
+				form.Show();
+				form.UpsDown.Groups[0].Name = T(25068);
+				form.loadLists.Items.Add(T(13793));
+				Assert.Equal(0, MessageBoxWatcher.ClosingEach(() => Choose(form, T(13793))));
+				Assert.Equal(new[] { "Package one" }, Downloads(form));
+				Assert.Empty(form.UpsDown.Items);
+			}
+		}
+
 		[Fact]
 		public void DecryptFileTextReadsAStoredListAndGivesNothingForAnotherFile()
 		{

@@ -108,6 +108,27 @@ namespace WHDownloader.Tests
 		}
 
 		[Fact]
+		public void HoveringTheAboutButtonShowsTheAboutBoxInPlaceOfTheWindowUntilItCloses()
+		{
+			bool? windowShown = null;
+			Form shown = null;
+			using (var form = new MainForm())
+			{
+				form.Show();
+				WhenOpen(f => f.Modal, box =>
+				{
+					shown = box;
+					windowShown = form.Visible;
+					box.Close();
+				});
+				typeof(Control).GetMethod("OnMouseEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field(form, "browseButton"), new object[] { EventArgs.Empty });
+				Assert.IsType<about>(shown);
+				Assert.False(windowShown);
+				Assert.True(form.Visible);
+			}
+		}
+
+		[Fact]
 		public void ClosingTheMainWindowDisposesTheTrayIcons()
 		{
 			var form = new MainForm();
