@@ -78,19 +78,19 @@ namespace WHDownloader.Tests
 		{
 			using (MainForm form = ShowLists())
 			{
-				foreach (string list in new[] { T(13793), T(13964), T(13793) })
+				void FirstListsRows()
 				{
-					Choose(form, list);
-					if (list == T(13964))
-					{
-						Assert.Equal(new[] { "Package five" }, Downloads(form));
-						Assert.Empty(form.UpsDown.Items);
-						continue;
-					}
 					Assert.Equal(new[] { "Package one", "Package three", "Package four" }, Downloads(form));
 					Assert.Equal(new[] { "Package two" }, form.UpsDown.Items.Cast<ListViewItem>().Select(i => i.Text));
 					Assert.Same(form.UpsDown.Groups[0], form.UpsDown.Items[0].Group);
 				}
+				Choose(form, T(13793));
+				FirstListsRows();
+				Choose(form, T(13964));
+				Assert.Equal(new[] { "Package five" }, Downloads(form));
+				Assert.Empty(form.UpsDown.Items);
+				Choose(form, T(13793));
+				FirstListsRows();
 			}
 		}
 
