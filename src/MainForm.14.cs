@@ -102,10 +102,10 @@ namespace WHDownloader
 							item.ImageIndex = IntConstants.Get(12100);
 						}
 						
-						// FindItemWithText(string) does a case-insensitive prefix search over item
-						// text and subitems. Storing the full path as a subitem is what lets an
-						// already listed file be skipped here.
-						if (UpsDown.FindItemWithText(file) == null)
+						// FindItemWithText does a case-insensitive search over item text and
+						// subitems, here for the whole text; it needs a row to start at. Storing the
+						// full path as a subitem is what lets an already listed file be skipped here.
+						if (UpsDown.Items.Count == 0 || UpsDown.FindItemWithText(file, true, 0, false) == null)
 						{
 							if (OLDups)
 							{

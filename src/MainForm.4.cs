@@ -64,6 +64,7 @@ namespace WHDownloader
                 webClient.Proxy = null;
                 using (WebClient clent = new WebClient())
                 {
+                    clent.Proxy = null;
                     foreach (UpdateLists list in all)
                     {
                         try
@@ -155,11 +156,11 @@ namespace WHDownloader
                     catch
                     { }
                 }
-                if (Directory.Exists(Path.Combine(Temp, "Data\\ExplanationDisable.txt")) == true)
+                if (File.Exists(Path.Combine(Temp, "Data\\ExplanationDisable.txt")) == true)
                 {
                     try
                     {
-                        Directory.Delete(Path.Combine(Temp, "Data\\ExplanationDisable.txt"), true);
+                        File.Delete(Path.Combine(Temp, "Data\\ExplanationDisable.txt"));
                     }
                     catch
                     { }
@@ -179,9 +180,9 @@ namespace WHDownloader
                     worktext.Text = "No usable plugins found.";
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                DialogResult result = MessageBox.Show(this, Convert.ToString(ex), "Error");
             }
         }
     }

@@ -72,13 +72,13 @@ namespace WHDownloader
             {
                 foreach (ListViewItem root in listView.Items)
                 {
-                    // An item matches when the filter occurs in its text lowercased or uppercased.
-                    // Matches are ticked and greyed. Items that do not match keep their check
-                    // state and colour.
-                    if ((root.Text.ToLower().StartsWith(filter)) ||
-                        (root.Text.ToLower().Contains(filter)) ||
-                        (root.Text.ToUpper().StartsWith(filter)) ||
-                        (root.Text.ToUpper().Contains(filter)))
+                    // An item matches when the filter occurs in its text, whatever the case of
+                    // either. Matches are ticked and greyed. Items that do not match keep their
+                    // check state and colour.
+                    if ((root.Text.ToLower().StartsWith(filter.ToLower())) ||
+                        (root.Text.ToLower().Contains(filter.ToLower())) ||
+                        (root.Text.ToUpper().StartsWith(filter.ToUpper())) ||
+                        (root.Text.ToUpper().Contains(filter.ToUpper())))
                     {
                         root.EnsureVisible();
                         root.Checked = true;

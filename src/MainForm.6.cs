@@ -12,8 +12,8 @@ namespace WHDownloader
         /// <summary>
         /// Reads the catalogue at path and turns each completed entry into a list item. An item
         /// goes either into the main list or into the to-download list, depending on whether its
-        /// target file exists. Any exception stops the load without a report, and the items added
-        /// before it stay in the lists.
+        /// target file exists. Any exception stops the load with an error message, and the items
+        /// added before it stay in the lists.
         /// </summary>
         private void LoadCatalog(string path)
         {
@@ -98,10 +98,10 @@ namespace WHDownloader
                             {
                                 Version = nameText.Trim()
                             });
-                            // GetExtension keeps the leading dot and gives an empty string for a
-                            // name with no extension. Any exception thrown while building an item
-                            // ends the whole load.
-                            item.SubItems.Add(Path.GetExtension(nameText).ToLower().Substring(IntConstants.Get(7984)));
+                            // GetExtension keeps the leading dot, which is trimmed, and gives an
+                            // empty string for a name with no extension. Any exception thrown while
+                            // building an item ends the whole load.
+                            item.SubItems.Add(Path.GetExtension(nameText).ToLower().TrimStart('.'));
                             item.SubItems.Add(sizeText);
                             item.SubItems.Add(linkText);
                             item.SubItems.Add(categoryText);
@@ -328,8 +328,9 @@ namespace WHDownloader
                 // finish.
                 Invoke(new Action(RefreshSupplementList));
             }
-            catch
+            catch (Exception ex)
             {
+                DialogResult dialogResult = ErrorMessageBox.Call(this, SingletonHolder34.Invoke(ex), ResourceLookup.GetString(1215));
             }
         }
     }

@@ -107,12 +107,11 @@ namespace WHDownloader
                     try
                     {
                         // Any failure here, including a row with fewer than nine subitems, is
-                        // swallowed, so the row is removed from the list even when its file is
-                        // still on disk.
+                        // swallowed, and the row stays listed while its file is still on disk.
                         File.Delete(itm.SubItems[8].Text);
+                        itm.Remove();
                     }
                     catch { }
-                    itm.Remove();
                     ProgressBar.Value += 1;
                     my_counter += 1;
                     // Lets the window repaint the status text and progress bar between deletions.

@@ -84,7 +84,8 @@ namespace WHDownloader
 				this.tabPage1.Text = string.Format("{0} ({1})", "Downloads", this.MainList.Groups.Count);
 				this.tabPage2.Text = string.Format("{0} ({1})", "UpLoads", this.UpsDown.Groups.Count);
 				this.tabPage3.Text = string.Format("{0} ({1})", "PreExisting", this.UpsSupList.Groups.Count);
-			} catch {
+			} catch (Exception ex) {
+				MessageBox.Show(this, ex.Message, "Error");
 			}
 		}
 		private void UpdateProgress()
@@ -100,8 +101,8 @@ namespace WHDownloader
 					worktext.Text = string.Format("{0}: {1}-{2} {3}...", "Checked", i, j, item.Text);
 					try {
 						File.Delete(item.SubItems[3].Text);
+						item.Remove();
 					} catch { }
-					item.Remove();
 					ProgressBar.Value += 1;
 					i += 1;
 					Application.DoEvents();

@@ -20,8 +20,8 @@ namespace WHDownloader
             {
                 DataSet dataSet = new DataSet();
                 // DTDs are prohibited and no resolver is set, so the decrypted text cannot pull in
-                // external content. A document that carries a DTD throws, and the empty catch then
-                // leaves both lists unfilled.
+                // external content. A document that carries a DTD throws, and the catch then
+                // reports it and leaves both lists unfilled.
                 XmlReadMode readMode = dataSet.ReadXml(XmlReader.Create(new StringReader(DecryptFileText(path)), new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }));
                 dataSet.AcceptChanges();
                 ListView.ListViewItemCollection listItems = MainList.Items;
@@ -39,8 +39,8 @@ namespace WHDownloader
                 for (int n = IntConstants.Get(7524); n < table.Rows.Count; n += IntConstants.Get(7924))
                 {
                     // Substring throws when the column is shorter than start plus length. The
-                    // catch then ends the whole load: rows already added stay listed, and the
-                    // refresh and disposal below never run.
+                    // catch then ends the whole load with an error message: rows already added
+                    // stay listed, and the refresh and disposal below never run.
                     summary = Convert.ToString(table.Rows[n][ResourceLookup.GetString(10669)]).Substring(IntConstants.Get(7528), IntConstants.Get(7532));
                     details = Convert.ToString(table.Rows[n][ResourceLookup.GetString(15736)]);
                     sizeText = Convert.ToString(table.Rows[n][ResourceLookup.GetString(15741)]);
@@ -57,9 +57,9 @@ namespace WHDownloader
                     CloneUpdates cloneItem = new CloneUpdates();
                     cloneItem.Version = Path.GetFileName(downloadUrl);
                     cloneList.Add(cloneItem);
-                    // Path.GetExtension returns an empty string for a URL with no extension.
-                    // Substring with a start beyond the length then throws and aborts the load.
-                    listItem.SubItems.Add(Path.GetExtension(downloadUrl).ToLower().Substring(IntConstants.Get(7536)));
+                    // Path.GetExtension returns an empty string for a URL with no extension, and
+                    // the extension with its leading dot trimmed otherwise.
+                    listItem.SubItems.Add(Path.GetExtension(downloadUrl).ToLower().TrimStart('.'));
                     listItem.SubItems.Add(sizeText);
                     listItem.SubItems.Add(versionText);
                     listItem.SubItems.Add(category);
@@ -181,7 +181,10 @@ namespace WHDownloader
                 // handle.
                 this.Invoke(new Action(RefreshPatchList));
             }
-            catch { }
+            catch (Exception ex)
+            {
+                DialogResult dialogResult = ErrorMessageBox.Call(this, SingletonHolder34.Invoke(ex), ResourceLookup.GetString(1215));
+            }
         }
 
         /// <summary>

@@ -60,7 +60,6 @@ namespace Singletons
 			// MainForm.6.cs: LoadCatalog.
 			{ 7928, 1 },       // XmlNodeType.Element: a field
 			{ 7980, 15 },      // XmlNodeType.EndElement: an entry may be complete
-			{ 7984, 1 },       // the extension without its dot
 			{ 7988, 0 }, { 7992, 1 }, { 7996, 2 }, { 8000, 3 }, { 8004, 4 }, { 8008, 5 }, { 8012, 6 }, // MainList groups
 			{ 8016, 1 }, { 8024, 1 }, { 8032, 1 }, { 8040, 1 }, { 8048, 1 }, { 8056, 1 }, { 8064, 1 }, { 8072, 1 }, { 8080, 1 }, { 8088, 1 }, // the extension column
 			{ 8020, 0 }, { 8028, 1 }, { 8036, 2 }, { 8044, 3 }, { 8052, 4 }, { 8060, 5 }, { 8068, 6 }, { 8076, 7 }, { 8084, 8 }, { 8092, 8 }, { 8096, 8 }, // images

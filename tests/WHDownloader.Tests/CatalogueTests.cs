@@ -95,6 +95,20 @@ namespace WHDownloader.Tests
 		}
 
 		[Fact]
+		public void AnEntryNamedWithoutAnExtensionIsListedAndTheLoadGoesOn()
+		{
+			WriteEncrypted(Base + T(12416) + T(19555), "<r>" + Entry("readme", "1", "http://files.example/readme", "cat", "Package readme", "KB0") +
+				Entry("one.bin", "1", "http://files.example/one.bin", "cat", "Package one", "KB1") + "</r>");
+			using (var form = new MainForm())
+			{
+				form.Show();
+				form.loadLists.Items.Add(T(13793));
+				Assert.Equal(0, MessageBoxWatcher.ClosingEach(() => Choose(form, T(13793))));
+				Assert.Equal(new[] { "Package readme", "Package one" }, Downloads(form));
+			}
+		}
+
+		[Fact]
 		public void CheckingEveryDownloadsRowTotalsTheSizesInTheHeader()
 		{
 			using (MainForm form = ShowLists())

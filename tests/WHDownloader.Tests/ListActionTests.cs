@@ -163,6 +163,10 @@ namespace WHDownloader.Tests
 		[Fact]
 		public void InvertFlipsTheChecksOnTheCurrentTab()
 		{
+			// Straight after the load, the current tab is the first one, as the load left it.
+			Click("supersededCopyItem");
+			Wait(Form.thrSelect);
+			Assert.All(Form.MainList.Items.Cast<ListViewItem>(), item => Assert.True(item.Checked));
 			OnTab(Form.tabPage2, 19197);
 			Form.UpsDown.Items[0].Checked = true;
 			Click("supersededCopyItem");
@@ -177,6 +181,8 @@ namespace WHDownloader.Tests
 			Assert.Equal(0, Click("supersededSelectItem", "three"));
 			Assert.Equal(new[] { "Package three" }, Form.UpsDown.CheckedItems.Cast<ListViewItem>().Select(i => i.Text));
 			Assert.Equal(System.Drawing.Color.Gray, Form.UpsDown.Items[1].ForeColor);
+			Click("supersededSelectItem", "Two");
+			Assert.Equal(new[] { "Package two", "Package three" }, Form.UpsDown.CheckedItems.Cast<ListViewItem>().Select(i => i.Text));
 		}
 
 		[Fact]

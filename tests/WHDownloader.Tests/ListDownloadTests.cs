@@ -84,6 +84,18 @@ namespace WHDownloader.Tests
 		}
 
 		[Fact]
+		public void AFolderThatCannotBeMadeEndsInAnErrorBox()
+		{
+			Directory.CreateDirectory(root + "/work/Data");
+			File.WriteAllText(root + "/work/Data/Data.xml", "x");
+			using (var form = new MainForm())
+			{
+				form.Show();
+				Assert.Equal(1, MessageBoxWatcher.ClosingEach(() => CatalogueTests.Call(form, "Down_Lists")));
+			}
+		}
+
+		[Fact]
 		public void AFileTheServerLacksIsSkippedAndTheRestArrive()
 		{
 			File.Delete(root + "/site/WinHelp/Themes/SkyBlue.xml");
