@@ -48,11 +48,12 @@ namespace WHDownloader
 					try
 					{
 						// Only the decrypted text is written to the export, not the stored file as
-						// it is. A failure here is caught and no message is shown.
+						// it is. A failure here is shown in a message.
 						File.WriteAllText(val2.FileName, DecryptFileText(text));
 					}
-					catch
+					catch (Exception ex)
 					{
+						DialogResult val3 = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 					}
 				}
 				catch (Exception ex)
@@ -169,6 +170,7 @@ namespace WHDownloader
 				FormFlag.Apply(this, IntConstants.GetValue(11452) != 0);
 				about aboutForm = new about();
 				DialogResult result = aboutForm.ShowDialog();
+				aboutForm.Dispose();
 			}
 			catch (Exception ex)
 			{

@@ -12,8 +12,8 @@ namespace WHDownloader {
 
         /// <summary>
         /// The button's caption selects the action: one caption starts the background check, the
-        /// other starts the download. Any exception here is swallowed, so a failed click leaves the
-        /// form as it was at the point of failure.
+        /// other starts the download. Any exception here is shown in a message, and a failed click
+        /// leaves the form as it was at the point of failure.
         /// </summary>
         private void OnWorkClicked(object sender, EventArgs e) {
             try {
@@ -106,7 +106,8 @@ namespace WHDownloader {
                         DialogResult dr = ErrorMessageBox.Invoke(this, ResourceLookup.GetString(22778), ResourceLookup.GetString(20180));
                     }
                 }
-            } catch {
+            } catch (Exception ex) {
+                ErrorMessageBox.Invoke(this, SingletonHolder34.Call(ex), ResourceLookup.GetString(1215));
             }
         }
         private void RefreshTipText(object sender, EventArgs e) {

@@ -206,7 +206,10 @@ namespace WHDownloader
                 }
                 catch { }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, "Error");
+            }
         }
         public void runProcess(string Filename, string Arguments, bool Wait, ProcessWindowStyle WindowStyle)
         {
@@ -217,9 +220,9 @@ namespace WHDownloader
                 if (string.IsNullOrEmpty(Arguments) == false) process.StartInfo.Arguments = Arguments;
                 process.StartInfo.WindowStyle = WindowStyle;
                 bool started = process.Start();
-                // This is set after Start, so it throws if the process has already exited. The
-                // catch then skips the wait and Close.
-                process.PriorityClass = ProcessPriorityClass.Normal;
+                // This is set after Start, so it throws if the process has already exited; that is
+                // ignored, and the wait and Close still run.
+                try { process.PriorityClass = ProcessPriorityClass.Normal; } catch { }
                 int waitForExit;
                 if (Wait)
                 {
@@ -238,8 +241,9 @@ namespace WHDownloader
                 }
                 process.Close();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, "Error");
             }
         }
         private void DeleteFilesMatching(string path)

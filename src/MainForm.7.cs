@@ -258,6 +258,7 @@ public partial class MainForm : Form
 				MainForm notmore = new MainForm();
 				notmore.Visible = false;
 				DialogResult done = MessageBox.Show(notmore, "We gave up please update your notify apps path!", "Error!");
+				notmore.Dispose();
 				return;
 				}
             }
@@ -292,9 +293,10 @@ public partial class MainForm : Form
         }
         
 		public static string DownloadString(string url) {
-            WebClient client = new WebClient();
-            string pageSource = client.DownloadString(url);
-            return pageSource;
+            using (WebClient client = new WebClient()) {
+                string pageSource = client.DownloadString(url);
+                return pageSource;
+            }
         }
 		
 		private string GetSplitPart(string str, int index) {
