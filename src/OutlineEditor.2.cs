@@ -9,8 +9,8 @@ namespace WHDownloader
 	{
 		/// <summary>
 		/// This reads records from source and turns each one into a list item with columns, a group
-		/// and an image index. Any exception ends the parse quietly, and items added before it stay
-		/// in the lists.
+		/// and an image index. Any exception ends the parse and is shown, and items added before it
+		/// stay in the lists.
 		/// </summary>
 		void ol(string source)
 		{
@@ -28,10 +28,11 @@ namespace WHDownloader
 			string key = "";
 			string secondValue = "";
 			string tag = "";
+			System.Xml.XmlReader reader = null;
 			OutlineEditor.SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
 			try
 			{
-				var reader = ConnectionLayout.SortSolution(TreeNodeFactory.SortSolution(ListActivator(source)));
+				reader = ConnectionLayout.SortSolution(TreeNodeFactory.SortSolution(ListActivator(source)));
 				var items = BookmarkSerializer.SortSolution(fm);
 				while (PcitureDictionary.SortSolution(reader))
 				{
@@ -217,8 +218,8 @@ namespace WHDownloader
 						parts = new string[AssistantManager.SortSolution(11144)];
 						parts[AssistantManager.SortSolution(11148)] = RegistryScope.SortSolution(19515);
 						// Enumerable.Last throws when the split returns no pieces. That exception
-						// reaches the bare catch at the end and stops the whole parse, so no later
-						// records are loaded and the reader is never closed.
+						// reaches the catch at the end and stops the whole parse, so no later
+						// records are loaded.
 						MemoryService.SortSolution(subItem, OutlineStream.SortSolution(Enumerable.Last<string>(ActivityEventArgs.SortSolution(text, parts, (StringSplitOptions)AssistantManager.SortSolution(11152))), RegistryScope.SortSolution(8609), RegistryScope.SortSolution(4234)));
 					}
 					if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11156)))), RegistryScope.SortSolution(19504)) ? 1 : 0) != AssistantManager.SortSolution(11160))
@@ -343,16 +344,18 @@ namespace WHDownloader
 						var existingItem = MenuItemHelper.SortSolution(PartitionTable.SortSolution(er), item);
 					}
 				}
-				// The reader is only reached here after the loop finishes normally.
+				// After an exception the reader is disposed in the finally block instead.
 				MenuItemToken.SortSolution(reader);
 				var form = this;
 				// BatchBuildPath is passed to the form as an Action after the loop. It only runs
 				// when the parse ends without an exception.
 				var result = ComponentManager.SortSolution(form, new Action(BatchBuildPath));
 			}
-			catch
+			catch (Exception error)
 			{
+				var answer = EmulatorConverter.SortSolution(this, EditorFactory.SortSolution(error), RegistryScope.SortSolution(2821));
 			}
+			finally { if (reader != null) Image.SortSolution(reader); }
 		}
 		
 		/// <summary>

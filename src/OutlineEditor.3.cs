@@ -177,10 +177,6 @@ namespace WHDownloader
             ComponentOptions.SortSolution(this.gz, RegistryScope.SortSolution(20461));
             FileScope.SortSolution(this.gz, new EventHandler(this.LoadPane));
             DialogSet.SortSolution(this.gz, new EventHandler(this.SortSolution));
-            // These two handlers act on ha, so they are attached to whatever ha holds when this
-            // method runs.
-            FileScope.SortSolution(this.ha, new EventHandler(this.ToggleMenu));
-            DialogSet.SortSolution(this.ha, new EventHandler(this.ListActivator));
         }
 
         public void CleanPciture()
@@ -386,6 +382,7 @@ namespace WHDownloader
                         OutlineEditor outlineEditor = new OutlineEditor();
                         PartitionStack.SortSolution(outlineEditor, AssistantManager.SortSolution(12852) != 0);
                         DialogResult dialogResult = EmulatorConverter.SortSolution(outlineEditor, RegistryScope.SortSolution(20515), RegistryScope.SortSolution(2821));
+                        Image.SortSolution(outlineEditor);
                     }
                 }
             }
@@ -429,9 +426,11 @@ namespace WHDownloader
         /// </summary>
         public static string om(string address)
         {
-            WebClient webClient = StreamLayout.SortSolution();
-            string text = ProjectStack.SortSolution(webClient, address);
-            return text;
+            using (WebClient webClient = StreamLayout.SortSolution())
+            {
+                string text = ProjectStack.SortSolution(webClient, address);
+                return text;
+            }
         }
     }
 }

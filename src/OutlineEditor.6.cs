@@ -608,16 +608,21 @@ namespace WHDownloader
                 }
                 System.IO.StreamReader reader = PartitionStream.SortSolution(currentCall);
                 System.IO.StreamWriter writter = EditorSet.SortSolution(currentCall);
-                EmulatorEditor.SortSolution(writter, obj);
-                EmulatorEditor.SortSolution(writter, RegistryScope.SortSolution(4484));
-                // The read waits until the process closes its output. The process must end on its
-                // own after the two lines written above, or this call blocks.
-                VarBasic = WindowContext.SortSolution(reader);
-                NetworkStream.SortSolution(writter);
-                ConnectionScope.SortSolution(reader);
-                DiskConverter.SortSolution(currentCall);
+                try
+                {
+                    EmulatorEditor.SortSolution(writter, obj);
+                    EmulatorEditor.SortSolution(writter, RegistryScope.SortSolution(4484));
+                    // The read waits until the process closes its output. The process must end on its
+                    // own after the two lines written above, or this call blocks.
+                    VarBasic = WindowContext.SortSolution(reader);
+                    NetworkStream.SortSolution(writter);
+                    ConnectionScope.SortSolution(reader);
+                    DiskConverter.SortSolution(currentCall);
+                }
+                finally { Image.SortSolution(reader); Image.SortSolution(writter); }
             }
             catch (System.Exception Ex) { Action.SortSolution(CommandService.SortSolution(Ex)); }
+            finally { Image.SortSolution(currentCall); }
             return VarBasic;
         }
 

@@ -258,7 +258,7 @@ namespace WHDownloader
 
         /// <summary>
         /// ComponentManager receives SplitEmulator as an Action. Any exception from either is
-        /// discarded by the empty catch, so no message is shown.
+        /// shown to the user, as in the other handlers.
         /// </summary>
         private void UpdateSolution(object e, EventArgs m)
         {
@@ -266,8 +266,9 @@ namespace WHDownloader
             {
                 ComponentManager.SortSolution(this, (Action) SplitEmulator);
             }
-            catch
+            catch (Exception exp)
             {
+                var result = EmulatorConverter.SortSolution(this, EditorFactory.SortSolution(exp), RegistryScope.SortSolution(2821));
             }
         }
 

@@ -636,12 +636,16 @@ namespace WHDownloader
 				DESCryptoServiceProvider provider = ActivityProvider.SortSolution();
 				LineStack.SortSolution(provider, DialogTree.SortSolution(StreamStream.SortSolution(), RegistryScope.SortSolution(19127)));
 				ProcessQueue.SortSolution(provider, DialogTree.SortSolution(StreamStream.SortSolution(), RegistryScope.SortSolution(19127)));
-				FileStream fileStream = PackageStream.SortSolution(path, (FileMode)AssistantManager.SortSolution(10336), (FileAccess)AssistantManager.SortSolution(10340));
-				ICryptoTransform transform = AddinSerializer.SortSolution(provider);
-				CryptoStream cryptoStream = IconSet.SortSolution(fileStream, transform, (CryptoStreamMode)AssistantManager.SortSolution(10344));
-				string text = WindowContext.SortSolution(DeploymentLayout.SortSolution(cryptoStream));
-				byte[] value = DialogTree.SortSolution(ResourceService.SortSolution(), text);
-				stringBuilder = TreeNodeInfo.SortSolution(StoreManager.SortSolution(ResourceService.SortSolution(), Enumerable.ToArray(value)));
+				using (FileStream fileStream = PackageStream.SortSolution(path, (FileMode)AssistantManager.SortSolution(10336), (FileAccess)AssistantManager.SortSolution(10340)))
+				{
+					ICryptoTransform transform = AddinSerializer.SortSolution(provider);
+					using (CryptoStream cryptoStream = IconSet.SortSolution(fileStream, transform, (CryptoStreamMode)AssistantManager.SortSolution(10344)))
+					{
+						string text = WindowContext.SortSolution(DeploymentLayout.SortSolution(cryptoStream));
+						byte[] value = DialogTree.SortSolution(ResourceService.SortSolution(), text);
+						stringBuilder = TreeNodeInfo.SortSolution(StoreManager.SortSolution(ResourceService.SortSolution(), Enumerable.ToArray(value)));
+					}
+				}
 			}
 			catch (Exception ex)
 			{
