@@ -119,9 +119,14 @@ public partial class MainForm : Form
             Notify.BalloonTipClicked += new System.EventHandler(BalloonClicked);
             Notify.Click += new System.EventHandler(NotifyClick);
 		
-            // NotifyUp must already exist when this runs, or this line throws.
-            NotifyUp.BalloonTipClicked += new System.EventHandler(BalloonClickedUp);
-            NotifyUp.Click += new System.EventHandler(NotifyClickUp);
+            // LoadNotifyIconUp attached these to NotifyUp already, so they are taken off first and
+            // each runs once per click; with no NotifyUp there is nothing to attach them to.
+            if (NotifyUp != null) {
+                NotifyUp.BalloonTipClicked -= new System.EventHandler(BalloonClickedUp);
+                NotifyUp.Click -= new System.EventHandler(NotifyClickUp);
+                NotifyUp.BalloonTipClicked += new System.EventHandler(BalloonClickedUp);
+                NotifyUp.Click += new System.EventHandler(NotifyClickUp);
+            }
         }
 		
         public void LoadNotifyIconUp() {

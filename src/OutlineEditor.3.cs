@@ -177,6 +177,16 @@ namespace WHDownloader
             ComponentOptions.SortSolution(this.gz, RegistryScope.SortSolution(20461));
             FileScope.SortSolution(this.gz, new EventHandler(this.LoadPane));
             DialogSet.SortSolution(this.gz, new EventHandler(this.SortSolution));
+            // These two handlers act on ha, so they are attached to whatever ha holds when this
+            // method runs. CleanPciture attached them already, so they are taken off first and
+            // each runs once per click; with no ha there is nothing to attach them to.
+            if (this.ha != null)
+            {
+                this.ha.BalloonTipClicked -= new EventHandler(this.ToggleMenu);
+                this.ha.Click -= new EventHandler(this.ListActivator);
+                FileScope.SortSolution(this.ha, new EventHandler(this.ToggleMenu));
+                DialogSet.SortSolution(this.ha, new EventHandler(this.ListActivator));
+            }
         }
 
         public void CleanPciture()
