@@ -387,7 +387,7 @@ namespace WHDownloader
 					while (SelectionType.SortSolution(enumerator))
 					{
 						ListViewItem listViewItem = (ListViewItem)SolutionList.SortSolution(enumerator);
-						bool found = VectorHelper.SortSolution(ResourceInvoker.SortSolution(DockingPaneSet.SortSolution(listViewItem)), searchText) | EditorList.SortSolution(ResourceInvoker.SortSolution(DockingPaneSet.SortSolution(listViewItem)), searchText) | VectorHelper.SortSolution(OptionsCollection.SortSolution(DockingPaneSet.SortSolution(listViewItem)), searchText) | EditorList.SortSolution(OptionsCollection.SortSolution(DockingPaneSet.SortSolution(listViewItem)), searchText);
+						bool found = VectorHelper.SortSolution(ResourceInvoker.SortSolution(DockingPaneSet.SortSolution(listViewItem)), ResourceInvoker.SortSolution(searchText)) | EditorList.SortSolution(ResourceInvoker.SortSolution(DockingPaneSet.SortSolution(listViewItem)), ResourceInvoker.SortSolution(searchText)) | VectorHelper.SortSolution(OptionsCollection.SortSolution(DockingPaneSet.SortSolution(listViewItem)), OptionsCollection.SortSolution(searchText)) | EditorList.SortSolution(OptionsCollection.SortSolution(DockingPaneSet.SortSolution(listViewItem)), OptionsCollection.SortSolution(searchText));
 						if ((found ? 1 : 0) != AssistantManager.SortSolution(10184))
 						{
 							AspectTree.SortSolution(listViewItem);
