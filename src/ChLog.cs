@@ -174,7 +174,8 @@ namespace WHDownloader
             WebClient proxy;
             proxy = new WebClient();
             string str;
-            str = proxy.DownloadString(address);
+            using (proxy)
+                str = proxy.DownloadString(address);
             return str;
         }
 
@@ -186,23 +187,27 @@ namespace WHDownloader
             {
                 string T_Z = DownloadString("https://updates.example/downloader/version.txt");
                 string V = Application.ProductVersion;
-                int V1 = Conversions.ToInteger(T_Z.Replace(".", ""));
-                int V2 = Conversions.ToInteger(V.Replace(".", ""));
-                if (V1 > V2)
+                Version V1 = new Version(T_Z);
+                Version V2 = new Version(V);
+                // The labels belong to the dialog's thread, so they are set there.
+                Invoke((Action)delegate
                 {
-                    Label6.Text = "Installed version: " + Application.ProductVersion;
-                    Label5.Text = "New version " + T_Z + " is available for download";
-                    Label5.ForeColor = Color.Blue;
-                    ToolTip1.SetToolTip(Label5, "Click to open the download page");
-                }
+                    if (V1 > V2)
+                    {
+                        Label6.Text = "Installed version: " + Application.ProductVersion;
+                        Label5.Text = "New version " + T_Z + " is available for download";
+                        Label5.ForeColor = Color.Blue;
+                        ToolTip1.SetToolTip(Label5, "Click to open the download page");
+                    }
 
-                else
-                {
-                    Label6.Visible = false;
-                    Label5.Text = "Installed version: " + Application.ProductVersion + " (up to date)";
-                    Label5.ForeColor = Color.Blue;
-                    ToolTip1.SetToolTip(Label5, "You are using the latest version");
-                }
+                    else
+                    {
+                        Label6.Visible = false;
+                        Label5.Text = "Installed version: " + Application.ProductVersion + " (up to date)";
+                        Label5.ForeColor = Color.Blue;
+                        ToolTip1.SetToolTip(Label5, "You are using the latest version");
+                    }
+                });
             }
 
             catch

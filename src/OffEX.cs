@@ -220,17 +220,16 @@ namespace WHDownloader
                     return;
                 }
 
-                // No separator is added, so for a chosen folder "C:\Out" this is "C:\Outresize",
-                // next to the chosen folder rather than inside it. An existing folder of that name
-                // is deleted with its contents and then recreated empty.
-                if (Directory.Exists(savePath + "resize"))
+                // The resize folder inside the chosen folder, "C:\Out\resize" for "C:\Out"; an
+                // existing one is deleted with its contents and then recreated empty.
+                if (Directory.Exists(Path.Combine(savePath, "resize")))
                 {
-                    Directory.Delete(savePath + "resize", true);
+                    Directory.Delete(Path.Combine(savePath, "resize"), true);
                 }
 
-                if (!Directory.Exists(savePath + "resize"))
+                if (!Directory.Exists(Path.Combine(savePath, "resize")))
                 {
-                    DirectoryInfo DirectoryInfo = Directory.CreateDirectory(savePath + "resize");
+                    DirectoryInfo DirectoryInfo = Directory.CreateDirectory(Path.Combine(savePath, "resize"));
                 }
 
                 status.Text = "Buffering...";
@@ -335,7 +334,7 @@ namespace WHDownloader
                 {
                     runProcess(SzPath, "x -y \"" + item.SubItems[2].Text + "\" -aoa -o\"" + savePath + "\"", true, ProcessWindowStyle.Hidden);
 
-                    ExtractArchive(item.SubItems[2].Text, savePath + "resize");
+                    ExtractArchive(item.SubItems[2].Text, Path.Combine(savePath, "resize"));
                 }
             }
             catch { }
@@ -351,11 +350,11 @@ namespace WHDownloader
         /// </summary>
         private void ResetExtraction()
         {
-            if (Directory.Exists(savePath + "resize"))
+            if (Directory.Exists(Path.Combine(savePath, "resize")))
             {
                 try
                 {
-                    Directory.Delete(savePath + "resize", true);
+                    Directory.Delete(Path.Combine(savePath, "resize"), true);
                 }
                 catch { }
             }
@@ -409,11 +408,11 @@ namespace WHDownloader
                 catch { }
             }
 
-            if (Directory.Exists(savePath + "resize"))
+            if (Directory.Exists(Path.Combine(savePath, "resize")))
             {
                 try
                 {
-                    Directory.Delete(savePath + "resize", true);
+                    Directory.Delete(Path.Combine(savePath, "resize"), true);
                 }
                 catch { }
             }
@@ -484,9 +483,12 @@ namespace WHDownloader
 
                 bool WasFound = Proc.Start();
 
-                // Throws if the process has already exited; the catch then skips both the wait and
-                // Dispose.
-                Proc.PriorityClass = ProcessPriorityClass.Normal;
+                // Throws if the process has already exited; the wait and Dispose still follow.
+                try
+                {
+                    Proc.PriorityClass = ProcessPriorityClass.Normal;
+                }
+                catch { }
 
                 if (Wait && !Proc.HasExited)
                 {
@@ -586,11 +588,10 @@ namespace WHDownloader
                     {
                         File_File = Path.GetFileName(Item);
 
-                        // FindItemWithText matches any item whose text starts with the given
-                        // string, so a file is skipped when an existing name begins with its
-                        // trimmed name. A file name shorter than 18 characters throws here,
-                        // outside the inner try, and the outer catch then ends the whole batch.
-                        if (FileList.FindItemWithText(File_File.Substring(0, File_File.Length - 18)) == null)
+                        // A file is skipped when an item's text equals its trimmed name, case
+                        // ignored. A file name shorter than 18 characters trims to nothing here;
+                        // the inner try then drops that file alone.
+                        if (!FileList.Items.Cast<ListViewItem>().Any(i => string.Equals(i.Text, File_File.Substring(0, Math.Max(0, File_File.Length - 18)), StringComparison.CurrentCultureIgnoreCase)))
                         {
                             // C counts files looked at so far and is shown before it is
                             // incremented, so the first file reads "Loaded 0 of n".
@@ -622,9 +623,9 @@ namespace WHDownloader
 
                                     ListViewItem.ListViewSubItem sibPath = iLitem.SubItems.Add(Item);
 
-                                    // SubItems[0] is the item's own text, the trimmed name, not
-                                    // the path held in the third column.
-                                    if (Path.GetExtension(iLitem.SubItems[0].Text).EndsWith(".dArchive"))
+                                    // SubItems[2] is the path held in the third column; the
+                                    // item's own text, the trimmed name, has no extension.
+                                    if (Path.GetExtension(iLitem.SubItems[2].Text).EndsWith(".dArchive"))
                                     {
                                         iLitem.ImageIndex = 0;
                                     }
@@ -739,7 +740,7 @@ namespace WHDownloader
                         {
                             File_File = Path.GetFileName(Item);
 
-                            if (FileList.FindItemWithText(File_File.Substring(0, File_File.Length - 18)) == null)
+                            if (!FileList.Items.Cast<ListViewItem>().Any(i => string.Equals(i.Text, File_File.Substring(0, Math.Max(0, File_File.Length - 18)), StringComparison.CurrentCultureIgnoreCase)))
                             {
                                 status.Text = " Loaded " + C + " of " + total + " items. ";
 
@@ -763,7 +764,7 @@ namespace WHDownloader
 
                                         iLitem.SubItems.Add(Item);
 
-                                        if (Path.GetExtension(iLitem.SubItems[0].Text).EndsWith(".dArchive"))
+                                        if (Path.GetExtension(iLitem.SubItems[2].Text).EndsWith(".dArchive"))
                                         {
                                             iLitem.ImageIndex = 0;
                                         }
@@ -1039,20 +1040,19 @@ namespace WHDownloader
                     DirectoryInfo df = Directory.CreateDirectory(targetPath);
                 }
 
-                runProcess(ResourceLookup.GetString(9656) + archivePath + ResourceLookup.GetString(9656), ResourceLookup.GetString(9659) + targetPath + ResourceLookup.GetString(9680), true, ProcessWindowStyle.Hidden);
+                runProcess(SzPath, ResourceLookup.GetString(9656) + archivePath + ResourceLookup.GetString(9656) + ResourceLookup.GetString(9659) + targetPath + ResourceLookup.GetString(9680), true, ProcessWindowStyle.Hidden);
 
                 string[] files_list = Directory.GetFiles(targetPath, ResourceLookup.GetString(6441), SearchOption.AllDirectories);
                 for (int i = 0; i < files_list.Length; i++)
                 {
                     string file = files_list[i];
-                    // File.Copy does not overwrite, so an existing target throws; the catch then
-                    // skips the remaining files and the resize cleanup.
-                    File.Copy(file, savePath + ResourceLookup.GetString(5866) + Path.GetFileName(file));
+                    // An existing target from an earlier run is overwritten.
+                    File.Copy(file, savePath + ResourceLookup.GetString(5866) + Path.GetFileName(file), true);
                 }
 
-                if (Directory.Exists(savePath + "resize"))
+                if (Directory.Exists(Path.Combine(savePath, "resize")))
                 {
-                    Directory.Delete(savePath + "resize", true);
+                    Directory.Delete(Path.Combine(savePath, "resize"), true);
                 }
             }
             catch { }

@@ -26,7 +26,7 @@ namespace WHDownloader
         public System.Windows.Forms.NumericUpDown numericUpDown1;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.GroupBox groupBox15;
-        private MainForm mainForm = new MainForm();
+        private MainForm mainForm = My.MyProject.Forms.MainForm;
         private System.ComponentModel.IContainer components = null;
 
         #region Methods

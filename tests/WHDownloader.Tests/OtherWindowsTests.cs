@@ -17,6 +17,7 @@ namespace WHDownloader.Tests
 		{
 			File.Delete(SettingsFile);
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
+			Control.CheckForIllegalCrossThreadCalls = false;
 		}
 
 		private static object Call(object target, string method, params object[] args) =>
@@ -40,23 +41,27 @@ namespace WHDownloader.Tests
 			timer.Start();
 		}
 
-		// The change log's version check reads https://updates.example/downloader/version.txt (the file server on 443).
+		// The change log's version check reads https://updates.example/downloader/version.txt (the file server on 443) and
+		// compares it with the installed 0.0.2.3 part by part. Controls refuse a touch from another thread, as under a debugger.
 		[Theory]
-		[InlineData(".1")]
-		[InlineData("")]
-		public void TheChangeLogTellsWhetherTheServedVersionIsNewer(string added)
+		[InlineData("0.0.2.4", true)]
+		[InlineData("0.0.2.3", false)]
+		[InlineData("0.0.3", true)]
+		[InlineData("0.0.1.99", false)]
+		public void TheChangeLogTellsWhetherTheServedVersionIsNewer(string served, bool newer)
 		{
-			string installed = typeof(MainForm).Assembly.GetName().Version.ToString(), served = installed + added;
+			string installed = typeof(MainForm).Assembly.GetName().Version.ToString();
 			string site = Path.Combine(Path.GetTempPath(), "whd-version");
 			Directory.CreateDirectory(site + "/downloader");
 			File.WriteAllText(site + "/downloader/version.txt", served);
 			string line5 = null, line6 = null;
+			Control.CheckForIllegalCrossThreadCalls = true;
 			using (FileServer.Start(site, 443, true))
 			using (var form = new MainForm())
 			{
 				DateTime giveUp = DateTime.Now.AddSeconds(20);
 				form.Show();
-				// Closed once its version check (its thread) has ended: the check sets the labels from that thread.
+				// Closed once its version check (its thread) has ended.
 				WhenOpen(f => f is ChLog && (Field(f, "th") is System.Threading.Thread check && !check.IsAlive || DateTime.Now > giveUp), changeLog =>
 				{
 					line5 = ((Label)Field(changeLog, "Label5")).Text;
@@ -67,8 +72,8 @@ namespace WHDownloader.Tests
 				((ToolStripMenuItem)Field(form, "listOpenItem")).PerformClick();
 			}
 
-			Assert.Equal(added != "" ? "New version " + served + " is available for download" : "Installed version: " + installed + " (up to date)", line5);
-			Assert.Equal(added != "" ? "Installed version: " + installed : null, line6);
+			Assert.Equal(newer ? "New version " + served + " is available for download" : "Installed version: " + installed + " (up to date)", line5);
+			Assert.Equal(newer ? "Installed version: " + installed : null, line6);
 		}
 
 		[Fact]
@@ -78,6 +83,8 @@ namespace WHDownloader.Tests
 			if (Directory.Exists(root))
 				Directory.Delete(root, true);
 			Directory.CreateDirectory(output);
+			// A folder beside the chosen one whose name adds "resize" to it is the user's, not the extractor's.
+			Directory.CreateDirectory(output + "resize");
 			// The folder dialog opens at the desktop folder, which XDG's user-dirs file names; OK takes it.
 			File.WriteAllText(Path.Combine(root, "user-dirs.dirs"), "XDG_DESKTOP_DIR=\"" + output + "\"\n");
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", root);
@@ -105,6 +112,42 @@ namespace WHDownloader.Tests
 			Assert.Equal("model 0", File.ReadAllText(Path.Combine(output, "models", "file0.rmdl")));
 			Assert.Equal("model 1", File.ReadAllText(Path.Combine(output, "models", "file1.rmdl")));
 			Assert.False(File.Exists(root + "/" + T(11347) + "Resources 2"));
+			Assert.True(Directory.Exists(output + "resize"));
+		}
+
+		// Archives are picked in the open dialog, or found under a folder (the files the hidden pattern 8341 names).
+		[Fact]
+		public void AddingArchivesListsEachByItsTrimmedNameAndGivesTheToolbarBack()
+		{
+			string root = Path.Combine(Path.GetTempPath(), "whd-add"), folder = Path.Combine(root, "found");
+			Directory.CreateDirectory(folder);
+			File.WriteAllText(Path.Combine(folder, T(8341)), "");
+			File.WriteAllText(Path.Combine(root, "user-dirs.dirs"), "XDG_DESKTOP_DIR=\"" + folder + "\"\n");
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", root);
+			string[] archives = { "Weapons_00000001.dArchive", "Weap_00000002.dArchive", "Maps.dArchive" };
+			foreach (string archive in archives)
+				File.WriteAllText(Path.Combine(root, archive), archive);
+
+			using (var extractor = new OffEX())
+			{
+				extractor.Show();
+				var add = (ToolStripButton)Field(extractor, "uResBtn");
+				WhenOpen(f => f.GetType().Name == "DialogForm", dialog =>
+				{
+					dialog.Controls.OfType<ComboBox>().First(box => box.Text == "").Text = string.Join(" ", archives.Select(a => "\"" + Path.Combine(root, a) + "\""));
+					dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+				});
+				add.PerformClick();
+				Assert.Equal(new[] { "Weap", "Weapons" }, extractor.FileList.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t));
+				Assert.True(add.Available);
+
+				// The folder mode, as a click on its menu item sets it.
+				((ToolStripMenuItem)Field(extractor, "dArchive")).Checked = true;
+				Call(extractor, "fillDirCheck", null, EventArgs.Empty);
+				WhenOpen(f => f.GetType().Name == "DialogForm", dialog => dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick());
+				add.PerformClick();
+				Assert.True(add.Available);
+			}
 		}
 
 		[Fact]

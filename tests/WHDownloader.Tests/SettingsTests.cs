@@ -119,6 +119,7 @@ namespace WHDownloader.Tests
 		{
 			using (var form = new MainForm())
 			{
+				form.Show();
 				WhenOpen(dialog =>
 				{
 					var proxy = (Proxy)dialog;
