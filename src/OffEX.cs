@@ -589,9 +589,9 @@ namespace WHDownloader
                         File_File = Path.GetFileName(Item);
 
                         // A file is skipped when an item's text equals its trimmed name, case
-                        // ignored. A file name shorter than 18 characters trims to nothing here;
-                        // the inner try then drops that file alone.
-                        if (!FileList.Items.Cast<ListViewItem>().Any(i => string.Equals(i.Text, File_File.Substring(0, Math.Max(0, File_File.Length - 18)), StringComparison.CurrentCultureIgnoreCase)))
+                        // ignored; the search needs a row to start at. A file name shorter than 18
+                        // characters trims to nothing here; the inner try then drops that file alone.
+                        if (FileList.Items.Count == 0 || FileList.FindItemWithText(File_File.Substring(0, Math.Max(0, File_File.Length - 18)), true, 0, false) == null)
                         {
                             // C counts files looked at so far and is shown before it is
                             // incremented, so the first file reads "Loaded 0 of n".
@@ -740,7 +740,7 @@ namespace WHDownloader
                         {
                             File_File = Path.GetFileName(Item);
 
-                            if (!FileList.Items.Cast<ListViewItem>().Any(i => string.Equals(i.Text, File_File.Substring(0, Math.Max(0, File_File.Length - 18)), StringComparison.CurrentCultureIgnoreCase)))
+                            if (FileList.Items.Count == 0 || FileList.FindItemWithText(File_File.Substring(0, Math.Max(0, File_File.Length - 18)), true, 0, false) == null)
                             {
                                 status.Text = " Loaded " + C + " of " + total + " items. ";
 
