@@ -7,7 +7,6 @@ using System.Globalization;
 using System.Net;
 using System.Threading;
 using System.Windows.Forms;
-using Microsoft.VisualBasic.CompilerServices;
 using ListViewGroupCollapse;
 
 namespace WHDownloader
