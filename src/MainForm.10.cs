@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using Singletons;
@@ -16,65 +17,65 @@ namespace WHDownloader
 		{
 			try
 			{
-				LocationBinder.Call(this, DLocation);
-				FormInitializer.Call(this);
-				ListClearer.Invoke(clone);
+				ActiveControl = DLocation;
+				DisposeTrayIcons();
+				clone.Clear();
 				this.busy = (IntConstants.Get(11216) != 0);
-				SingletonHolder01.Invoke(this.ProgressBar, IntConstants.Get(11220));
-				ControlVisibilitySetter.Invoke(this.ProgressBar, IntConstants.Get(11224) != 0);
-				ListViewClearer.Invoke(ComboBoxItemCounter.Invoke(this.MainList));
-				ListViewClearer.Invoke(ComboBoxItemCounter.Invoke(this.UpsDown));
-				ListViewClearer.Invoke(ComboBoxItemCounter.Invoke(this.UpsSupList));
+				ProgressBar.Value = IntConstants.Get(11220);
+				ProgressBar.Visible = IntConstants.Get(11224) != 0;
+				MainList.Items.Clear();
+				UpsDown.Items.Clear();
+				UpsSupList.Items.Clear();
 				this.UpdateColumnDisplay(this.MainList);
 				this.UpdateColumnDisplay(this.UpsDown);
 				this.UpdateColumnDisplay(this.UpsSupList);
-				InstanceHolder042.Invoke(InstanceHolder066.Invoke(ColumnsGetter.Invoke(this.MainList), IntConstants.Get(11228)), ResourceLookup.GetString(6038));
-				InstanceHolder042.Invoke(InstanceHolder066.Invoke(ColumnsGetter.Invoke(this.UpsDown), IntConstants.Get(11232)), ResourceLookup.GetString(6038));
-				InstanceHolder042.Invoke(InstanceHolder066.Invoke(ColumnsGetter.Invoke(this.UpsSupList), IntConstants.Get(11236)), ResourceLookup.GetString(6038));
+				MainList.Columns[IntConstants.Get(11228)].Text = ResourceLookup.GetString(6038);
+				UpsDown.Columns[IntConstants.Get(11232)].Text = ResourceLookup.GetString(6038);
+				UpsSupList.Columns[IntConstants.Get(11236)].Text = ResourceLookup.GetString(6038);
 				this.AutoResizeColumns(this.MainList);
-				InstanceHolder136.Invoke(this.info, IntConstants.Get(11240) != 0);
-				InstanceHolder136.Invoke(this.tabLayout, IntConstants.Get(11244) != 0);
-				SingletonHolder112.Invoke(this, FormValueSource.Call());
-				ControlVisibilitySetter.Invoke(this.btnWork, IntConstants.Get(11248) != 0);
-				ControlVisibilitySetter.Invoke(this.seperator, IntConstants.Get(11252) != 0);
-				ComboBoxFiller.Invoke(SingletonHolder102.Invoke(this.loadLists));
-				TabPageTextSetter.Invoke(this.tabPage1, ResourceLookup.GetString(8886));
-				TabPageTextSetter.Invoke(this.tabPage2, ResourceLookup.GetString(19338));
-				TabPageTextSetter.Invoke(this.tabPage3, ResourceLookup.GetString(6068));
-				ControlLayoutSetter.Invoke(this.tabLayout, ResourceLookup.GetString(15232));
-				TextSetter.Invoke(this.worktext, ResourceLookup.GetString(19359));
-				if ((FileExistence.Call(InstanceHolder129.Call(this.Temp, ResourceLookup.GetString(6135))) ? 1 : 0) == IntConstants.Get(11256))
+				info.Enabled = IntConstants.Get(11240) != 0;
+				tabLayout.Enabled = IntConstants.Get(11244) != 0;
+				Cursor = Cursors.WaitCursor;
+				btnWork.Visible = IntConstants.Get(11248) != 0;
+				seperator.Visible = IntConstants.Get(11252) != 0;
+				loadLists.Items.Clear();
+				tabPage1.Text = ResourceLookup.GetString(8886);
+				tabPage2.Text = ResourceLookup.GetString(19338);
+				tabPage3.Text = ResourceLookup.GetString(6068);
+				tabLayout.SelectTab(ResourceLookup.GetString(15232));
+				worktext.Text = ResourceLookup.GetString(19359);
+				if ((Directory.Exists(string.Concat(this.Temp, ResourceLookup.GetString(6135))) ? 1 : 0) == IntConstants.Get(11256))
 				{
-					InstanceHolder050.Call(InstanceHolder129.Call(this.Temp, ResourceLookup.GetString(6135)));
+					Directory.CreateDirectory(string.Concat(this.Temp, ResourceLookup.GetString(6135)));
 				}
 				// Each helper file is written only when the existence check matches the constant,
 				// so an existing copy is not rewritten.
-				if ((SingletonHolder09.Call(InstanceHolder129.Call(this.Temp, ResourceLookup.GetString(6089))) ? 1 : 0) == IntConstants.Get(11260))
+				if ((File.Exists(string.Concat(this.Temp, ResourceLookup.GetString(6089))) ? 1 : 0) == IntConstants.Get(11260))
 				{
-					FileWriter.Call(InstanceHolder129.Call(this.Temp, ResourceLookup.GetString(6089)), InstanceHolder070.Call());
+					File.WriteAllBytes(string.Concat(this.Temp, ResourceLookup.GetString(6089)), Properties.Resources.SzLibrary);
 				}
-				if ((SingletonHolder09.Call(InstanceHolder129.Call(this.Temp, ResourceLookup.GetString(6112))) ? 1 : 0) == IntConstants.Get(11264))
+				if ((File.Exists(string.Concat(this.Temp, ResourceLookup.GetString(6112))) ? 1 : 0) == IntConstants.Get(11264))
 				{
-					FileWriter.Call(InstanceHolder129.Call(this.Temp, ResourceLookup.GetString(6112)), ResourceSource.Call());
+					File.WriteAllBytes(string.Concat(this.Temp, ResourceLookup.GetString(6112)), Properties.Resources.SzExecutable);
 				}
 				// SzPath is set before the check below so the error message can name the file even
 				// when writing it failed.
-				this.SzPath = InstanceHolder129.Call(this.Temp, ResourceLookup.GetString(6112));
+				this.SzPath = string.Concat(this.Temp, ResourceLookup.GetString(6112));
 				// Checked again after writing: if the archive tool is still absent, the method
 				// returns and no download thread starts.
-				if ((SingletonHolder09.Call(this.SzPath) ? 1 : 0) == IntConstants.Get(11268))
+				if ((File.Exists(this.SzPath) ? 1 : 0) == IntConstants.Get(11268))
 				{
-					ErrorMessageBox.Call(this, InstanceHolder026.Call(FileNameProvider.Call(this.SzPath), ResourceLookup.GetString(9002), this.Temp, ResourceLookup.GetString(9095)), InstanceHolder129.Call(ResourceLookup.GetString(9126), FileNameProvider.Call(this.SzPath)));
+					MessageBox.Show(this, string.Concat(Path.GetFileName(this.SzPath), ResourceLookup.GetString(9002), this.Temp, ResourceLookup.GetString(9095)), string.Concat(ResourceLookup.GetString(9126), Path.GetFileName(this.SzPath)));
 					return;
 				}
 				// Down_Lists runs on its own thread so the form stays responsive while the lists
 				// are fetched.
-				this.thrDownload = InstanceHolder003.Call(new ThreadStart(this.Down_Lists));
-				ThreadStarter.Invoke(this.thrDownload);
+				this.thrDownload = new Thread(new ThreadStart(this.Down_Lists));
+				thrDownload.Start();
 			}
 			catch (Exception ex)
 			{
-				DialogResult dialogResult = ErrorMessageBox.Call(this, SingletonHolder34.Invoke(ex), ResourceLookup.GetString(1215));
+				DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
 	}

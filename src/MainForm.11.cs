@@ -11,8 +11,8 @@ namespace WHDownloader
 	{
 		private void ExportList(object sender, EventArgs e)
 		{
-			ControlFocus.Apply(this, DLocation);
-			FormRefresh.Apply(this);
+			ActiveControl = DLocation;
+			DisposeTrayIcons();
 			if (loadLists.SelectedItem == null)
 			{
 				toolTip.SetToolTip(selectButton, ResourceLookup.GetString(20131));
@@ -67,8 +67,8 @@ namespace WHDownloader
 		{
 			try
 			{
-				ControlFocus.Apply(this, DLocation);
-				FormRefresh.Apply(this);
+				ActiveControl = DLocation;
+				DisposeTrayIcons();
 				// The configuration is written in a fixed line order. Later, the download folder
 				// line is replaced by its index, so reordering these lines would change which
 				// setting gets overwritten.
@@ -114,7 +114,7 @@ namespace WHDownloader
 					{
 					}
 				}
-				string text = FolderPrompt.Show(this, "");
+				string text = FolderBrowser("");
 				// An empty result from the prompt leaves the folder and the configuration
 				// unchanged.
 				if (text == "")
@@ -125,7 +125,7 @@ namespace WHDownloader
 				// before the folder is checked.
 				if (text.Length == IntConstants.GetValue(11428) | text.Length == IntConstants.GetValue(11432) | text.Length == IntConstants.GetValue(11436) | text.Length == IntConstants.GetValue(11440))
 				{
-					DialogResult val = MessageBox.Show(this, ResourceLookup.GetString(22528) + MessageInsert.Get() + ResourceLookup.GetString(22633), ResourceLookup.GetString(22680));
+					DialogResult val = MessageBox.Show(this, ResourceLookup.GetString(22528) + Environment.NewLine + ResourceLookup.GetString(22633), ResourceLookup.GetString(22680));
 					return;
 				}
 				if ((Directory.Exists(text) ? 1 : 0) == IntConstants.GetValue(11444))
@@ -150,8 +150,8 @@ namespace WHDownloader
 		{
 			try
 			{
-				ControlFocus.Apply(this, DLocation);
-				FormRefresh.Apply(this);
+				ActiveControl = DLocation;
+				DisposeTrayIcons();
 				// e.Location is taken as a position within browseButton2.
 				contextMenu.Show(browseButton2, e.Location);
 			}
@@ -165,9 +165,9 @@ namespace WHDownloader
 		{
 			try
 			{
-				ControlFocus.Apply(this, DLocation);
-				FormRefresh.Apply(this);
-				FormFlag.Apply(this, IntConstants.GetValue(11452) != 0);
+				ActiveControl = DLocation;
+				DisposeTrayIcons();
+				Visible = IntConstants.GetValue(11452) != 0;
 				about aboutForm = new about();
 				DialogResult result = aboutForm.ShowDialog();
 				aboutForm.Dispose();

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Singletons;
@@ -13,7 +14,7 @@ namespace WHDownloader
 		private void RefreshDownloadList()
 		{
 			// This runs outside the try, so a failure here bypasses the message box below.
-			DirectoryCreator.Invoke(SingletonHolder65.Invoke(), ResourceLookup.GetString(554));
+			Downloader.DLang(Thread.CurrentThread, ResourceLookup.GetString(554));
 			
 			try
 			{
@@ -22,9 +23,9 @@ namespace WHDownloader
 				
 				if (Directory.Exists(downloadFolder))
 				{
-					// For an existing folder, the result of SingletonHolder16 decides whether
+					// For an existing folder, whether it is empty decides whether
 					// listing goes ahead.
-					proceed = (SingletonHolder16.Invoke(this, downloadFolder) ? 1 : 0) == IntConstants.Get(11992);
+					proceed = (IsDirectoryEmpty(downloadFolder) ? 1 : 0) == IntConstants.Get(11992);
 				}
 				else
 				{
@@ -113,7 +114,7 @@ namespace WHDownloader
 								{
 									object[] statusArgs = new object[IntConstants.Get(12104)];
 									statusArgs[IntConstants.Get(12108)] = ResourceLookup.GetString(24566);
-									worktext.Text = ObjectArrayFactory.Invoke(statusArgs);
+									worktext.Text = string.Concat(statusArgs);
 									// Pumps pending messages so the status text repaints while
 									// files are being moved.
 									Application.DoEvents();
@@ -384,10 +385,10 @@ namespace WHDownloader
 				{
 					string oldFolder = DLocation.Text + ResourceLookup.GetString(6229) + loadLists.Text + ResourceLookup.GetString(24635);
 					// The same rule as the download folder applies. An existing folder is checked
-					// through SingletonHolder16, and a missing one falls back to a fixed setting.
+					// for emptiness, and a missing one falls back to a fixed setting.
 					bool confirmed = !Directory.Exists(oldFolder)
 						? IntConstants.Get(13136) != 0
-						: (SingletonHolder16.Invoke(this, oldFolder) ? 1 : 0) == IntConstants.Get(13132);
+						: (IsDirectoryEmpty(oldFolder) ? 1 : 0) == IntConstants.Get(13132);
 					
 					if (confirmed)
 					{
@@ -395,7 +396,7 @@ namespace WHDownloader
 						{
 							object[] statusArgs = new object[IntConstants.Get(13140)];
 							statusArgs[IntConstants.Get(13144)] = ResourceLookup.GetString(24985);
-							worktext.Text = ObjectArrayFactory.Invoke(statusArgs);
+							worktext.Text = string.Concat(statusArgs);
 							Application.DoEvents();
 							IEnumerator enumerator = UpsDown.Items.GetEnumerator();
 							

@@ -24,7 +24,7 @@ namespace WHDownloader
             {
                 // Exceptions must not leave a WinForms event handler, so a failed sort is reported
                 // in an error box instead.
-                DialogResult dialogResult = ErrorMessageBox.Call(this, SingletonHolder34.Invoke(ex), ResourceLookup.GetString(1215));
+                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -36,68 +36,68 @@ namespace WHDownloader
             {
                 try
                 {
-                    int count = ComboBoxCountComparer.Invoke(ComboBoxItemCounter.Invoke(this.MainList));
+                    int count = MainList.Items.Count;
                     // Which header text is used depends on the value read from the list. When it
                     // equals the constant, the short form holds only the checked count. Otherwise
-                    // it also includes that value and the MessageHelper result.
-                    if (SingletonHolder50.Invoke(SingletonHolder402.Invoke(this.MainList)) == IntConstants.GetInt(14000))
+                    // it also includes that value and the checked size total.
+                    if (MainList.CheckedItems.Count == IntConstants.GetInt(14000))
                     {
-                        InstanceHolder042.Invoke(InstanceHolder066.Invoke(ColumnsAccessor.Invoke(this.MainList), IntConstants.GetInt(14004)), StringFormatter.Call(ResourceLookup.GetString(9224), count, ResourceLookup.GetString(433)));
+                        MainList.Columns[IntConstants.GetInt(14004)].Text = string.Concat(ResourceLookup.GetString(9224), count, ResourceLookup.GetString(433));
                     }
                     else
                     {
-                        ColumnHeader header = InstanceHolder066.Invoke(ColumnsAccessor.Invoke(this.MainList), IntConstants.GetInt(14008));
+                        ColumnHeader header = MainList.Columns[IntConstants.GetInt(14008)];
                         // The array size and each slot index come from separate constants. If they
                         // fall out of step, an IndexOutOfRangeException is raised, caught below
                         // and shown. The slot numbers also fix the order of the pieces passed to
-                        // ObjectArrayFactory.
+                        // string.Concat.
                         object[] parts = new object[IntConstants.GetInt(14012)];
                         parts[IntConstants.GetInt(14016)] = ResourceLookup.GetString(9224);
-                        parts[IntConstants.GetInt(14020)] = SingletonHolder50.Invoke(SingletonHolder402.Invoke(this.MainList));
+                        parts[IntConstants.GetInt(14020)] = MainList.CheckedItems.Count;
                         parts[IntConstants.GetInt(14024)] = ResourceLookup.GetString(6282);
                         parts[IntConstants.GetInt(14028)] = count;
                         parts[IntConstants.GetInt(14032)] = ResourceLookup.GetString(15114);
-                        parts[IntConstants.GetInt(14036)] = MessageHelper.Call(this, this.MainList, IntConstants.GetInt(14040));
-                        InstanceHolder042.Invoke(header, ObjectArrayFactory.Call(parts));
+                        parts[IntConstants.GetInt(14036)] = CheckedSizeTotal(this.MainList, IntConstants.GetInt(14040));
+                        header.Text = string.Concat(parts);
                     }
                 }
                 catch (Exception ex)
                 {
-                    DialogResult dialogResult = ErrorMessageBox.Call(this, SingletonHolder34.Invoke(ex), ResourceLookup.GetString(1215));
+                    DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
                 }
             }
         }
 
         private void OnMainListDoubleClick(object sender, EventArgs e)
         {
-            Point point = InstanceHolder101.Invoke(this.MainList, CursorPositionReader.Call());
-            ListViewHitTestInfo listViewHitTestInfo = SingletonHolder172.Invoke(this.MainList, point);
+            Point point = MainList.PointToClient(Cursor.Position);
+            ListViewHitTestInfo listViewHitTestInfo = MainList.HitTest(point);
             // Only a double-click on the sub-item whose index equals this constant opens a page.
             // Anywhere else, including empty space, does nothing.
-            int num = SubItemIndexFinder.Invoke(InstanceHolder133.Invoke(HitItemReader.Invoke(listViewHitTestInfo)), HitSubItemReader.Invoke(listViewHitTestInfo));
+            int num = listViewHitTestInfo.Item.SubItems.IndexOf(listViewHitTestInfo.SubItem);
             if (num == IntConstants.GetInt(14044))
             {
                 try
                 {
-                    IEnumerator enumerator = SingletonHolder54.Invoke(ListItemsReader.Invoke(this.MainList));
+                    IEnumerator enumerator = MainList.Items.GetEnumerator();
                     try
                     {
                         // This loops over every item in the list, not just the one clicked. Each
-                        // item whose matched sub-item passes NameMatcher starts its own process.
-                        while (InstanceHolder037.Invoke(enumerator))
+                        // item whose matched sub-item holds the text starts its own process.
+                        while (enumerator.MoveNext())
                         {
-                            ListViewItem listViewItem = (ListViewItem)EnumeratorCurrentReader.Invoke(enumerator);
-                            if (NameMatcher.Invoke(SingletonHolder04.Invoke(SubItemTextReader.Invoke(InstanceHolder045.Invoke(InstanceHolder133.Invoke(listViewItem), IntConstants.GetInt(14048)))), ResourceLookup.GetString(12358)))
+                            ListViewItem listViewItem = (ListViewItem)enumerator.Current;
+                            if (listViewItem.SubItems[IntConstants.GetInt(14048)].Text.ToLower().Contains(ResourceLookup.GetString(12358)))
                             {
-                                string text = SubItemTextReader.Invoke(InstanceHolder045.Invoke(InstanceHolder133.Invoke(listViewItem), IntConstants.GetInt(14052)));
+                                string text = listViewItem.SubItems[IntConstants.GetInt(14052)].Text;
                                 string[] separator = new string[IntConstants.GetInt(14056)];
                                 separator[IntConstants.GetInt(14060)] = ResourceLookup.GetString(12358);
                                 // The page key is the text after the last separator.
                                 // Enumerable.Last throws InvalidOperationException if the split
                                 // yields no parts, and the outer catch turns that into an error
                                 // box.
-                                string lastPart = Enumerable.Last<string>(StringSplitter.Invoke(text, separator, (StringSplitOptions)IntConstants.GetInt(14064)));
-                                Process process = ProcessStarter.Call(InstanceHolder129.Call(ResourceLookup.GetString(25286), lastPart));
+                                string lastPart = Enumerable.Last<string>(text.Split(separator, (StringSplitOptions)IntConstants.GetInt(14064)));
+                                Process process = Process.Start(string.Concat(ResourceLookup.GetString(25286), lastPart));
                             }
                         }
                     }
@@ -108,13 +108,13 @@ namespace WHDownloader
                         IDisposable disposable = enumerator as IDisposable;
                         if (disposable != null)
                         {
-                            WebClientDisposer.Invoke(disposable);
+                            disposable.Dispose();
                         }
                     }
                 }
                 catch (Exception ex)
                 {
-                    DialogResult dialogResult = ErrorMessageBox.Call(this, SingletonHolder34.Invoke(ex), ResourceLookup.GetString(1215));
+                    DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
                 }
             }
         }
@@ -124,9 +124,9 @@ namespace WHDownloader
             // For the one button matched here, the menu opens only when the release is over an
             // item. For any other button, the result is fixed by the constant and does not depend
             // on the position.
-            if ((int)MouseArgsReader.Invoke(e) != IntConstants.GetInt(14068) ? IntConstants.GetInt(14072) != 0 : ItemAtPointFinder.Invoke(this.MainList, MouseXReader.Invoke(e), MouseYReader.Invoke(e)) != null)
+            if ((int)e.Button != IntConstants.GetInt(14068) ? IntConstants.GetInt(14072) != 0 : MainList.GetItemAt(e.X, e.Y) != null)
             {
-                ContextMenuShower.Invoke(this.downloadContextMenu, this.MainList, InstanceHolder138.Invoke(e));
+                downloadContextMenu.Show(this.MainList, e.Location);
             }
         }
 
@@ -138,7 +138,7 @@ namespace WHDownloader
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = ErrorMessageBox.Call(this, SingletonHolder34.Invoke(ex), ResourceLookup.GetString(1215));
+                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -150,27 +150,27 @@ namespace WHDownloader
         {
             try
             {
-                int count = ComboBoxCountComparer.Invoke(ComboBoxItemCounter.Invoke(this.UpsDown));
-                if (SingletonHolder50.Invoke(SingletonHolder402.Invoke(this.UpsDown)) == IntConstants.GetInt(14076))
+                int count = UpsDown.Items.Count;
+                if (UpsDown.CheckedItems.Count == IntConstants.GetInt(14076))
                 {
-                    InstanceHolder042.Invoke(InstanceHolder066.Invoke(ColumnsAccessor.Invoke(this.UpsDown), IntConstants.GetInt(14080)), StringFormatter.Call(ResourceLookup.GetString(9224), count, ResourceLookup.GetString(433)));
+                    UpsDown.Columns[IntConstants.GetInt(14080)].Text = string.Concat(ResourceLookup.GetString(9224), count, ResourceLookup.GetString(433));
                 }
                 else
                 {
-                    ColumnHeader header = InstanceHolder066.Invoke(ColumnsAccessor.Invoke(this.UpsDown), IntConstants.GetInt(14084));
+                    ColumnHeader header = UpsDown.Columns[IntConstants.GetInt(14084)];
                     object[] parts = new object[IntConstants.GetInt(14088)];
                     parts[IntConstants.GetInt(14092)] = ResourceLookup.GetString(9224);
-                    parts[IntConstants.GetInt(14096)] = SingletonHolder50.Invoke(SingletonHolder402.Invoke(this.UpsDown));
+                    parts[IntConstants.GetInt(14096)] = UpsDown.CheckedItems.Count;
                     parts[IntConstants.GetInt(14100)] = ResourceLookup.GetString(6282);
                     parts[IntConstants.GetInt(14104)] = count;
                     parts[IntConstants.GetInt(14108)] = ResourceLookup.GetString(15114);
-                    parts[IntConstants.GetInt(14112)] = MessageHelper.Call(this, this.UpsDown, IntConstants.GetInt(14116));
-                    InstanceHolder042.Invoke(header, ObjectArrayFactory.Call(parts));
+                    parts[IntConstants.GetInt(14112)] = CheckedSizeTotal(this.UpsDown, IntConstants.GetInt(14116));
+                    header.Text = string.Concat(parts);
                 }
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = ErrorMessageBox.Call(this, SingletonHolder34.Invoke(ex), ResourceLookup.GetString(1215));
+                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -178,9 +178,9 @@ namespace WHDownloader
         {
             // The button and item test matches the main list handler, but this list opens the
             // cancel menu.
-            if ((int)MouseArgsReader.Invoke(e) != IntConstants.GetInt(14120) ? IntConstants.GetInt(14124) != 0 : ItemAtPointFinder.Invoke(this.UpsDown, MouseXReader.Invoke(e), MouseYReader.Invoke(e)) != null)
+            if ((int)e.Button != IntConstants.GetInt(14120) ? IntConstants.GetInt(14124) != 0 : UpsDown.GetItemAt(e.X, e.Y) != null)
             {
-                ContextMenuShower.Invoke(this.cancelContextMenu, this.UpsDown, InstanceHolder138.Invoke(e));
+                cancelContextMenu.Show(this.UpsDown, e.Location);
             }
         }
 
@@ -192,7 +192,7 @@ namespace WHDownloader
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = ErrorMessageBox.Call(this, SingletonHolder34.Invoke(ex), ResourceLookup.GetString(1215));
+                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -204,36 +204,36 @@ namespace WHDownloader
         {
             try
             {
-                int count = ComboBoxCountComparer.Invoke(ComboBoxItemCounter.Invoke(this.UpsSupList));
-                if (SingletonHolder50.Invoke(SingletonHolder402.Invoke(this.UpsSupList)) == IntConstants.GetInt(14128))
+                int count = UpsSupList.Items.Count;
+                if (UpsSupList.CheckedItems.Count == IntConstants.GetInt(14128))
                 {
-                    InstanceHolder042.Invoke(InstanceHolder066.Invoke(ColumnsAccessor.Invoke(this.UpsSupList), IntConstants.GetInt(14132)), StringFormatter.Call(ResourceLookup.GetString(9224), count, ResourceLookup.GetString(433)));
+                    UpsSupList.Columns[IntConstants.GetInt(14132)].Text = string.Concat(ResourceLookup.GetString(9224), count, ResourceLookup.GetString(433));
                 }
                 else
                 {
-                    ColumnHeader header = InstanceHolder066.Invoke(ColumnsAccessor.Invoke(this.UpsSupList), IntConstants.GetInt(14136));
+                    ColumnHeader header = UpsSupList.Columns[IntConstants.GetInt(14136)];
                     object[] parts = new object[IntConstants.GetInt(14140)];
                     parts[IntConstants.GetInt(14144)] = ResourceLookup.GetString(9224);
-                    parts[IntConstants.GetInt(14148)] = SingletonHolder50.Invoke(SingletonHolder402.Invoke(this.UpsSupList));
+                    parts[IntConstants.GetInt(14148)] = UpsSupList.CheckedItems.Count;
                     parts[IntConstants.GetInt(14152)] = ResourceLookup.GetString(6282);
                     parts[IntConstants.GetInt(14156)] = count;
                     parts[IntConstants.GetInt(14160)] = ResourceLookup.GetString(15114);
-                    parts[IntConstants.GetInt(14164)] = MessageHelper.Call(this, this.UpsSupList, IntConstants.GetInt(14168));
-                    InstanceHolder042.Invoke(header, ObjectArrayFactory.Call(parts));
+                    parts[IntConstants.GetInt(14164)] = CheckedSizeTotal(this.UpsSupList, IntConstants.GetInt(14168));
+                    header.Text = string.Concat(parts);
                 }
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = ErrorMessageBox.Call(this, SingletonHolder34.Invoke(ex), ResourceLookup.GetString(1215));
+                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
         private void OnUpsSupMouseUp(object sender, MouseEventArgs e)
         {
             // The same test as the other lists, using the select menu.
-            if ((int)MouseArgsReader.Invoke(e) != IntConstants.GetInt(14172) ? IntConstants.GetInt(14176) != 0 : ItemAtPointFinder.Invoke(this.UpsSupList, MouseXReader.Invoke(e), MouseYReader.Invoke(e)) != null)
+            if ((int)e.Button != IntConstants.GetInt(14172) ? IntConstants.GetInt(14176) != 0 : UpsSupList.GetItemAt(e.X, e.Y) != null)
             {
-                ContextMenuShower.Invoke(this.selectContextMenu, this.UpsSupList, InstanceHolder138.Invoke(e));
+                selectContextMenu.Show(this.UpsSupList, e.Location);
             }
         }
 
@@ -241,9 +241,9 @@ namespace WHDownloader
         {
             // The same test, using the superseded menu. This list has no column-click or check
             // handler in this class.
-            if ((int)MouseArgsReader.Invoke(e) != IntConstants.GetInt(14180) ? IntConstants.GetInt(14184) != 0 : ItemAtPointFinder.Invoke(this.UpsList, MouseXReader.Invoke(e), MouseYReader.Invoke(e)) != null)
+            if ((int)e.Button != IntConstants.GetInt(14180) ? IntConstants.GetInt(14184) != 0 : UpsList.GetItemAt(e.X, e.Y) != null)
             {
-                ContextMenuShower.Invoke(this.supersededContextMenu, this.UpsList, InstanceHolder138.Invoke(e));
+                supersededContextMenu.Show(this.UpsList, e.Location);
             }
         }
 
@@ -251,7 +251,7 @@ namespace WHDownloader
         {
             // The picker receives the DLocation control itself, so the chosen folder is shown
             // there.
-            LocationPicker.Call(this, this.DLocation);
+            ActiveControl = this.DLocation;
         }
 
         private void OnFormLoad(object sender, EventArgs e)
@@ -260,7 +260,7 @@ namespace WHDownloader
             {
                 // Any failure in the startup message is dropped, so the form always finishes
                 // loading.
-                object result = ControlInvoker.Call(this, new Action(this.ShowStartupMessage));
+                object result = Invoke(new Action(this.ShowStartupMessage));
             }
             catch
             {

@@ -1,10 +1,12 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text;
 using System.Diagnostics;
 
 using System.Windows.Forms;
 using Singletons;
+using Microsoft.VisualBasic;
 
 namespace WHDownloader
 {
@@ -17,13 +19,13 @@ public partial class MainForm : System.Windows.Forms.Form
 
             try
             {
-                Process p = ProcessStarter.Invoke(url);
+                Process p = Process.Start(url);
             }
             catch (System.Exception ex)
             {
                 // A link that fails to open is reported in a message box rather than leaving the
                 // click handler as an exception.
-                ErrorMessageBox.Invoke(this, SingletonHolder34.Execute(ex), ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -34,11 +36,11 @@ public partial class MainForm : System.Windows.Forms.Form
 
             try
             {
-                Process p = ProcessStarter.Invoke(forumUrl);
+                Process p = Process.Start(forumUrl);
             }
             catch (System.Exception ex)
             {
-                ErrorMessageBox.Invoke(this, SingletonHolder34.Execute(ex), ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -48,11 +50,11 @@ public partial class MainForm : System.Windows.Forms.Form
 
             try
             {
-                Process p = ProcessStarter.Invoke(helpUrl);
+                Process p = Process.Start(helpUrl);
             }
             catch (System.Exception ex)
             {
-                ErrorMessageBox.Invoke(this, SingletonHolder34.Execute(ex), ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -60,19 +62,19 @@ public partial class MainForm : System.Windows.Forms.Form
         {
             try
             {
-                if ((int)MouseArgsReader.Execute(e) == IntConstants.GetValue(14204))
+                if ((int)e.Button == IntConstants.GetValue(14204))
                 {
-                    MenuShower.Execute(colex, statusLabel, InstanceHolder138.Execute(e));
+                    colex.Show(statusLabel, e.Location);
                 }
                 else
                 {
-                    MenuHider.Execute(colex);
+                    colex.Close();
                 }
 
             }
             catch (System.Exception ex)
             {
-                ErrorMessageBox.Invoke(this, SingletonHolder34.Execute(ex), ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -86,38 +88,38 @@ public partial class MainForm : System.Windows.Forms.Form
 
             try
             {
-                string text = SingletonHolder04.Execute(InputPrompt.Invoke(prompt, title, DefaultTextLookup.GetString(14188), IntConstants.GetValue(14188), IntConstants.GetValue(14192)));
+                string text = Interaction.InputBox(prompt, title, DefaultTextLookup.GetString(14188), IntConstants.GetValue(14188), IntConstants.GetValue(14192)).ToLower();
                 // All returns true for an empty string, so allDigits by itself never rejects empty
                 // input; the early return below is tested before this value is used.
                 bool allDigits = text.All(Char.IsDigit);
                 // Returning here leaves tmout and the settings file untouched. The next condition
                 // joins its three checks with non-short-circuit |, so every check always runs.
-                if (InstanceHolder148.Invoke(text)) {
+                if (string.IsNullOrEmpty(text)) {
                     return;
                 }
-                else if (NameMatcher.Execute(text, invalidMarker) | SingletonHolder07.Invoke(text, ResourceLookup.GetString(18664)) | (allDigits ? 1 : 0) == IntConstants.GetValue(14196))
+                else if (text.Contains(invalidMarker) | (text == ResourceLookup.GetString(18664)) | (allDigits ? 1 : 0) == IntConstants.GetValue(14196))
                 {
-                    ErrorMessageBox.Invoke(this, invalidMessage, invalidTitle);
+                    MessageBox.Show(this, invalidMessage, invalidTitle);
                 }
                 else
                 {
                     // tmout is set before the file is read, so if reading or writing then fails,
                     // the field keeps the new value while the file keeps the old one.
-                    this.tmout = IntParser.Invoke(text);
-                    string[] args = LineReader.Invoke(InstanceHolder129.Invoke(SingletonHolder332.Execute(SingletonHolder66.Invoke()), ResourceLookup.GetString(11369)));
+                    this.tmout = int.Parse(text);
+                    string[] args = File.ReadAllLines(string.Concat(AppDomain.CurrentDomain.BaseDirectory, ResourceLookup.GetString(11369)));
                     // Only this one line of the file is replaced, and the other lines are written
                     // back as read. If the file has fewer lines than this index, the exception
                     // lands in the catch below.
-                    args[IntConstants.GetValue(14200)] = TabPageTitleFormatter.Invoke(ResourceLookup.GetString(20537), tmout);
+                    args[IntConstants.GetValue(14200)] = string.Concat(ResourceLookup.GetString(20537), tmout);
                     // The path is built the same way as for the read, so the same file is
                     // overwritten.
-                    InstanceHolder027.Invoke(InstanceHolder129.Invoke(SingletonHolder332.Execute(SingletonHolder66.Invoke()), ResourceLookup.GetString(11369)), args);
+                    File.WriteAllLines(string.Concat(AppDomain.CurrentDomain.BaseDirectory, ResourceLookup.GetString(11369)), args);
                 }
 
             }
             catch (System.Exception ex)
             {
-                ErrorMessageBox.Invoke(this, SingletonHolder34.Execute(ex), ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
 
         }
@@ -125,9 +127,9 @@ public partial class MainForm : System.Windows.Forms.Form
         protected override void Dispose(bool disposing)
         {
             if (disposing ? components != null : IntConstants.GetValue(14208) != 0)
-                WebClientDisposer.Execute(components);
+                components.Dispose();
             // This runs whether or not components were disposed above.
-            FormDisposer.Invoke(this, disposing);
+            DisposeForm(disposing);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace WHDownloader
         /// Same effect as ReloadLists; both call LoadAllLists.
         /// </summary>
         private void ReloadAllLists() => LoadAllLists();
-        private void InitializeLayout() => LayoutHelper.Run(this);
+        private void InitializeLayout() => ScrollMainListToTop();
         /// <summary>
         /// The Expand, Collapse and Toggle wrappers call UpdateColumnDisplay, AlignColumnHeaders
         /// and CollectGroupRows. Behaviour follows those helpers, not the wrapper names. Many
@@ -42,7 +42,7 @@ namespace WHDownloader
         private void ShowDownloadMenu()
         {
             // Each menu and dialog wrapper passes its own IntConstants key to the helper it calls.
-            string result = MessageHelper.Run(this, UpsDown, IntConstants.Get(16308));
+            string result = CheckedSizeTotal(UpsDown, IntConstants.Get(16308));
         }
 
         private void CollapseDownloadView() => AlignColumnHeaders(UpsDown);
@@ -50,7 +50,7 @@ namespace WHDownloader
 
         private void ShowDownloadContext()
         {
-            string result = DialogHelper.Run(this, UpsDown, IntConstants.Get(16312));
+            string result = SizeTotal(UpsDown, IntConstants.Get(16312));
         }
 
         /// <summary>
@@ -58,29 +58,25 @@ namespace WHDownloader
         /// are separate helpers, even where the wrapper names read alike.
         /// </summary>
         private void ResetDownloadGroups() => AutoResizeColumns(UpsDown);
-        /// <summary>
-        /// ComboBoxFiller.Apply receives the result of SingletonHolder102.Apply, not loadLists
-        /// directly.
-        /// </summary>
-        private void ShowLoadListsInfo() => ComboBoxFiller.Apply(SingletonHolder102.Apply(loadLists));
+        private void ShowLoadListsInfo() => loadLists.Items.Clear();
 
         private void ShowDownloadDetails()
         {
-            string result = DialogHelper.Run(this, UpsDown, IntConstants.Get(16316));
+            string result = SizeTotal(UpsDown, IntConstants.Get(16316));
         }
 
         private void ResetDownloadView() => AutoResizeColumns(UpsDown);
 
         private void ShowSupplementMenu()
         {
-            string result = MessageHelper.Run(this, UpsSupList, IntConstants.Get(16320));
+            string result = CheckedSizeTotal(UpsSupList, IntConstants.Get(16320));
         }
 
         private void CollapseSupplementView() => AlignColumnHeaders(UpsSupList);
 
         private void ShowSupplementDetails()
         {
-            string result = DialogHelper.Run(this, UpsSupList, IntConstants.Get(16324));
+            string result = SizeTotal(UpsSupList, IntConstants.Get(16324));
         }
 
         private void ResetSupplementGroups() => AutoResizeColumns(UpsSupList);
@@ -93,19 +89,19 @@ namespace WHDownloader
         private void ExpandDownloadView() => UpdateColumnDisplay(UpsDown);
         private void ExpandSupplementView() => UpdateColumnDisplay(UpsSupList);
         private void ResetPatchGroups() => AutoResizeColumns(MainList);
-        private void ShowAboutBox() => AboutDialog.Run(this);
+        private void ShowAboutBox() => FinishLoad();
         private void ReloadLists() => LoadAllLists();
         /// <summary>
-        /// Whatever state is passed, ThreadLauncher is always given Sseded as the ThreadStart.
+        /// Whatever state is passed, GlobalHandler is always given Sseded as the ThreadStart.
         /// </summary>
-        private void StartBackgroundWork(object state) => ThreadLauncher.Run(new ThreadStart(Sseded));
-        private void ShowOptions() => SingletonHolder27.Run(this);
+        private void StartBackgroundWork(object state) => GlobalHandler(new ThreadStart(Sseded));
+        private void ShowOptions() => LoadNotifyIcon();
         private void ResetPatchView() => AutoResizeColumns(MainList);
-        private void ShowHelp() => HelpDialog.Run(this);
-        private void ShowLogWindow() => LogDialog.Run(this);
-        private void ShowUpdateHistory() => HistoryDialog.Run(this);
+        private void ShowHelp() => LoadNotifyIconList();
+        private void ShowLogWindow() => LoadNotifyIconUp();
+        private void ShowUpdateHistory() => RefreshListChooser();
         private void InitializeDownloads() => CheckForUpdates();
-        private void ShowUpdateList() => SingletonHolder25.Run(this, UpsList);
+        private void ShowUpdateList() => UpdateColumn(UpsList);
         private void CollapseUpdateList() => AlignColumnHeaders(UpsList);
         private void ExpandDownloadFolders() => UpdateColumnDisplay(UpsDown);
         private void ResetDownloadFolders() => AutoResizeColumns(UpsDown);

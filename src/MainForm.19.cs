@@ -180,11 +180,11 @@ namespace WHDownloader
 
             try
             {
-                Process p = ProcessStarter.Invoke(supportUrl);
+                Process p = Process.Start(supportUrl);
             }
             catch (System.Exception ex)
             {
-                ErrorMessageBox.Invoke(this, SingletonHolder34.Execute(ex), ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -194,11 +194,11 @@ namespace WHDownloader
 
             try
             {
-                Process p = ProcessStarter.Invoke(projectUrl);
+                Process p = Process.Start(projectUrl);
             }
             catch (System.Exception ex)
             {
-                ErrorMessageBox.Invoke(this, SingletonHolder34.Execute(ex), ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -221,8 +221,8 @@ namespace WHDownloader
         {
             try
             {
-                ControlFocus.Apply(this, DLocation);
-                FormRefresh.Apply(this);
+                ActiveControl = DLocation;
+                DisposeTrayIcons();
                 using (Form form = create())
                 {
                     DialogResult result = form.ShowDialog();

@@ -1,4 +1,7 @@
+using Microsoft.VisualBasic;
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 
 namespace WHDownloader
@@ -12,8 +15,8 @@ namespace WHDownloader
 		/// </summary>
 		public MainForm ( )
 		{
-			Temp = Singletons.InstanceHolder129.Call ( Singletons.EnvironmentVariableReader.Call ( Singletons.ResourceLookup.Get ( 5857 ), (System.EnvironmentVariableTarget) Singletons.IntConstants.Get ( 16328 ) ), Singletons.ResourceLookup.Get ( 5866 ) );
-			DPath = Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) );
+			Temp = string.Concat ( Environment.GetEnvironmentVariable ( Singletons.ResourceLookup.Get ( 5857 ), (System.EnvironmentVariableTarget) Singletons.IntConstants.Get ( 16328 ) ), Singletons.ResourceLookup.Get ( 5866 ) );
+			DPath = AppDomain.CurrentDomain.BaseDirectory;
 			clone = new System.Collections.Generic.List<MainForm.CloneUpdates> ( );
 			check = new System.Threading.ManualResetEvent ( Singletons.IntConstants.Get ( 16332 ) != 0 );
 			selectedPage = new System.Windows.Forms.TabPage ( );
@@ -23,7 +26,7 @@ namespace WHDownloader
 			TabP = "";
 			SaveUpdates = "";
 			SaveLists = "";
-			MSPexPath = Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 20360 ) );
+			MSPexPath = string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 20360 ) );
 			supfile = "";
 			Dstatus = "";
 			Fstatus = "";
@@ -74,23 +77,22 @@ namespace WHDownloader
 			InitializeComponent ( );
 			try
 			{
-			Singletons.InstanceHolder013.Invoke ( MainList, sizer );
-			Singletons.InstanceHolder013.Invoke ( UpsDown, sizer );
-			Singletons.InstanceHolder013.Invoke ( UpsSupList, sizer );
-			// The settings file lives in the base folder returned by
-			// SingletonHolder332(SingletonHolder66()). It is checked here, before anything reads
-			// it.
-			if ( Singletons.SingletonHolder09.Call ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) ) )
+			MainList.ListViewItemSorter = sizer;
+			UpsDown.ListViewItemSorter = sizer;
+			UpsSupList.ListViewItemSorter = sizer;
+			// The settings file lives in the application's base folder. It is checked here, before
+			// anything reads it.
+			if ( File.Exists ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ) ) )
 			{
 			try
 			{
-			string content = Singletons.FileTextReader.Call ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) );
+			string content = File.ReadAllText ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ) );
 			// This test uses the same key that later fills mstance. When its result equals the
 			// constant, the file is deleted and rewritten, so every value the user saved is
 			// replaced by the defaults above.
-			if ( ( Singletons.NameMatcher.Invoke ( Singletons.SingletonHolder04.Invoke ( content ), Singletons.ResourceLookup.Get ( 28084 ) ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16468 ) )
+			if ( ( content.ToLower ( ).Contains ( Singletons.ResourceLookup.Get ( 28084 ) ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16468 ) )
 			{
-			Singletons.FileDeleter.Call ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) );
+			File.Delete ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ) );
 			// Any failure during the rebuild is swallowed so startup continues with the field
 			// defaults.
 			SaveSettings ( );
@@ -102,7 +104,7 @@ namespace WHDownloader
 			}
 			// Existence is checked again after the possible rebuild. One branch writes a fresh
 			// file from the defaults, the other reads the file back.
-			if ( ( Singletons.SingletonHolder09.Call ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16472 ) )
+			if ( ( File.Exists ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ) ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16472 ) )
 			{
 			try
 			{
@@ -114,17 +116,17 @@ namespace WHDownloader
 			}
 			else
 			{
-			Singletons.SingletonHolder322.Call ( );
+			Application.DoEvents ( );
 			LoadSettings ( );
 			}
 			try
 			{
 			// This runs only after the file has been read, because mstance comes from it. Other
 			// processes are looked up by a name derived from the current process. When their count
-			// is above the threshold, ProcessKiller is called before any interface setup runs.
+			// is above the threshold, this process is killed before any interface setup runs.
 			if ( ( mstance ? 1 : 0 ) == Singletons.IntConstants.Get ( 16488 ) )
 			{
-			if ( System.Linq.Enumerable.Count ( Singletons.ProcessFinder.Call ( Singletons.SingletonHolder432.Call ( Singletons.SingletonHolder042.Invoke ( Singletons.CurrentProcessGetter.Call ( ) ) ) ) ) > Singletons.IntConstants.Get ( 16492 ) ) Singletons.ProcessKiller.Invoke ( Singletons.InstanceHolder041.Call ( ) );
+			if ( System.Linq.Enumerable.Count ( Process.GetProcessesByName ( Path.GetFileNameWithoutExtension ( Process.GetCurrentProcess ( ).ProcessName ) ) ) > Singletons.IntConstants.Get ( 16492 ) ) Process.GetCurrentProcess ( ).Kill ( );
 			}
 			}
 			catch
@@ -135,15 +137,15 @@ namespace WHDownloader
 			// When the stored download path fails the existence check, the box and DPath fall back
 			// to the base folder. The new value is also written into the settings file at a fixed
 			// line index.
-			if ( ( Singletons.FileExistence.Call ( DPath ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16496 ) )
+			if ( ( Directory.Exists ( DPath ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16496 ) )
 			{
-			Singletons.TabPageTextSetter.Invoke ( DLocation, Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ) );
-			DPath = Singletons.ControlTextGetter.Invoke ( DLocation );
+			DLocation.Text = AppDomain.CurrentDomain.BaseDirectory;
+			DPath = DLocation.Text;
 			// If the file has fewer lines than that index, the assignment throws and the file
 			// stays unchanged, but DPath has already been reset.
-			string[] darcin = Singletons.FileLinesReader.Call ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) );
-			darcin [ Singletons.IntConstants.Get ( 16500 ) ] = Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20302 ), DPath );
-			Singletons.InstanceHolder027.Call ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ), darcin );
+			string[] darcin = File.ReadAllLines ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ) );
+			darcin [ Singletons.IntConstants.Get ( 16500 ) ] = string.Concat ( Singletons.ResourceLookup.Get ( 20302 ), DPath );
+			File.WriteAllLines ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ), darcin );
 			}
 			}
 			catch
@@ -154,12 +156,12 @@ namespace WHDownloader
 			// The tail of DPath is compared with the same suffix that was appended to Temp. When
 			// the test passes, the suffix is added and the path line in the file is rewritten, so
 			// DPath and the stored value keep the same form.
-			if ( Singletons.InstanceHolder030.Call ( Singletons.TextTailExtractor.Call ( DPath, Singletons.IntConstants.Get ( 16504 ) ), Singletons.ResourceLookup.Get ( 5866 ) ) )
+			if ( Strings.Right ( DPath, Singletons.IntConstants.Get ( 16504 ) ) != Singletons.ResourceLookup.Get ( 5866 ) )
 			{
-			DPath = Singletons.InstanceHolder129.Call ( DPath, Singletons.ResourceLookup.Get ( 5866 ) );
-			string[] darcin = Singletons.FileLinesReader.Call ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) );
-			darcin [ Singletons.IntConstants.Get ( 16508 ) ] = Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20302 ), DPath );
-			Singletons.InstanceHolder027.Call ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ), darcin );
+			DPath = string.Concat ( DPath, Singletons.ResourceLookup.Get ( 5866 ) );
+			string[] darcin = File.ReadAllLines ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ) );
+			darcin [ Singletons.IntConstants.Get ( 16508 ) ] = string.Concat ( Singletons.ResourceLookup.Get ( 20302 ), DPath );
+			File.WriteAllLines ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ), darcin );
 			}
 			}
 			catch
@@ -169,9 +171,9 @@ namespace WHDownloader
 			{
 			// This runs after the repairs above. Whatever they left in the box, the box falls back
 			// to the base folder when its text fails the comparison with an empty string.
-			if ( Singletons.SingletonHolder07.Call ( Singletons.ControlTextGetter.Invoke ( DLocation ), "" ) )
+			if ( DLocation.Text == "" )
 			{
-			Singletons.TabPageTextSetter.Invoke ( DLocation, Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ) );
+			DLocation.Text = AppDomain.CurrentDomain.BaseDirectory;
 			}
 			}
 			catch
@@ -179,8 +181,8 @@ namespace WHDownloader
 			}
 			try
 			{
-			// A FormSetup failure is swallowed so InitializeInterface still runs.
-			Singletons.FormSetup.Call ( this );
+			// A ReleaseMemory failure is swallowed so InitializeInterface still runs.
+			ReleaseMemory ( );
 			}
 			catch
 			{
@@ -192,10 +194,10 @@ namespace WHDownloader
 			catch ( System.Exception ex )
 			{
 			// This catch only sees exceptions that escape the inner handlers, for example from the
-			// sizer calls or InitializeInterface. The error is shown first, then InstanceHolder077
-			// is called with a fixed code.
-			Singletons.ErrorMessageBox.Call ( this, Singletons.SingletonHolder34.Invoke ( ex ), Singletons.ResourceLookup.Get ( 1215 ) );
-			Singletons.InstanceHolder077.Call ( Singletons.IntConstants.Get ( 16512 ) );
+			// sizer calls or InitializeInterface. The error is shown first, then the process exits
+			// with a fixed code.
+			MessageBox.Show ( this, ex.Message, Singletons.ResourceLookup.Get ( 1215 ) );
+			Environment.Exit ( Singletons.IntConstants.Get ( 16512 ) );
 			}
 		}
 
@@ -207,39 +209,39 @@ namespace WHDownloader
 			// The line order here is part of the file format. The constructor's download-path repair
 			// overwrites a fixed index with a line built from the same prefix as the first
 			// line, so reordering these writes would make that repair overwrite another setting.
-			LogWriter = new System.IO.StreamWriter ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20302 ), DPath ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20329 ), MSPexPath ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20373 ), Singletons.BoolFormatter.Call ( ref MspExtended ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20396 ), MSPlang ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20425 ), Singletons.BoolFormatter.Call ( ref OLDups ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20456 ), Singletons.BoolFormatter.Call ( ref release ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20481 ), Singletons.BoolFormatter.Call ( ref useproxy ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11542 ), address ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11578 ), port ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20500 ), Singletons.BoolFormatter.Call ( ref useauth ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11559 ), username ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 11589 ), password ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.TabPageTitleFormatter.Call ( Singletons.ResourceLookup.Get ( 20537 ), tmout ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.InstanceHolder129.Call ( Singletons.ResourceLookup.Get ( 20560 ), Singletons.BoolFormatter.Call ( ref mstance ) ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.TabPageTitleFormatter.Call ( Singletons.ResourceLookup.Get ( 11608 ), throttle ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.TabPageTitleFormatter.Call ( Singletons.ResourceLookup.Get ( 11649 ), chunk ) );
-			Singletons.BlankLineWriter.Invoke ( LogWriter );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20589 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20614 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20796 ) );
-			Singletons.BlankLineWriter.Invoke ( LogWriter );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 20982 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21152 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21380 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21566 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21850 ) );
-			Singletons.BlankLineWriter.Invoke ( LogWriter );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 21929 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 22081 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 22301 ) );
-			Singletons.LineWriter.Invoke ( LogWriter, Singletons.ResourceLookup.Get ( 22338 ) );
-			Singletons.WriterCloser.Invoke ( LogWriter );
+			LogWriter = new System.IO.StreamWriter ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 20302 ), DPath ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 20329 ), MSPexPath ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 20373 ), MspExtended.ToString ( ) ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 20396 ), MSPlang ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 20425 ), OLDups.ToString ( ) ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 20456 ), release.ToString ( ) ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 20481 ), useproxy.ToString ( ) ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 11542 ), address ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 11578 ), port ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 20500 ), useauth.ToString ( ) ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 11559 ), username ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 11589 ), password ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 20537 ), tmout ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 20560 ), mstance.ToString ( ) ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 11608 ), throttle ) );
+			LogWriter.WriteLine ( string.Concat ( Singletons.ResourceLookup.Get ( 11649 ), chunk ) );
+			LogWriter.WriteLine ( );
+			LogWriter.WriteLine ( Singletons.ResourceLookup.Get ( 20589 ) );
+			LogWriter.WriteLine ( Singletons.ResourceLookup.Get ( 20614 ) );
+			LogWriter.WriteLine ( Singletons.ResourceLookup.Get ( 20796 ) );
+			LogWriter.WriteLine ( );
+			LogWriter.WriteLine ( Singletons.ResourceLookup.Get ( 20982 ) );
+			LogWriter.WriteLine ( Singletons.ResourceLookup.Get ( 21152 ) );
+			LogWriter.WriteLine ( Singletons.ResourceLookup.Get ( 21380 ) );
+			LogWriter.WriteLine ( Singletons.ResourceLookup.Get ( 21566 ) );
+			LogWriter.WriteLine ( Singletons.ResourceLookup.Get ( 21850 ) );
+			LogWriter.WriteLine ( );
+			LogWriter.WriteLine ( Singletons.ResourceLookup.Get ( 21929 ) );
+			LogWriter.WriteLine ( Singletons.ResourceLookup.Get ( 22081 ) );
+			LogWriter.WriteLine ( Singletons.ResourceLookup.Get ( 22301 ) );
+			LogWriter.WriteLine ( Singletons.ResourceLookup.Get ( 22338 ) );
+			LogWriter.Close ( );
 		}
 
 		/// <summary>
@@ -249,15 +251,15 @@ namespace WHDownloader
 		{
 			try
 			{
-			read = new System.IO.StreamReader ( Singletons.InstanceHolder129.Call ( Singletons.SingletonHolder332.Invoke ( Singletons.SingletonHolder66.Call ( ) ), Singletons.ResourceLookup.Get ( 11369 ) ) );
+			read = new System.IO.StreamReader ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ) );
 			// StreamReader.Peek returns -1 at end of stream. The loop compares its result with the
 			// constants, so it stops without an extra ReadLine.
-			while ( ( Singletons.ReaderPeek.Invoke ( read ) == Singletons.IntConstants.Get ( 16480 ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16484 ) )
+			while ( ( read.Peek ( ) == Singletons.IntConstants.Get ( 16480 ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16484 ) )
 			{
-			string read2 = Singletons.SingletonHolder39.Invoke ( read );
-			if ( ( Singletons.InstanceHolder148.Call ( read2 ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16476 ) )
+			string read2 = read.ReadLine ( );
+			if ( ( string.IsNullOrEmpty ( read2 ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16476 ) )
 			{
-			// The try covers one line only. If BoolParser or IntParser throws, the rest of that
+			// The try covers one line only. If bool.Parse or int.Parse throws, the rest of that
 			// line's assignments are skipped, those fields keep their earlier values, and reading
 			// goes on with the next line.
 			try
@@ -265,23 +267,23 @@ namespace WHDownloader
 			// Every line is tested against every key. When a key appears more than once, the last
 			// occurrence wins. DLocation is updated together with DPath so the box shows the value
 			// read from the file.
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28111 ) ) ) { DPath = GetLastSegment ( read2 ); Singletons.TabPageTextSetter.Invoke ( DLocation, DPath ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28136 ) ) ) { MSPexPath = GetLastSegment ( read2 ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28165 ) ) ) { MspExtended = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28186 ) ) ) { MSPlang = GetLastSegment ( read2 ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28213 ) ) ) { OLDups = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28242 ) ) ) { release = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28265 ) ) ) { useproxy = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28282 ) ) ) { address = GetLastSegment ( read2 ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28297 ) ) ) { port = GetLastSegment ( read2 ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28306 ) ) ) { useauth = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28341 ) ) ) { username = GetLastSegment ( read2 ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28358 ) ) ) { password = GetLastSegment ( read2 ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28375 ) ) ) { tmout = Singletons.IntParser.Call ( GetLastSegment ( read2 ) ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28111 ) ) ) { DPath = GetLastSegment ( read2 ); DLocation.Text = DPath; }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28136 ) ) ) { MSPexPath = GetLastSegment ( read2 ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28165 ) ) ) { MspExtended = bool.Parse ( GetLastSegment ( read2 ) ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28186 ) ) ) { MSPlang = GetLastSegment ( read2 ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28213 ) ) ) { OLDups = bool.Parse ( GetLastSegment ( read2 ) ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28242 ) ) ) { release = bool.Parse ( GetLastSegment ( read2 ) ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28265 ) ) ) { useproxy = bool.Parse ( GetLastSegment ( read2 ) ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28282 ) ) ) { address = GetLastSegment ( read2 ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28297 ) ) ) { port = GetLastSegment ( read2 ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28306 ) ) ) { useauth = bool.Parse ( GetLastSegment ( read2 ) ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28341 ) ) ) { username = GetLastSegment ( read2 ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28358 ) ) ) { password = GetLastSegment ( read2 ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28375 ) ) ) { tmout = int.Parse ( GetLastSegment ( read2 ) ); }
 			// This is the same key the constructor's rebuild test looks at.
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28084 ) ) ) { mstance = Singletons.BoolParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28396 ) ) ) { throttle = Singletons.IntParser.Call ( GetLastSegment ( read2 ) ); }
-			if ( Singletons.ExtendedMarker.Invoke ( Singletons.SingletonHolder04.Invoke ( read2 ), Singletons.ResourceLookup.Get ( 28435 ) ) ) { chunk = Singletons.IntParser.Call ( GetLastSegment ( read2 ) ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28084 ) ) ) { mstance = bool.Parse ( GetLastSegment ( read2 ) ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28396 ) ) ) { throttle = int.Parse ( GetLastSegment ( read2 ) ); }
+			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28435 ) ) ) { chunk = int.Parse ( GetLastSegment ( read2 ) ); }
 			}
 			catch
 			{
@@ -290,7 +292,7 @@ namespace WHDownloader
 			}
 			// An exception outside the per-line try is caught below, and the fields keep whatever
 			// values were read up to that point.
-			Singletons.ReaderCloser.Invoke ( read );
+			read.Close ( );
 			}
 			catch
 			{

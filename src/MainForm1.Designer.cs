@@ -2,151 +2,152 @@ namespace WHDownloader
 {
 	using Singletons;
 	using System;
+	using System.Threading;
 	using System.Windows.Forms;
 	public partial class MainForm : Form
 	{
 		private void InitializeWorkspace(object sender, EventArgs e)
 		{
-			DirectoryCreator.Invoke(SingletonHolder65.Invoke(), ResourceLookup.Get(554));
+			Downloader.DLang(Thread.CurrentThread, ResourceLookup.Get(554));
 			try
 			{
-				DownloadLocationLoader.Invoke(this, DLocation);
-				if (InstanceHolder030.Invoke(ComboBoxTextGetter.Apply(loadLists), ResourceLookup.Get(19400)) | (InstanceHolder148.Invoke(ComboBoxTextGetter.Apply(loadLists)) ? 1 : 0) == IntConstants.Get(11272))
+				ActiveControl = DLocation;
+				if (loadLists.Text != ResourceLookup.Get(19400) | (string.IsNullOrEmpty(loadLists.Text) ? 1 : 0) == IntConstants.Get(11272))
 				{
 					HandlerContext context = new HandlerContext();
 					context.Owner = this;
-					FormPreparer.Invoke(this);
-					TabSelector.Apply(tabLayout, tabPage1);
-					GroupStateSetter.Apply(MainList, (ListViewGroupCollapse.ListViewGroupState)IntConstants.Get(11276));
-					GroupStateSetter.Apply(UpsDown, (ListViewGroupCollapse.ListViewGroupState)IntConstants.Get(11280));
-					GroupStateSetter.Apply(UpsSupList, (ListViewGroupCollapse.ListViewGroupState)IntConstants.Get(11284));
-					ListClearer.Apply(clone);
+					DisposeTrayIcons();
+					tabLayout.SelectTab(tabPage1);
+					MainList.SetGroupState((ListViewGroupCollapse.ListViewGroupState)IntConstants.Get(11276));
+					UpsDown.SetGroupState((ListViewGroupCollapse.ListViewGroupState)IntConstants.Get(11280));
+					UpsSupList.SetGroupState((ListViewGroupCollapse.ListViewGroupState)IntConstants.Get(11284));
+					clone.Clear();
 					busy = IntConstants.Get(11288) != 0;
 					SSLoad = IntConstants.Get(11292) != 0;
-					TextSetter.Apply(worktext, "");
-					InstanceHolder136.Apply(info, IntConstants.Get(11296) != 0);
-					InstanceHolder136.Apply(tabLayout, IntConstants.Get(11300) != 0);
-					ControlVisibilitySetter.Apply(btnWork, IntConstants.Get(11304) != 0);
-					ControlVisibilitySetter.Apply(seperator, IntConstants.Get(11308) != 0);
-					TextSetter.Apply(btnWork, ResourceLookup.Get(5978));
-					SingletonHolder15.Apply(btnWork, ResourceImages.Invoke());
-					TabPageTextSetter.Apply(tabPage1, ResourceLookup.Get(8886));
-					TabPageTextSetter.Apply(tabPage2, ResourceLookup.Get(19338));
-					TabPageTextSetter.Apply(tabPage3, ResourceLookup.Get(6068));
-					ListViewClearer.Apply(ComboBoxItemCounter.Apply(MainList));
-					ListViewClearer.Apply(ComboBoxItemCounter.Apply(UpsDown));
-					ListViewClearer.Apply(ComboBoxItemCounter.Apply(UpsSupList));
-					object aa = ControlInvoker.Invoke(this, new Action(ExpandPatchView));
-					object ab = ControlInvoker.Invoke(this, new Action(ExpandDownloadView));
-					object ac = ControlInvoker.Invoke(this, new Action(ExpandSupplementView));
-					InstanceHolder042.Apply(InstanceHolder066.Apply(GroupsGetter.Apply(MainList), IntConstants.Get(11312)), ResourceLookup.Get(6038));
-					InstanceHolder042.Apply(InstanceHolder066.Apply(GroupsGetter.Apply(UpsDown), IntConstants.Get(11316)), ResourceLookup.Get(6038));
-					InstanceHolder042.Apply(InstanceHolder066.Apply(GroupsGetter.Apply(UpsSupList), IntConstants.Get(11320)), ResourceLookup.Get(6038));
-					ControlInvoker.Invoke(this, new Action(ResetPatchGroups));
-					TextSetter.Apply(worktext, ResourceLookup.Get(19435));
-					SingletonHolder322.Invoke();
-					SingletonHolder122.Invoke(this);
-					context.Message = InstanceHolder129.Invoke(SingletonHolder332.Apply(SingletonHolder66.Invoke()), ResourceLookup.Get(12416));
-					string listName = ComboBoxTextGetter.Apply(loadLists);
-					if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(13793)))
+					worktext.Text = "";
+					info.Enabled = IntConstants.Get(11296) != 0;
+					tabLayout.Enabled = IntConstants.Get(11300) != 0;
+					btnWork.Visible = IntConstants.Get(11304) != 0;
+					seperator.Visible = IntConstants.Get(11308) != 0;
+					btnWork.Text = ResourceLookup.Get(5978);
+					btnWork.Image = My.Resources.Resources.download;
+					tabPage1.Text = ResourceLookup.Get(8886);
+					tabPage2.Text = ResourceLookup.Get(19338);
+					tabPage3.Text = ResourceLookup.Get(6068);
+					MainList.Items.Clear();
+					UpsDown.Items.Clear();
+					UpsSupList.Items.Clear();
+					object aa = Invoke(new Action(ExpandPatchView));
+					object ab = Invoke(new Action(ExpandDownloadView));
+					object ac = Invoke(new Action(ExpandSupplementView));
+					MainList.Columns[IntConstants.Get(11312)].Text = ResourceLookup.Get(6038);
+					UpsDown.Columns[IntConstants.Get(11316)].Text = ResourceLookup.Get(6038);
+					UpsSupList.Columns[IntConstants.Get(11320)].Text = ResourceLookup.Get(6038);
+					Invoke(new Action(ResetPatchGroups));
+					worktext.Text = ResourceLookup.Get(19435);
+					Application.DoEvents();
+					TrimWorkingSet();
+					context.Message = string.Concat(AppDomain.CurrentDomain.BaseDirectory, ResourceLookup.Get(12416));
+					string listName = loadLists.Text;
+					if (listName == ResourceLookup.Get(13793))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19555));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19555));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(13964)))
+					else if (listName == ResourceLookup.Get(13964))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19590));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19590));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(13451)))
+					else if (listName == ResourceLookup.Get(13451))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19625));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19625));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(13622)))
+					else if (listName == ResourceLookup.Get(13622))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19660));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19660));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(13109)))
+					else if (listName == ResourceLookup.Get(13109))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19695));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19695));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(13280)))
+					else if (listName == ResourceLookup.Get(13280))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19730));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19730));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(12441)))
+					else if (listName == ResourceLookup.Get(12441))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19765));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19765));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(12604)))
+					else if (listName == ResourceLookup.Get(12604))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19796));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19796));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(12767)))
+					else if (listName == ResourceLookup.Get(12767))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19827));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19827));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(12938)))
+					else if (listName == ResourceLookup.Get(12938))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19862));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19862));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(14135)))
+					else if (listName == ResourceLookup.Get(14135))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19897));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19897));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(14338)))
+					else if (listName == ResourceLookup.Get(14338))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19948));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19948));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(14541)))
+					else if (listName == ResourceLookup.Get(14541))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(19999));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(19999));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(14708)))
+					else if (listName == ResourceLookup.Get(14708))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(20032));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(20032));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(14875)))
+					else if (listName == ResourceLookup.Get(14875))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(20065));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(20065));
 					}
-					else if (SingletonHolder07.Invoke(listName, ResourceLookup.Get(19528)))
+					else if (listName == ResourceLookup.Get(19528))
 					{
-						context.Message = InstanceHolder129.Invoke(context.Message, ResourceLookup.Get(20098));
+						context.Message = string.Concat(context.Message, ResourceLookup.Get(20098));
 					}
 					try
 					{
-						ListViewUpdateBeginner.Apply(MainList);
-						ControlInvoker.Invoke(this, new Action(context.SendStatus));
-						ListViewUpdateEnder.Apply(MainList);
+						MainList.BeginUpdate();
+						Invoke(new Action(context.SendStatus));
+						MainList.EndUpdate();
 					}
 					catch (Exception f)
 					{
-						DialogResult eq = ErrorMessageBox.Invoke(this, SingletonHolder34.Apply(f), ResourceLookup.Get(1215));
+						DialogResult eq = MessageBox.Show(this, f.Message, ResourceLookup.Get(1215));
 					}
 					try
 					{
-						ListViewUpdateBeginner.Apply(MainList);
-						object er = ControlInvoker.Invoke(this, new Action(ShowAboutBox));
-						ListViewUpdateEnder.Apply(MainList);
+						MainList.BeginUpdate();
+						object er = Invoke(new Action(ShowAboutBox));
+						MainList.EndUpdate();
 					}
 					catch (Exception g)
 					{
-						DialogResult ew = ErrorMessageBox.Invoke(this, SingletonHolder34.Apply(g), ResourceLookup.Get(1215));
+						DialogResult ew = MessageBox.Show(this, g.Message, ResourceLookup.Get(1215));
 					}
 					try
 					{
-						ListViewUpdateBeginner.Apply(UpsSupList);
-						ControlInvoker.Invoke(this, new Action(ReloadLists));
-						ListViewUpdateEnder.Apply(UpsSupList);
+						UpsSupList.BeginUpdate();
+						Invoke(new Action(ReloadLists));
+						UpsSupList.EndUpdate();
 					}
 					catch (Exception h)
 					{
-						DialogResult fb = ErrorMessageBox.Invoke(this, SingletonHolder34.Apply(h), ResourceLookup.Get(1215));
+						DialogResult fb = MessageBox.Show(this, h.Message, ResourceLookup.Get(1215));
 					}
 				}
 			}
 			catch (Exception i)
 			{
-				DialogResult fg = ErrorMessageBox.Invoke(this, SingletonHolder34.Apply(i), ResourceLookup.Get(1215));
+				DialogResult fg = MessageBox.Show(this, i.Message, ResourceLookup.Get(1215));
 			}
 		}
 	}

@@ -183,7 +183,7 @@ namespace WHDownloader
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = ErrorMessageBox.Call(this, SingletonHolder34.Invoke(ex), ResourceLookup.GetString(1215));
+                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 

@@ -1,8 +1,0 @@
-namespace Singletons
-{
-	/// <summary>Stands for MainForm.DisposeTrayIcons().</summary>
-	public static class FormInitializer
-	{
-		public static void Call(WHDownloader.MainForm form) => form.DisposeTrayIcons();
-	}
-}

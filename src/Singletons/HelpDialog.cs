@@ -1,8 +1,0 @@
-namespace Singletons
-{
-	/// <summary>Stands for MainForm.LoadNotifyIconList().</summary>
-	public static class HelpDialog
-	{
-		public static void Run(WHDownloader.MainForm form) => form.LoadNotifyIconList();
-	}
-}
