@@ -75,7 +75,7 @@ namespace WHDownloader
 			}
 			catch (Exception ex)
 			{
-				DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
 	}

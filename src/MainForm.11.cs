@@ -58,7 +58,7 @@ namespace WHDownloader
 				}
 				catch (Exception ex)
 				{
-					DialogResult val3 = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+					MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 				}
 			}
 		}
@@ -142,7 +142,7 @@ namespace WHDownloader
 			}
 			catch (Exception ex)
 			{
-				DialogResult val2 = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
 
@@ -169,7 +169,7 @@ namespace WHDownloader
 				DisposeTrayIcons();
 				Visible = IntConstants.GetValue(11452) != 0;
 				about aboutForm = new about();
-				DialogResult result = aboutForm.ShowDialog();
+				aboutForm.ShowDialog();
 				aboutForm.Dispose();
 			}
 			catch (Exception ex)
@@ -210,7 +210,7 @@ namespace WHDownloader
 			}
 			catch (Exception ex)
 			{
-				DialogResult val = MessageBox.Show(ex.Message, ResourceLookup.GetString(1215));
+				MessageBox.Show(ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
 	}

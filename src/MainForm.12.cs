@@ -5,7 +5,6 @@ using System.IO;
 using System.Net;
 using System.Threading;
 using System.Windows.Forms;
-using Forms = System.Windows.Forms;
 using Singletons;
 using wyDay.Controls;
 
@@ -162,7 +161,7 @@ namespace WHDownloader {
                             Register_WH();
                         }
                         catch (Exception ex) {
-                            DialogResult dr = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+                            MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
                         }
                     }
                     ctext.Close();

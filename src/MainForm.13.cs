@@ -199,7 +199,7 @@ public partial class MainForm : Form
 		}
 		catch (Exception ex)
 		{
-			DialogResult dialogResult = MessageBox.Show(this, ex.Message, "WebHelper Downloader", MessageBoxButtons.OK);
+			MessageBox.Show(this, ex.Message, "WebHelper Downloader", MessageBoxButtons.OK);
 		}
 	}
 	#endregion

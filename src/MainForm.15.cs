@@ -108,7 +108,7 @@ namespace WHDownloader
             }
             catch (Exception error)
             {
-                DialogResult result = MessageBox.Show(this, Convert.ToString(error), "I don't understand!");
+                MessageBox.Show(this, Convert.ToString(error), "I don't understand!");
             }
         }
         private void FitListColumns(ListView list)
@@ -194,7 +194,7 @@ namespace WHDownloader
                 if (Directory.Exists(output) == false)
                 {
 
-                    DirectoryInfo di = Directory.CreateDirectory(output);
+                    Directory.CreateDirectory(output);
 
                 }
                 // The package runs hidden and waited, and /qn with TARGETDIR asks Windows
@@ -219,7 +219,7 @@ namespace WHDownloader
                 process.StartInfo.FileName = Filename;
                 if (string.IsNullOrEmpty(Arguments) == false) process.StartInfo.Arguments = Arguments;
                 process.StartInfo.WindowStyle = WindowStyle;
-                bool started = process.Start();
+                process.Start();
                 // This is set after Start, so it throws if the process has already exited; that is
                 // ignored, and the wait and Close still run.
                 try { process.PriorityClass = ProcessPriorityClass.Normal; } catch { }

@@ -224,7 +224,7 @@ namespace WHDownloader
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -260,7 +260,7 @@ namespace WHDownloader
             {
                 // Any failure in the startup message is dropped, so the form always finishes
                 // loading.
-                object result = Invoke(new Action(this.ShowStartupMessage));
+                Invoke(new Action(this.ShowStartupMessage));
             }
             catch
             {

@@ -50,7 +50,7 @@ public partial class MainForm : System.Windows.Forms.Form
 
             try
             {
-                Process p = Process.Start(helpUrl);
+                Process.Start(helpUrl);
             }
             catch (System.Exception ex)
             {

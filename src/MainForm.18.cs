@@ -42,7 +42,7 @@ namespace WHDownloader
         private void ShowDownloadMenu()
         {
             // Each menu and dialog wrapper passes its own IntConstants key to the helper it calls.
-            string result = CheckedSizeTotal(UpsDown, IntConstants.Get(16308));
+            CheckedSizeTotal(UpsDown, IntConstants.Get(16308));
         }
 
         private void CollapseDownloadView() => AlignColumnHeaders(UpsDown);
@@ -50,7 +50,7 @@ namespace WHDownloader
 
         private void ShowDownloadContext()
         {
-            string result = SizeTotal(UpsDown, IntConstants.Get(16312));
+            SizeTotal(UpsDown, IntConstants.Get(16312));
         }
 
         /// <summary>
@@ -62,21 +62,21 @@ namespace WHDownloader
 
         private void ShowDownloadDetails()
         {
-            string result = SizeTotal(UpsDown, IntConstants.Get(16316));
+            SizeTotal(UpsDown, IntConstants.Get(16316));
         }
 
         private void ResetDownloadView() => AutoResizeColumns(UpsDown);
 
         private void ShowSupplementMenu()
         {
-            string result = CheckedSizeTotal(UpsSupList, IntConstants.Get(16320));
+            CheckedSizeTotal(UpsSupList, IntConstants.Get(16320));
         }
 
         private void CollapseSupplementView() => AlignColumnHeaders(UpsSupList);
 
         private void ShowSupplementDetails()
         {
-            string result = SizeTotal(UpsSupList, IntConstants.Get(16324));
+            SizeTotal(UpsSupList, IntConstants.Get(16324));
         }
 
         private void ResetSupplementGroups() => AutoResizeColumns(UpsSupList);

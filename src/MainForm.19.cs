@@ -194,7 +194,7 @@ namespace WHDownloader
 
             try
             {
-                Process p = Process.Start(projectUrl);
+                Process.Start(projectUrl);
             }
             catch (System.Exception ex)
             {
@@ -225,12 +225,12 @@ namespace WHDownloader
                 DisposeTrayIcons();
                 using (Form form = create())
                 {
-                    DialogResult result = form.ShowDialog();
+                    form.ShowDialog();
                 }
             }
             catch (Exception ex)
             {
-                DialogResult val = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 

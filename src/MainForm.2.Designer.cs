@@ -155,9 +155,9 @@ namespace WHDownloader {
 					if (disposable != null)
 						disposable.Dispose();
 				}
-				Process process = Process.Start(ResourceLookup.GetString(24468), string.Format(ResourceLookup.GetString(24493), listViewItem.SubItems[IntConstants.GetInt(11896)].Text.Trim()));
+				Process.Start(ResourceLookup.GetString(24468), string.Format(ResourceLookup.GetString(24493), listViewItem.SubItems[IntConstants.GetInt(11896)].Text.Trim()));
 			} catch (Exception ex) {
-				DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
 		private string FormatFileSize(double size) {

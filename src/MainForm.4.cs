@@ -182,7 +182,7 @@ namespace WHDownloader
             }
             catch (Exception ex)
             {
-                DialogResult result = MessageBox.Show(this, Convert.ToString(ex), "Error");
+                MessageBox.Show(this, Convert.ToString(ex), "Error");
             }
         }
     }

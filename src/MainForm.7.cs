@@ -262,7 +262,7 @@ public partial class MainForm : Form
 				}catch{
 				MainForm notmore = new MainForm();
 				notmore.Visible = false;
-				DialogResult done = MessageBox.Show(notmore, "We gave up please update your notify apps path!", "Error!");
+				MessageBox.Show(notmore, "We gave up please update your notify apps path!", "Error!");
 				notmore.Dispose();
 				return;
 				}

@@ -154,7 +154,7 @@ namespace WHDownloader{
 					}
 				}
 			}catch(Exception ex){
-				var exMess =MessageBox.Show(this, ex.Message, Singletons.ResourceLookup.GetString(1215));
+				MessageBox.Show(this, ex.Message, Singletons.ResourceLookup.GetString(1215));
 			}
 		}
 	}

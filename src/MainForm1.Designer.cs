@@ -37,9 +37,9 @@ namespace WHDownloader
 					MainList.Items.Clear();
 					UpsDown.Items.Clear();
 					UpsSupList.Items.Clear();
-					object aa = Invoke(new Action(ExpandPatchView));
-					object ab = Invoke(new Action(ExpandDownloadView));
-					object ac = Invoke(new Action(ExpandSupplementView));
+					Invoke(new Action(ExpandPatchView));
+					Invoke(new Action(ExpandDownloadView));
+					Invoke(new Action(ExpandSupplementView));
 					MainList.Columns[IntConstants.Get(11312)].Text = ResourceLookup.Get(6038);
 					UpsDown.Columns[IntConstants.Get(11316)].Text = ResourceLookup.Get(6038);
 					UpsSupList.Columns[IntConstants.Get(11320)].Text = ResourceLookup.Get(6038);
@@ -121,17 +121,17 @@ namespace WHDownloader
 					}
 					catch (Exception f)
 					{
-						DialogResult eq = MessageBox.Show(this, f.Message, ResourceLookup.Get(1215));
+						MessageBox.Show(this, f.Message, ResourceLookup.Get(1215));
 					}
 					try
 					{
 						MainList.BeginUpdate();
-						object er = Invoke(new Action(ShowAboutBox));
+						Invoke(new Action(ShowAboutBox));
 						MainList.EndUpdate();
 					}
 					catch (Exception g)
 					{
-						DialogResult ew = MessageBox.Show(this, g.Message, ResourceLookup.Get(1215));
+						MessageBox.Show(this, g.Message, ResourceLookup.Get(1215));
 					}
 					try
 					{
@@ -141,13 +141,13 @@ namespace WHDownloader
 					}
 					catch (Exception h)
 					{
-						DialogResult fb = MessageBox.Show(this, h.Message, ResourceLookup.Get(1215));
+						MessageBox.Show(this, h.Message, ResourceLookup.Get(1215));
 					}
 				}
 			}
 			catch (Exception i)
 			{
-				DialogResult fg = MessageBox.Show(this, i.Message, ResourceLookup.Get(1215));
+				MessageBox.Show(this, i.Message, ResourceLookup.Get(1215));
 			}
 		}
 	}

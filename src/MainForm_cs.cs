@@ -22,7 +22,7 @@ namespace WHDownloader
                 // DTDs are prohibited and no resolver is set, so the decrypted text cannot pull in
                 // external content. A document that carries a DTD throws, and the catch then
                 // reports it and leaves both lists unfilled.
-                XmlReadMode readMode = dataSet.ReadXml(XmlReader.Create(new StringReader(DecryptFileText(path)), new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }));
+                dataSet.ReadXml(XmlReader.Create(new StringReader(DecryptFileText(path)), new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }));
                 dataSet.AcceptChanges();
                 ListView.ListViewItemCollection listItems = MainList.Items;
                 ListViewItem listItem = null;
@@ -183,7 +183,7 @@ namespace WHDownloader
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
