@@ -37,14 +37,14 @@ namespace WHDownloader {
                     Windows7Taskbar.SetProgressState(Handle, (wyDay.Controls.ThumbnailProgressState)IntConstants.GetInt(11512));
                     // The check runs on its own thread so the UI stays responsive. The thread is
                     // kept in thrSuperseded.
-                    thrSuperseded = new Thread(new ParameterizedThreadStart(StartBackgroundWork));
+                    thrSuperseded = new Thread(new ParameterizedThreadStart(state => GlobalHandler(new ThreadStart(Sseded))));
                     thrSuperseded.Start();
                 } else if (btnWork.Text == ResourceLookup.GetString(5978)) {
                     try {
                         // Options are shown only when Notify has not been created yet. Any failure
                         // there is ignored and the download still goes ahead.
                         if (Notify == null) {
-                            Invoke(new Action(ShowOptions));
+                            Invoke(new Action(LoadNotifyIcon));
                         }
                     } catch {
                     }
@@ -176,15 +176,15 @@ namespace WHDownloader {
                 }
                 try {
                     // UI setup goes through Invoke so it runs on the form's thread.
-                    Invoke(new Action(ResetPatchView));
+                    Invoke(new Action(() => AutoResizeColumns(MainList)));
                 } catch {
                 }
                 try {
-                    Invoke(new Action(ShowHelp));
+                    Invoke(new Action(LoadNotifyIconList));
                 } catch {
                 }
                 try {
-                    Invoke(new Action(ShowLogWindow));
+                    Invoke(new Action(LoadNotifyIconUp));
                 } catch {
                 }
                 // Leftover folders in the download location are removed recursively. A delete
@@ -207,11 +207,11 @@ namespace WHDownloader {
                     }
                 }
                 try {
-                    Invoke(new Action(ShowUpdateHistory));
+                    Invoke(new Action(RefreshListChooser));
                 } catch {
                 }
                 try {
-                    Invoke(new Action(InitializeDownloads));
+                    Invoke(new Action(CheckForUpdates));
                 } catch {
                 }
             } catch {

@@ -62,8 +62,8 @@ public partial class MainForm : Form
 						// Both calls run on the UI thread in this order, so the list is shown
 						// before it is collapsed. If either fails, only a message is shown and the
 						// reset still goes on.
-						object updateUI = Invoke(new Action(ShowUpdateList));
-						updateUI = Invoke(new Action(CollapseUpdateList));
+						Invoke(new Action(() => UpdateColumn(UpsList)));
+						Invoke(new Action(() => AlignColumnHeaders(UpsList)));
 					}
 					catch (Exception ex)
 					{

@@ -24,12 +24,12 @@ namespace WHDownloader
                 {
                     try
                     {
-                        Invoke(new Action(ExpandDownloadFolders));
-                        Invoke(new Action(ResetDownloadFolders));
-                        Invoke(new Action(RefreshDownloadFolders));
-                        Invoke(new Action(ExpandSupplementFolders));
-                        Invoke(new Action(ResetSupplementFolders));
-                        Invoke(new Action(RefreshSupplementFolders));
+                        Invoke(new Action(() => UpdateColumnDisplay(UpsDown)));
+                        Invoke(new Action(() => AutoResizeColumns(UpsDown)));
+                        Invoke(new Action(() => FitListColumns(UpsDown)));
+                        Invoke(new Action(() => UpdateColumnDisplay(UpsSupList)));
+                        Invoke(new Action(() => AutoResizeColumns(UpsSupList)));
+                        Invoke(new Action(() => FitListColumns(UpsSupList)));
                         UpsSupList.SetGroupState(ListViewGroupState.Collapsible);
                     }
                     catch { }

@@ -260,7 +260,7 @@ namespace WHDownloader
             {
                 // Any failure in the startup message is dropped, so the form always finishes
                 // loading.
-                Invoke(new Action(this.ShowStartupMessage));
+                Invoke(new Action(DisplayStartupNotice));
             }
             catch
             {

@@ -391,12 +391,12 @@ namespace WHDownloader
                                 Invoke(new Action(new ListItemRemover { Item = row }.RemoveItem));
                         }
                     }
-                    Invoke(new Action(ExpandDownloadTree));
-                    Invoke(new Action(ResetDownloadTree));
-                    Invoke(new Action(RefreshDownloadTree));
-                    Invoke(new Action(ExpandSupplementTree));
-                    Invoke(new Action(ResetSupplementTree));
-                    Invoke(new Action(RefreshSupplementTree));
+                    Invoke(new Action(() => UpdateColumnDisplay(UpsDown)));
+                    Invoke(new Action(() => AutoResizeColumns(UpsDown)));
+                    Invoke(new Action(() => FitListColumns(UpsDown)));
+                    Invoke(new Action(() => UpdateColumnDisplay(UpsSupList)));
+                    Invoke(new Action(() => AutoResizeColumns(UpsSupList)));
+                    Invoke(new Action(() => FitListColumns(UpsSupList)));
                     UpsSupList.SetGroupState(ListViewGroupState.Collapsible);
                 }
             }

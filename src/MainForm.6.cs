@@ -326,7 +326,7 @@ namespace WHDownloader
                 reader.Close();
                 // Invoke runs the refresh on the thread that owns the form and waits for it to
                 // finish.
-                Invoke(new Action(RefreshSupplementList));
+                Invoke(new Action(RefreshDownloadList));
             }
             catch (Exception ex)
             {

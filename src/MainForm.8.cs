@@ -21,9 +21,9 @@ namespace WHDownloader
                 // still updated.
                 try
                 {
-                    Invoke(new Action(ShowDownloadMenu));
-                    Invoke(new Action(CollapseDownloadView));
-                    Invoke(new Action(RefreshDownloadView));
+                    Invoke(new Action(() => CheckedSizeTotal(UpsDown, IntConstants.Get(16308))));
+                    Invoke(new Action(() => AlignColumnHeaders(UpsDown)));
+                    Invoke(new Action(() => FitListColumns(UpsDown)));
                 }
                 catch { }
                 // Value goes to 0 before Maximum returns to 100, so Value stays in range after
@@ -45,11 +45,11 @@ namespace WHDownloader
                     btnWork.Visible = true;
                     seperator.Visible = true;
                     worktext.Text = ResourceLookup.GetString(19007);
-                    Invoke(new Action(ShowDownloadContext));
-                    Invoke(new Action(ResetDownloadGroups));
+                    Invoke(new Action(() => SizeTotal(UpsDown, IntConstants.Get(16312))));
+                    Invoke(new Action(() => AutoResizeColumns(UpsDown)));
                     if (MainList.Items.Count == 0)
                     {
-                        Invoke(new Action(ShowLoadListsInfo));
+                        Invoke(new Action(() => loadLists.Items.Clear()));
                         try
                         {
                             // A missing folder throws here; the catch below leaves loadLists as it
@@ -75,8 +75,8 @@ namespace WHDownloader
                     btnWork.Visible = true;
                     seperator.Visible = true;
                     worktext.Text = ResourceLookup.GetString(19054);
-                    Invoke(new Action(ShowDownloadDetails));
-                    Invoke(new Action(ResetDownloadView));
+                    Invoke(new Action(() => SizeTotal(UpsDown, IntConstants.Get(16316))));
+                    Invoke(new Action(() => AutoResizeColumns(UpsDown)));
                 }
             }
             catch (Exception ex)
@@ -134,8 +134,8 @@ namespace WHDownloader
             {
                 worktext.Text = ResourceLookup.GetString(19109);
                 UpsSupList.Groups[0].Header = ResourceLookup.GetString(9224) + UpsSupList.Items.Count + ResourceLookup.GetString(433);
-                Invoke(new Action(ShowSupplementMenu));
-                Invoke(new Action(CollapseSupplementView));
+                Invoke(new Action(() => CheckedSizeTotal(UpsSupList, IntConstants.Get(16320))));
+                Invoke(new Action(() => AlignColumnHeaders(UpsSupList)));
                 ProgressBar.Value = 0;
                 ProgressBar.Visible = false;
                 ProgressBar.Maximum = 100;
@@ -151,8 +151,8 @@ namespace WHDownloader
                     btnWork.Visible = true;
                     seperator.Visible = true;
                     worktext.Text = ResourceLookup.GetString(19150);
-                    Invoke(new Action(ShowSupplementDetails));
-                    Invoke(new Action(ResetSupplementGroups));
+                    Invoke(new Action(() => SizeTotal(UpsSupList, IntConstants.Get(16324))));
+                    Invoke(new Action(() => AutoResizeColumns(UpsSupList)));
                 }
                 DeleteDirectoryRecursive(DLocation.Text + ResourceLookup.GetString(6068));
             }

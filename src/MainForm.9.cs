@@ -18,7 +18,7 @@ namespace WHDownloader{
 						// Collapse failures are swallowed so that the status label, button and
 						// file steps still run.
 						try{
-							Invoke(new Action(CollapsePatchView));
+							Invoke(new Action(() => AlignColumnHeaders(MainList)));
 						}catch{}
 						expand=Singletons.IntConstants.GetValue(11072)!=0;
 						// When MainList's count is non-zero, a constant alone picks the branch and
@@ -57,8 +57,8 @@ namespace WHDownloader{
 						// Collapse runs before refresh. A failure in either one skips the rest of
 						// this try but not the steps below it.
 						try{
-							Invoke(new Action(CollapseDownloadGroupsAll));
-							Invoke(new Action(RefreshDownloadGroupsAll));
+							Invoke(new Action(() => AlignColumnHeaders(UpsDown)));
+							Invoke(new Action(() => FitListColumns(UpsDown)));
 						}catch{}
 						expand=Singletons.IntConstants.GetValue(11104)!=0;
 						if(UpsDown.Items.Count==Singletons.IntConstants.GetValue(11108)){
@@ -82,8 +82,8 @@ namespace WHDownloader{
 					}else if(selectedPage.Name == Singletons.ResourceLookup.GetString(19214)){
 						TabP=Singletons.ResourceLookup.GetString(18742);
 						try{
-							Invoke(new Action(CollapseSupplementGroups));
-							Invoke(new Action(RefreshSupplementGroups));
+							Invoke(new Action(() => AlignColumnHeaders(UpsSupList)));
+							Invoke(new Action(() => FitListColumns(UpsSupList)));
 						}catch{}
 						expand=Singletons.IntConstants.GetValue(11132)!=0;
 						if(UpsSupList.Items.Count==Singletons.IntConstants.GetValue(11136)){

@@ -10,7 +10,7 @@ namespace WHDownloader
 		public void FinishLoad()
 		{
 			try {
-				this.Invoke(new Action(InitializeLayout));
+				this.Invoke(new Action(ScrollMainListToTop));
 				if (MainList.Groups.Count > 0 && UpsDown.Groups.Count == 0) {
 					this.tabLayout.SelectTab(this.tabPage1);
 					TabP = Singletons.ResourceLookup.GetString(18712);
@@ -24,9 +24,9 @@ namespace WHDownloader
 					this.btnWork.Text = "Export";
 					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.export16;
 					this.worktext.Text = "Finish Loading...";
-					this.Invoke(new Action(ExpandPatchGroups));
-					this.Invoke(new Action(CollapsePatchGroups));
-					this.Invoke(new Action(TogglePatchGroups));
+					this.Invoke(new Action(() => UpdateColumnDisplay(MainList)));
+					this.Invoke(new Action(() => AlignColumnHeaders(MainList)));
+					this.Invoke(new Action(() => CollectGroupRows(MainList)));
 					this.MainList.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
 				} else if (UpsDown.Groups.Count > 0 && MainList.Groups.Count == 0) {
 					this.tabLayout.SelectTab(this.tabPage2);
@@ -41,9 +41,9 @@ namespace WHDownloader
 					this.btnWork.Text = Singletons.ResourceLookup.GetString(5978);
 					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.download16;
 					this.worktext.Text = "Loading Finished";
-					this.Invoke(new Action(ExpandDownloadGroups));
-					this.Invoke(new Action(CollapseDownloadGroups));
-					this.Invoke(new Action(RefreshDownloadGroups));
+					this.Invoke(new Action(() => UpdateColumnDisplay(UpsDown)));
+					this.Invoke(new Action(() => AlignColumnHeaders(UpsDown)));
+					this.Invoke(new Action(() => FitListColumns(UpsDown)));
 					this.UpsDown.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
 				} else if (UpsDown.Groups.Count > 0 && MainList.Groups.Count > 0) {
 					this.tabLayout.SelectTab(this.tabPage1);
@@ -58,12 +58,12 @@ namespace WHDownloader
 					this.btnWork.Text = "Export";
 					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.export16;
 					this.worktext.Text = "Finish Loading...";
-					this.Invoke(new Action(ExpandAllPatches));
-					this.Invoke(new Action(CollapseAllPatches));
-					this.Invoke(new Action(ToggleAllPatches));
-					this.Invoke(new Action(ExpandDownloadItems));
-					this.Invoke(new Action(CollapseDownloadItems));
-					this.Invoke(new Action(RefreshDownloadItems));
+					this.Invoke(new Action(() => UpdateColumnDisplay(MainList)));
+					this.Invoke(new Action(() => AlignColumnHeaders(MainList)));
+					this.Invoke(new Action(() => CollectGroupRows(MainList)));
+					this.Invoke(new Action(() => UpdateColumnDisplay(UpsDown)));
+					this.Invoke(new Action(() => AlignColumnHeaders(UpsDown)));
+					this.Invoke(new Action(() => FitListColumns(UpsDown)));
 					this.MainList.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
 					this.UpsDown.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
 				} else {

@@ -37,13 +37,13 @@ namespace WHDownloader
 					MainList.Items.Clear();
 					UpsDown.Items.Clear();
 					UpsSupList.Items.Clear();
-					Invoke(new Action(ExpandPatchView));
-					Invoke(new Action(ExpandDownloadView));
-					Invoke(new Action(ExpandSupplementView));
+					Invoke(new Action(() => UpdateColumnDisplay(MainList)));
+					Invoke(new Action(() => UpdateColumnDisplay(UpsDown)));
+					Invoke(new Action(() => UpdateColumnDisplay(UpsSupList)));
 					MainList.Columns[IntConstants.Get(11312)].Text = ResourceLookup.Get(6038);
 					UpsDown.Columns[IntConstants.Get(11316)].Text = ResourceLookup.Get(6038);
 					UpsSupList.Columns[IntConstants.Get(11320)].Text = ResourceLookup.Get(6038);
-					Invoke(new Action(ResetPatchGroups));
+					Invoke(new Action(() => AutoResizeColumns(MainList)));
 					worktext.Text = ResourceLookup.Get(19435);
 					Application.DoEvents();
 					TrimWorkingSet();
@@ -126,7 +126,7 @@ namespace WHDownloader
 					try
 					{
 						MainList.BeginUpdate();
-						Invoke(new Action(ShowAboutBox));
+						Invoke(new Action(FinishLoad));
 						MainList.EndUpdate();
 					}
 					catch (Exception g)
@@ -136,7 +136,7 @@ namespace WHDownloader
 					try
 					{
 						UpsSupList.BeginUpdate();
-						Invoke(new Action(ReloadLists));
+						Invoke(new Action(LoadAllLists));
 						UpsSupList.EndUpdate();
 					}
 					catch (Exception h)

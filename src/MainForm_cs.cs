@@ -177,9 +177,9 @@ namespace WHDownloader
                 dataSet.Reset();
                 dataSet.Dispose();
                 table.Dispose();
-                // Invoke blocks until RefreshPatchList has run on the thread that owns the form's
+                // Invoke blocks until RefreshDownloadList has run on the thread that owns the form's
                 // handle.
-                this.Invoke(new Action(RefreshPatchList));
+                this.Invoke(new Action(RefreshDownloadList));
             }
             catch (Exception ex)
             {
