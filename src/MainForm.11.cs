@@ -16,7 +16,7 @@ namespace WHDownloader
 			if (loadLists.SelectedItem == null)
 			{
 				toolTip.SetToolTip(selectButton, ResourceLookup.GetString(20131));
-				DialogResult val = MessageBox.Show(this, ResourceLookup.GetString(20131), ResourceLookup.GetString(20180));
+				MessageBox.Show(this, ResourceLookup.GetString(20131), ResourceLookup.GetString(20180));
 				return;
 			}
 			SaveFileDialog val2 = new SaveFileDialog();
@@ -53,7 +53,7 @@ namespace WHDownloader
 					}
 					catch (Exception ex)
 					{
-						DialogResult val3 = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+						MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 					}
 				}
 				catch (Exception ex)
@@ -125,7 +125,7 @@ namespace WHDownloader
 				// before the folder is checked.
 				if (text.Length == IntConstants.GetValue(11428) | text.Length == IntConstants.GetValue(11432) | text.Length == IntConstants.GetValue(11436) | text.Length == IntConstants.GetValue(11440))
 				{
-					DialogResult val = MessageBox.Show(this, ResourceLookup.GetString(22528) + Environment.NewLine + ResourceLookup.GetString(22633), ResourceLookup.GetString(22680));
+					MessageBox.Show(this, ResourceLookup.GetString(22528) + Environment.NewLine + ResourceLookup.GetString(22633), ResourceLookup.GetString(22680));
 					return;
 				}
 				if ((Directory.Exists(text) ? 1 : 0) == IntConstants.GetValue(11444))
@@ -157,7 +157,7 @@ namespace WHDownloader
 			}
 			catch (Exception ex)
 			{
-				DialogResult val = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace WHDownloader
 			}
 			catch (Exception ex)
 			{
-				DialogResult val = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
 

@@ -104,7 +104,7 @@ namespace WHDownloader {
                             ActiveDownloader.Show();
                         }
                     } else {
-                        DialogResult dr = MessageBox.Show(this, ResourceLookup.GetString(22778), ResourceLookup.GetString(20180));
+                        MessageBox.Show(this, ResourceLookup.GetString(22778), ResourceLookup.GetString(20180));
                     }
                 }
             } catch (Exception ex) {

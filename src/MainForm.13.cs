@@ -67,7 +67,7 @@ public partial class MainForm : Form
 					}
 					catch (Exception ex)
 					{
-						DialogResult dialogResult = MessageBox.Show(this, ex.Message, "WebHelper Downloader", MessageBoxButtons.OK);
+						MessageBox.Show(this, ex.Message, "WebHelper Downloader", MessageBoxButtons.OK);
 					}
 					worktext.Text = " - Channels: " + UpsList.Items.Count + " radios";
 					// Deletes the saved Lists folder with everything under it, after the .config
@@ -105,7 +105,7 @@ public partial class MainForm : Form
 			else
 			{
 				// Nothing is deleted unless at least one entry is checked.
-				DialogResult dialogResult = MessageBox.Show(this, "Absolutely not, Please check your download list...", "Will not process or download.", MessageBoxButtons.OK);
+				MessageBox.Show(this, "Absolutely not, Please check your download list...", "Will not process or download.", MessageBoxButtons.OK);
 				return;
 			}
 		}
@@ -113,7 +113,7 @@ public partial class MainForm : Form
 		{
 			// Any failure above ends up here with a fixed message, and the exception text is not
 			// shown.
-			DialogResult dialogResult = MessageBox.Show(this, "Could not start updating process... Please contact author.", "WebHelper Downloader", MessageBoxButtons.OK);
+			MessageBox.Show(this, "Could not start updating process... Please contact author.", "WebHelper Downloader", MessageBoxButtons.OK);
 		}
 	}
 
@@ -129,7 +129,7 @@ public partial class MainForm : Form
 		}
 		catch (Exception ex)
 		{
-			DialogResult dialogResult = MessageBox.Show(this, ex.Message, "WebHelper Downloader", MessageBoxButtons.OK);
+			MessageBox.Show(this, ex.Message, "WebHelper Downloader", MessageBoxButtons.OK);
 		}
 	}
 
@@ -149,7 +149,7 @@ public partial class MainForm : Form
 				}
 				if (filter.Contains("*") | filter == "")
 				{
-					DialogResult dialogResult = MessageBox.Show(this, "Invalid filter text.", "Filter Error", MessageBoxButtons.OK);
+					MessageBox.Show(this, "Invalid filter text.", "Filter Error", MessageBoxButtons.OK);
 					return;
 				}
 				if (TabP == Singletons.ResourceLookup.GetString(18712))
@@ -171,7 +171,7 @@ public partial class MainForm : Form
 		}
 		catch (Exception ex)
 		{
-			DialogResult dialogResult = MessageBox.Show(this, ex.Message, "WebHelper Downloader", MessageBoxButtons.OK);
+			MessageBox.Show(this, ex.Message, "WebHelper Downloader", MessageBoxButtons.OK);
 		}
 	}
 

@@ -24,7 +24,7 @@ namespace WHDownloader
             {
                 // Exceptions must not leave a WinForms event handler, so a failed sort is reported
                 // in an error box instead.
-                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -63,7 +63,7 @@ namespace WHDownloader
                 }
                 catch (Exception ex)
                 {
-                    DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+                    MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
                 }
             }
         }
@@ -97,7 +97,7 @@ namespace WHDownloader
                                 // yields no parts, and the outer catch turns that into an error
                                 // box.
                                 string lastPart = Enumerable.Last<string>(text.Split(separator, (StringSplitOptions)IntConstants.GetInt(14064)));
-                                Process process = Process.Start(string.Concat(ResourceLookup.GetString(25286), lastPart));
+                                Process.Start(string.Concat(ResourceLookup.GetString(25286), lastPart));
                             }
                         }
                     }
@@ -114,7 +114,7 @@ namespace WHDownloader
                 }
                 catch (Exception ex)
                 {
-                    DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+                    MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
                 }
             }
         }
@@ -138,7 +138,7 @@ namespace WHDownloader
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -170,7 +170,7 @@ namespace WHDownloader
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 
@@ -192,7 +192,7 @@ namespace WHDownloader
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 

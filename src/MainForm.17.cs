@@ -19,7 +19,7 @@ public partial class MainForm : System.Windows.Forms.Form
 
             try
             {
-                Process p = Process.Start(url);
+                Process.Start(url);
             }
             catch (System.Exception ex)
             {
@@ -36,7 +36,7 @@ public partial class MainForm : System.Windows.Forms.Form
 
             try
             {
-                Process p = Process.Start(forumUrl);
+                Process.Start(forumUrl);
             }
             catch (System.Exception ex)
             {

@@ -180,7 +180,7 @@ namespace WHDownloader
 
             try
             {
-                Process p = Process.Start(supportUrl);
+                Process.Start(supportUrl);
             }
             catch (System.Exception ex)
             {

@@ -80,7 +80,7 @@ namespace WHDownloader {
 						thrDelete.Start();
 					}
 				} else {
-					DialogResult dialogResult = MessageBox.Show(this, ResourceLookup.GetString(24399), ResourceLookup.GetString(20180));
+					MessageBox.Show(this, ResourceLookup.GetString(24399), ResourceLookup.GetString(20180));
 				}
 			} catch (Exception ex) {
 				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
@@ -101,9 +101,9 @@ namespace WHDownloader {
 					if (disposable != null)
 						disposable.Dispose();
 				}
-				Process process = Process.Start(ResourceLookup.GetString(24468), string.Format(ResourceLookup.GetString(24493), listViewItem.SubItems[IntConstants.GetInt(11856)].Text.Trim()));
+				Process.Start(ResourceLookup.GetString(24468), string.Format(ResourceLookup.GetString(24493), listViewItem.SubItems[IntConstants.GetInt(11856)].Text.Trim()));
 			} catch (Exception ex) {
-				DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
 		private void OnStartSelectThird(object sender, EventArgs e) {
@@ -134,10 +134,10 @@ namespace WHDownloader {
 						thrDelete.Start();
 					}
 				} else {
-					DialogResult dialogResult = MessageBox.Show(this, ResourceLookup.GetString(24399), ResourceLookup.GetString(20180));
+					MessageBox.Show(this, ResourceLookup.GetString(24399), ResourceLookup.GetString(20180));
 				}
 			} catch (Exception ex) {
-				DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
 		private void OnOpenSelectedSupUrl(object sender, EventArgs e) {

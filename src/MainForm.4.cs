@@ -106,7 +106,7 @@ namespace WHDownloader
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result = MessageBox.Show(this, Convert.ToString(ex), "Error");
+                    MessageBox.Show(this, Convert.ToString(ex), "Error");
                 }
                 Application.DoEvents();
                 if (Directory.Exists(Path.Combine(Environment.CurrentDirectory, "Data\\Data.xml")) == true)

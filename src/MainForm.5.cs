@@ -45,7 +45,7 @@ namespace WHDownloader
             {
                 // The tab text and tooltip keep whatever they showed before.
                 listColumnDate.Text = ResourceLookup.GetString(15148);
-                DialogResult dialogResult = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
             }
         }
 

@@ -123,7 +123,7 @@ namespace WHDownloader
             }
             catch (Exception ex)
             {
-                DialogResult e = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+                MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 
             }
         }
