@@ -13,7 +13,7 @@ namespace WHDownloader
 		/// update lists on a background thread. Any exception ends in an error dialog, not in the
 		/// caller.
 		/// </summary>
-		private void StartDownload2(object sender, EventArgs e)
+		private void FetchLists(object sender, EventArgs e)
 		{
 			try
 			{

@@ -63,7 +63,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void SaveConfiguration(object sender, EventArgs e)
+		private void ChooseDownloadFolder(object sender, EventArgs e)
 		{
 			try
 			{

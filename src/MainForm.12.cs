@@ -121,7 +121,7 @@ namespace WHDownloader {
                 toolTip.SetToolTip(selectButton, ResourceLookup.GetString(22919));
             }
         }
-        private void OnToolstripMouseDown(object sender, MouseEventArgs e) {
+        private void OnToolstripMouseUp(object sender, MouseEventArgs e) {
             try {
                 // Only the mouse button matching the stored constant opens the colex menu at the
                 // click point. Any other button closes it.
@@ -151,7 +151,7 @@ namespace WHDownloader {
         /// Each startup step has its own try block, so one failing step does not skip the later
         /// ones.
         /// </summary>
-        private void OnFormLoad2(object sender, EventArgs e) {
+        private void MainForm_Load(object sender, EventArgs e) {
             try {
                 try {
                     // Shell registration runs only when the key is absent under ClassesRoot.

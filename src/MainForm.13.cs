@@ -16,7 +16,7 @@ public partial class MainForm : Form
 	/// <summary>
 	/// Deletes the files of checked entries after OK, then resets lists, tabs and the work button.
 	/// </summary>
-	private void OnWorkClick(object sender, EventArgs e)
+	private void OnDeleteListFilesClick(object sender, EventArgs e)
 		{
 		try
 		{
@@ -117,14 +117,14 @@ public partial class MainForm : Form
 		}
 	}
 
-	private void OnSelectStart(object sender, EventArgs e)
+	private void OnInvertChecksClick(object sender, EventArgs e)
 	{
 		try
 		{
 			if (worktext.Text == "Settings'\"")
 				worktext.Text = "Configs\"  ";
 			// Each click starts a new thread, and thrSelect keeps only the latest one.
-			thrSelect = new Thread(SyncCheckStates);
+			thrSelect = new Thread(InvertCheckStates);
 			thrSelect.Start();
 		}
 		catch (Exception ex)
@@ -133,7 +133,7 @@ public partial class MainForm : Form
 		}
 	}
 
-	private void OnSelectionChanged(object sender, EventArgs e)
+	private void OnFilterClick(object sender, EventArgs e)
 	{
 		try
 		{
@@ -175,26 +175,26 @@ public partial class MainForm : Form
 		}
 	}
 
-	private void OnTabSelected(object sender, EventArgs e)
+	private void OnCollapseGroupsClick(object sender, EventArgs e)
 	{
 		try
 		{
 			// A TabP value that matches no tab changes nothing.
 			if (TabP == Singletons.ResourceLookup.GetString(18712))
 			{
-				UpdateGroupCollapse(MainList);
+				ToggleGroupCollapse(MainList);
 			}
 			else if (TabP == Singletons.ResourceLookup.GetString(18727))
 			{
-				UpdateGroupCollapse(UpsDown);
+				ToggleGroupCollapse(UpsDown);
 			}
 			else if (TabP == Singletons.ResourceLookup.GetString(18742))
 			{
-				UpdateGroupCollapse(UpsSupList);
+				ToggleGroupCollapse(UpsSupList);
 			}
 			else if (TabP == Singletons.ResourceLookup.GetString(18755))
 			{
-				UpdateGroupCollapse(UpsList);
+				ToggleGroupCollapse(UpsList);
 			}
 		}
 		catch (Exception ex)

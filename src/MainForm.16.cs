@@ -247,20 +247,18 @@ namespace WHDownloader
             }
         }
 
-        private void OnDLocationClick(object sender, EventArgs e)
+        private void OnLoadListsTextChanged(object sender, EventArgs e)
         {
-            // The picker receives the DLocation control itself, so the chosen folder is shown
-            // there.
-            ActiveControl = this.DLocation;
+            ActiveControl = DLocation;
         }
 
-        private void OnFormLoad(object sender, EventArgs e)
+        private void OnShowNewerLists(object sender, EventArgs e)
         {
             try
             {
                 // Any failure in the startup message is dropped, so the form always finishes
                 // loading.
-                Invoke(new Action(DisplayStartupNotice));
+                Invoke(new Action(ShowNewerLists));
             }
             catch
             {

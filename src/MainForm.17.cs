@@ -78,7 +78,7 @@ public partial class MainForm : System.Windows.Forms.Form
             }
         }
 
-        private void StartDownload(System.Object sender, System.EventArgs e)
+        private void AskTimeout(System.Object sender, System.EventArgs e)
         {
             var prompt = ResourceLookup.GetString(25351);
             var title = ResourceLookup.GetString(25466);

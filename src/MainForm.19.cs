@@ -100,7 +100,7 @@ namespace WHDownloader
         /// <summary>
         /// Collapses the groups of listView, or expands them again on the next call.
         /// </summary>
-        private void UpdateGroupCollapse(ListView listView)
+        private void ToggleGroupCollapse(ListView listView)
         {
             try
             {
@@ -115,7 +115,7 @@ namespace WHDownloader
         /// <summary>
         /// Writes each group's row count after its name, replacing an earlier count.
         /// </summary>
-        private void CollectGroupRows(ListView listView)
+        private void ShowGroupCounts(ListView listView)
         {
             try
             {
@@ -211,7 +211,7 @@ namespace WHDownloader
         /// Opens the change log modally, with the steps ShowAbout takes before its box. The main window stays
         /// shown: the change log's closing only activates it.
         /// </summary>
-        private void OnLaunchHelpClick(object sender, EventArgs e) => ShowModal(() => new ChLog());
+        private void ShowChangeLog(object sender, EventArgs e) => ShowModal(() => new ChLog());
 
         /// <summary>
         /// Opens a window of the program modally, with the steps ShowAbout takes before its box; an error shows
@@ -235,9 +235,9 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Opens the extractor modally, as OnLaunchHelpClick opens the change log.
+        /// Opens the extractor modally, as ShowChangeLog opens the change log.
         /// </summary>
-        private void InitializeAppState(object sender, EventArgs e) => ShowModal(() => new OffEX());
+        private void ShowExtractor(object sender, EventArgs e) => ShowModal(() => new OffEX());
 
         /// <summary>
         /// What a download leaves behind goes, as at the end of Downloader: the emptied work folders in the
@@ -280,7 +280,7 @@ namespace WHDownloader
                 UPs();
                 Refresh();
                 ActiveControl = DLocation;
-                DisplayStartupNotice();
+                ShowNewerLists();
             }
             catch (Exception ex)
             {
@@ -292,7 +292,7 @@ namespace WHDownloader
         /// Compares the date the web gives for each list, one line per list, with the date of the list
         /// file on disk, and names the lists that are newer on the web.
         /// </summary>
-        private void DisplayStartupNotice()
+        private void ShowNewerLists()
         {
             Downloader.DLang(Thread.CurrentThread);
             try

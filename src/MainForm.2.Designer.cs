@@ -8,7 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 namespace WHDownloader {
 	public partial class MainForm : Form {
-		private void OnFormLoad3(object sender, EventArgs e) {
+		private void OnClearListsClick(object sender, EventArgs e) {
 			try {
 				clone.Clear();
 				worktext.Text = ResourceLookup.GetString(15306);
@@ -37,37 +37,37 @@ namespace WHDownloader {
 				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
-		private void OnStartSelectFirst(object sender, EventArgs e) {
+		private void OnMainListInvertGroupClick(object sender, EventArgs e) {
 			try {
-				thrSelect = new Thread(CollapseSelectedGroup);
+				thrSelect = new Thread(InvertSelectedGroupChecks);
 				thrSelect.Start();
 			} catch (Exception ex) {
 				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
-		private void OnRefreshMainList(object sender, EventArgs e) {
+		private void OnMainListCollapseClick(object sender, EventArgs e) {
 			try {
-				UpdateGroupCollapse(MainList);
+				ToggleGroupCollapse(MainList);
 			} catch (Exception ex) {
 				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
-		private void OnStartSelectSecond(object sender, EventArgs e) {
+		private void OnUpsDownInvertGroupClick(object sender, EventArgs e) {
 			try {
-				thrSelect = new Thread(CollapseSelectedGroup);
+				thrSelect = new Thread(InvertSelectedGroupChecks);
 				thrSelect.Start();
 			} catch (Exception ex) {
 				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
-		private void OnRefreshDownList(object sender, EventArgs e) {
+		private void OnUpsDownCollapseClick(object sender, EventArgs e) {
 			try {
-				UpdateGroupCollapse(UpsDown);
+				ToggleGroupCollapse(UpsDown);
 			} catch (Exception ex) {
 				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
-		private void OnDeleteDownSelected(object sender, EventArgs e) {
+		private void OnUpsDownDeleteCheckedClick(object sender, EventArgs e) {
 			try {
 				if (UpsDown.CheckedItems.Count > IntConstants.GetInt(11820)) {
 					if ((int)MessageBox.Show(this, ResourceLookup.GetString(24301), ResourceLookup.GetString(24370), (MessageBoxButtons)IntConstants.GetInt(11824), (MessageBoxIcon)IntConstants.GetInt(11828)) == IntConstants.GetInt(11832)) {
@@ -76,7 +76,7 @@ namespace WHDownloader {
 						ProgressBar.Visible = IntConstants.GetInt(11844) != 0;
 						btnWork.Visible = IntConstants.GetInt(11848) != 0;
 						seperator.Visible = IntConstants.GetInt(11852) != 0;
-						thrDelete = new Thread(UpdateProgress);
+						thrDelete = new Thread(DeleteCheckedDown);
 						thrDelete.Start();
 					}
 				} else {
@@ -86,7 +86,7 @@ namespace WHDownloader {
 				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
-		private void OnOpenSelectedDownUrl(object sender, EventArgs e) {
+		private void OnUpsDownOpenSelectedClick(object sender, EventArgs e) {
 			try {
 				ListViewItem listViewItem = null;
 				IEnumerator enumerator = UpsDown.Items.GetEnumerator();
@@ -106,22 +106,22 @@ namespace WHDownloader {
 				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
-		private void OnStartSelectThird(object sender, EventArgs e) {
+		private void OnUpsSupInvertGroupClick(object sender, EventArgs e) {
 			try {
-				thrSelect = new Thread(CollapseSelectedGroup);
+				thrSelect = new Thread(InvertSelectedGroupChecks);
 				thrSelect.Start();
 			} catch (Exception ex) {
 				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
-		private void OnRefreshSupList(object sender, EventArgs e) {
+		private void OnUpsSupCollapseClick(object sender, EventArgs e) {
 			try {
-				UpdateGroupCollapse(UpsSupList);
+				ToggleGroupCollapse(UpsSupList);
 			} catch (Exception ex) {
 				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
-		private void OnDeleteSupSelected(object sender, EventArgs e) {
+		private void OnUpsSupDeleteCheckedClick(object sender, EventArgs e) {
 			try {
 				if (UpsSupList.CheckedItems.Count > IntConstants.GetInt(11860)) {
 					if ((int)MessageBox.Show(this, ResourceLookup.GetString(24301), ResourceLookup.GetString(24370), (MessageBoxButtons)IntConstants.GetInt(11864), (MessageBoxIcon)IntConstants.GetInt(11868)) == IntConstants.GetInt(11872)) {
@@ -130,7 +130,7 @@ namespace WHDownloader {
 						ProgressBar.Visible = IntConstants.GetInt(11884) != 0;
 						btnWork.Visible = IntConstants.GetInt(11888) != 0;
 						seperator.Visible = IntConstants.GetInt(11892) != 0;
-						thrDelete = new Thread(ProcessSupItems);
+						thrDelete = new Thread(DeleteCheckedSup);
 						thrDelete.Start();
 					}
 				} else {
@@ -140,7 +140,7 @@ namespace WHDownloader {
 				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
-		private void OnOpenSelectedSupUrl(object sender, EventArgs e) {
+		private void OnUpsSupOpenSelectedClick(object sender, EventArgs e) {
 			try {
 				ListViewItem listViewItem = null;
 				IEnumerator enumerator = UpsSupList.Items.GetEnumerator();

@@ -93,7 +93,7 @@ namespace WHDownloader
             }
         }
 
-        private void RefreshItemCheckStates(ListView listView)
+        private void InvertGroupChecks(ListView listView)
         {
             try
             {

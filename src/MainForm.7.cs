@@ -314,24 +314,24 @@ public partial class MainForm : Form
             return Arr.Length >= index ? Arr[index - 1] : null;
         }
 		
- private void CollapseSelectedGroup()
+ private void InvertSelectedGroupChecks()
         {
 			// Only these four tab names refresh a list; any other value does nothing.
 			if (TabP == Singletons.ResourceLookup.GetString(18712))
 			{
-			 RefreshItemCheckStates(MainList); 
+			 InvertGroupChecks(MainList); 
 			}
             else if (TabP == Singletons.ResourceLookup.GetString(18727))
 			{
-			 RefreshItemCheckStates(UpsDown);
+			 InvertGroupChecks(UpsDown);
 			}
 			else if (TabP == Singletons.ResourceLookup.GetString(18742))
 			{
-			 RefreshItemCheckStates(UpsSupList);
+			 InvertGroupChecks(UpsSupList);
 			}
 			else if (TabP == Singletons.ResourceLookup.GetString(18755))
 			{
-			 RefreshItemCheckStates(UpsList);
+			 InvertGroupChecks(UpsList);
 			}			
         }
 

@@ -11,7 +11,7 @@ namespace WHDownloader
         /// Refreshes the update lists and status controls, and fills loadLists when both lists are
         /// empty.
         /// </summary>
-        private void RunStartupTasks()
+        private void FinishDownDelete()
         {
             try
             {
@@ -27,7 +27,7 @@ namespace WHDownloader
                 }
                 catch { }
                 // Value goes to 0 before Maximum returns to 100, so Value stays in range after
-                // ProcessSupItems set Maximum to the checked count.
+                // DeleteCheckedDown set Maximum to the checked count.
                 ProgressBar.Value = 0;
                 ProgressBar.Visible = false;
                 ProgressBar.Maximum = 100;
@@ -85,7 +85,7 @@ namespace WHDownloader
             }
         }
 
-        private void ProcessSupItems()
+        private void DeleteCheckedSup()
         {
             // Does nothing if the folder already exists.
             Directory.CreateDirectory(Path.Combine(Application.StartupPath, ResourceLookup.GetString(554)));
@@ -119,7 +119,7 @@ namespace WHDownloader
                 }
                 UpsSupList.EndUpdate();
                 // Refreshes the tab counts and group header after the removals.
-                UpdateUiState();
+                FinishSupDelete();
             }
             catch (Exception ex)
             {
@@ -128,7 +128,7 @@ namespace WHDownloader
             }
         }
 
-        private void UpdateUiState()
+        private void FinishSupDelete()
         {
             try
             {

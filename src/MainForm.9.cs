@@ -5,7 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 namespace WHDownloader{
 	public partial class MainForm : Form{
-		private void HandleMouseClick(object sender,MouseEventArgs e){
+		private void OnTabLayoutMouseUp(object sender,MouseEventArgs e){
 			try{
 				// The whole handler only acts when the value read from the mouse event equals this
 				// constant. Other clicks fall through with no effect.

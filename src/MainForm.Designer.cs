@@ -26,7 +26,7 @@ namespace WHDownloader
 					this.worktext.Text = "Finish Loading...";
 					this.Invoke(new Action(() => UpdateColumnDisplay(MainList)));
 					this.Invoke(new Action(() => AlignColumnHeaders(MainList)));
-					this.Invoke(new Action(() => CollectGroupRows(MainList)));
+					this.Invoke(new Action(() => ShowGroupCounts(MainList)));
 					this.MainList.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
 				} else if (UpsDown.Groups.Count > 0 && MainList.Groups.Count == 0) {
 					this.tabLayout.SelectTab(this.tabPage2);
@@ -60,7 +60,7 @@ namespace WHDownloader
 					this.worktext.Text = "Finish Loading...";
 					this.Invoke(new Action(() => UpdateColumnDisplay(MainList)));
 					this.Invoke(new Action(() => AlignColumnHeaders(MainList)));
-					this.Invoke(new Action(() => CollectGroupRows(MainList)));
+					this.Invoke(new Action(() => ShowGroupCounts(MainList)));
 					this.Invoke(new Action(() => UpdateColumnDisplay(UpsDown)));
 					this.Invoke(new Action(() => AlignColumnHeaders(UpsDown)));
 					this.Invoke(new Action(() => FitListColumns(UpsDown)));
@@ -88,7 +88,7 @@ namespace WHDownloader
 				MessageBox.Show(this, ex.Message, "Error");
 			}
 		}
-		private void UpdateProgress()
+		private void DeleteCheckedDown()
 		{
 			Directory.CreateDirectory("Temp");
 
@@ -108,7 +108,7 @@ namespace WHDownloader
 					Application.DoEvents();
 				}
 				UpsDown.EndUpdate();
-				RunStartupTasks();
+				FinishDownDelete();
 			} catch (Exception ex) {
 				MessageBox.Show(this, ex.Message, "Error");
 			}

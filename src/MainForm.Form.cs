@@ -6,7 +6,7 @@ namespace WHDownloader
 {
 	public partial class MainForm : Form
 	{
-		private void SyncCheckStates()
+		private void InvertCheckStates()
 		{
 			// CreateDirectory does nothing when Extract already exists, so repeated calls are
 			// harmless.

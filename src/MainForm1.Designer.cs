@@ -6,7 +6,7 @@ namespace WHDownloader
 	using System.Windows.Forms;
 	public partial class MainForm : Form
 	{
-		private void InitializeWorkspace(object sender, EventArgs e)
+		private void OnListChosen(object sender, EventArgs e)
 		{
 			Downloader.DLang(Thread.CurrentThread, ResourceLookup.Get(554));
 			try

@@ -45,11 +45,11 @@ namespace Singletons
 			{ 16504, 8 },      // length of the separator text (ResourceLookup 5866)
 			{ 16508, 0 },      // line of the download folder
 			{ 16512, 1 },      // exit code after a fatal start error
-			// MainForm.12.cs: OnFormLoad2.
+			// MainForm.12.cs: MainForm_Load.
 			{ 11596, 0 },      // network flag off
 			{ 11600, 3072 },   // SecurityProtocolType.Tls12
 			{ 11604, 1 },      // delete the empty lists folder recursively
-			// MainForm1.Designer.cs: InitializeWorkspace.
+			// MainForm1.Designer.cs: OnListChosen.
 			{ 11272, 0 },      // a list name that is not empty is loaded
 			{ 11276, 0 }, { 11280, 0 }, { 11284, 0 }, // groups back to Normal
 			{ 11288, 1 },      // busy while loading
@@ -89,14 +89,14 @@ namespace Singletons
 			// MainForm.11.cs: ExportList.
 			{ 11416, 1 },      // RestoreDirectory
 			{ 11420, 1 },      // DialogResult.OK
-			// MainForm.9.cs: HandleMouseClick.
+			// MainForm.9.cs: OnTabLayoutMouseUp.
 			{ 11068, 1048576 }, // MouseButtons.Left
 			{ 11072, 0 }, { 11076, 0 }, { 11080, 0 }, { 11084, 0 }, { 11088, 0 }, { 11092, 1 }, { 11096, 1 }, { 11100, 1 },
 			{ 11104, 0 }, { 11108, 0 }, { 11112, 0 }, { 11116, 0 }, { 11120, 1 }, { 11124, 1 }, { 11128, 1 },
 			{ 11132, 0 }, { 11136, 0 }, { 11140, 0 }, { 11144, 0 }, { 11148, 0 }, { 11152, 0 }, { 11156, 1 },
 			{ 11160, 0 }, { 11164, 1 }, { 11168, 0 }, { 11172, 0 }, { 11176, 1 }, // list files: all subfolders, every file
 			{ 11180, 0 }, { 11184, 0 }, { 11188, 0 }, { 11192, 0 }, { 11196, 0 }, { 11200, 0 }, { 11204, 0 }, { 11208, 0 }, { 11212, 1 },
-			// MainForm.10.cs: StartDownload2 (Down_Lists undoes these at its end).
+			// MainForm.10.cs: FetchLists (Down_Lists undoes these at its end).
 			{ 11216, 1 },      // busy while the lists are fetched
 			{ 11220, 0 },      // progress starts at 0
 			{ 11224, 1 },      // progress bar shown
@@ -165,12 +165,12 @@ namespace Singletons
 			{ 3568, 0 }, { 3572, 0 }, { 3576, 1 }, { 3580, 0 }, { 3584, 0 }, // isConnected
 			{ 3588, 1 }, { 3592, 0 }, { 3596, 0 }, { 3600, 100 }, { 3604, 0 }, { 3608, 100 }, { 3612, 1 }, // Cancelled
 			{ 3680, 0 }, { 3688, 2 }, // UpsLoad_Size: the size column
-			// MainForm.11.cs: SaveConfiguration.
+			// MainForm.11.cs: ChooseDownloadFolder.
 			{ 11424, 0 },      // a missing settings file is written first
 			{ 11428, 0 }, { 11432, 1 }, { 11436, 2 }, { 11440, 3 }, // path lengths of a drive root and shorter, refused
 			{ 11444, 1 },      // the chosen folder exists
 			{ 11448, 0 },      // line of the download folder
-			// MainForm.17.cs: StartDownload (the timeout box).
+			// MainForm.17.cs: AskTimeout (the timeout box).
 			{ 14188, -1 }, { 14192, -1 }, // InputBox x and y: centred
 			{ 14196, 0 },      // a text that is not all digits is refused
 			{ 14200, 12 },     // line of the timeout
@@ -205,7 +205,7 @@ namespace Singletons
 			{ 6820, 9 }, { 6836, 15 }, { 6840, 22 }, { 6848, 120 }, { 6852, 19 }, { 6856, 0 }, // checkUseProxy
 			{ 6864, 12 }, { 6868, 170 }, { 6872, 440 }, { 6876, 75 }, { 6880, 1 }, // groupBox15
 			{ 6888, 7 }, { 6892, 15 }, { 6900, 464 }, { 6904, 257 }, // AutoScaleDimensions, ClientSize
-			// MainForm.12.cs: OnWorkClicked, the check caption; OnToolstripMouseDown.
+			// MainForm.12.cs: OnWorkClicked, the check caption; OnToolstripMouseUp.
 			{ 11476, 1 },      // busy while the check runs
 			{ 11480, 1 },      // SSLoad: the superseded check is on
 			{ 11484, 0 }, { 11488, 0 }, // options menu and info disabled
@@ -216,7 +216,7 @@ namespace Singletons
 			{ 11584, 2097152 }, // MouseButtons.Right opens the options menu
 			// MainForm.17.cs: ToggleOptionsMenu.
 			{ 14204, 2097152 }, // MouseButtons.Right
-			// MainForm.2.Designer.cs: OnFormLoad3 ("Newer"), the delete and open entries of the list menus.
+			// MainForm.2.Designer.cs: OnClearListsClick ("Newer"), the delete and open entries of the list menus.
 			{ 11804, 1 }, { 11808, 1 }, // info and the tabs enabled
 			{ 11812, 0 }, { 11816, 0 }, // empty lists: work button and separator hidden
 			{ 11820, 0 }, { 11860, 0 }, // at least one row checked

@@ -50,7 +50,7 @@ namespace WHDownloader.Tests
 			File.Delete(StartTests.SettingsFile);
 		}
 
-		// Hovering cancelButton runs StartDownload2, which starts Down_Lists on a thread.
+		// Hovering cancelButton runs FetchLists, which starts Down_Lists on a thread.
 		private static MainForm FetchLists()
 		{
 			var form = new MainForm();

@@ -23,7 +23,7 @@ namespace WHDownloader.Tests
 		{
 			page.Name = T(name);
 			form.tabLayout.SelectedTab = page;
-			CatalogueTests.Call(form, "HandleMouseClick", form.tabLayout, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+			CatalogueTests.Call(form, "OnTabLayoutMouseUp", form.tabLayout, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
 		}
 
 		public StartTests() => File.Delete(SettingsFile);
