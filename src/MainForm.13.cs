@@ -41,7 +41,7 @@ public partial class MainForm : Form
 							string filename = Path.GetFileName(item);
 							if (!loadLists.Items.Contains(filename))
 							{
-								loadLists.Items.AddRange(new[] { filename.ToString() });
+								loadLists.Items.AddRange(new[] { filename });
 							}
 						}
 					}

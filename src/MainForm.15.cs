@@ -35,24 +35,23 @@ namespace WHDownloader
                     catch { }
 
                 }
-                // Convert.ToBoolean(0) is false and Convert.ToBoolean(1) is true.
-                busy = Convert.ToBoolean(0);
-                expand = Convert.ToBoolean(0);
+                busy = false;
+                expand = false;
                 ProgressBar.Value = ProgressBar.Maximum;
-                ProgressBar.Visible = Convert.ToBoolean(0);
+                ProgressBar.Visible = false;
                 // This lets the progress bar hide and repaint before the remaining controls
                 // change.
                 Application.DoEvents();
-                btnWork.Enabled = Convert.ToBoolean(1);
-                seperator.Visible = Convert.ToBoolean(1);
-                busy = Convert.ToBoolean(0);
-                Dstatus = string.Join("", new string[] { "" });
-                Fstatus = string.Join("", new string[] { "" });
-                info.Visible = Convert.ToBoolean(1);
-                tabLayout.Visible = Convert.ToBoolean(1);
-                this.MaximizeBox = Convert.ToBoolean(1);
+                btnWork.Enabled = true;
+                seperator.Visible = true;
+                busy = false;
+                Dstatus = "";
+                Fstatus = "";
+                info.Visible = true;
+                tabLayout.Visible = true;
+                this.MaximizeBox = true;
 
-                this.MinimizeBox = Convert.ToBoolean(1);
+                this.MinimizeBox = true;
                 if (UpsSupList.Items.Count == 0)
                 {
                     // An empty list gets a blank first column header.
@@ -102,9 +101,9 @@ namespace WHDownloader
                 }
                 catch { }
                 // Each tab caption shows only the item count of its list.
-                tabPage1.Text = string.Concat("", MainList.Items.Count, "");
-                tabPage2.Text = string.Concat("", UpsDown.Items.Count, "");
-                tabPage3.Text = string.Concat("", UpsSupList.Items.Count, "");
+                tabPage1.Text = MainList.Items.Count.ToString();
+                tabPage2.Text = UpsDown.Items.Count.ToString();
+                tabPage3.Text = UpsSupList.Items.Count.ToString();
             }
             catch (Exception error)
             {
@@ -118,7 +117,7 @@ namespace WHDownloader
         }
         private void SetButtonToolTip(object sender, EventArgs e)
         {
-            toolTip.SetToolTip(actionButton, string.Concat("", DPath));
+            toolTip.SetToolTip(actionButton, DPath);
         }
         public static void ClearEmptyLines(string input, int num)
         {
@@ -143,7 +142,7 @@ namespace WHDownloader
                     {
                         // This counts every line read, including the blank ones dropped below, so
                         // it stays comparable with CountLines.
-                        lineNumber = lineNumber + Convert.ToInt32(1);
+                        lineNumber = lineNumber + 1;
                         // This removes all tabs and spaces, not only the ones at the edges, so "a
                         // b" becomes "ab".
                         line = line.Replace("\t", "").Replace(" ", "").Replace("\r", "");
@@ -167,7 +166,7 @@ namespace WHDownloader
                 string line = null;
                 while ((line = reader.ReadLine()) != null)
                 {
-                    count = count + Convert.ToInt32(1);
+                    count = count + 1;
                 }
             }
             return count;
@@ -199,7 +198,7 @@ namespace WHDownloader
                 }
                 // The package runs hidden and waited, and /qn with TARGETDIR asks Windows
                 // Installer for a quiet run into output.
-                this.runProcess(string.Concat("\"", input, "\""), string.Concat("/qn TARGETDIR=\"", output, "\""), Convert.ToBoolean(1), ProcessWindowStyle.Hidden);
+                this.runProcess(string.Concat("\"", input, "\""), string.Concat("/qn TARGETDIR=\"", output, "\""), true, ProcessWindowStyle.Hidden);
                 try
                 {
                     DeleteDirectoryRecursive(output);
@@ -250,7 +249,7 @@ namespace WHDownloader
         {
             Downloader.DLang(Thread.CurrentThread);
             string[] files = Directory.GetFiles(path, "**.msi", SearchOption.AllDirectories);
-            for (int i = 0; i < files.Length; i += Convert.ToInt32(1))
+            for (int i = 0; i < files.Length; i += 1)
             {
                 string file = files[i];
                 try

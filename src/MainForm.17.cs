@@ -129,7 +129,7 @@ public partial class MainForm : System.Windows.Forms.Form
             if (disposing ? components != null : IntConstants.GetValue(14208) != 0)
                 components.Dispose();
             // This runs whether or not components were disposed above.
-            DisposeForm(disposing);
+            base.Dispose(disposing);
         }
     }
 }

@@ -25,8 +25,6 @@ namespace WHDownloader
             set { downloader = value; }
         }
 
-        internal void DisposeForm(bool disposing) => base.Dispose(disposing);
-
         /// <summary>
         /// Window icon and caption, and the images of the tabs and the lists.
         /// </summary>
