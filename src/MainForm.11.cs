@@ -19,13 +19,13 @@ namespace WHDownloader
 				MessageBox.Show(this, ResourceLookup.GetString(20131), ResourceLookup.GetString(20180));
 				return;
 			}
-			SaveFileDialog val2 = new SaveFileDialog();
-			val2.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory;
-			val2.Title = ResourceLookup.GetString(20213);
-			val2.FileName = loadLists.Text + ResourceLookup.GetString(20246);
-			val2.Filter = ResourceLookup.GetString(20255);
-			val2.RestoreDirectory = IntConstants.GetValue(11416) != 0;
-			if ((int)val2.ShowDialog() == IntConstants.GetValue(11420))
+			SaveFileDialog saveDialog = new SaveFileDialog();
+			saveDialog.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory;
+			saveDialog.Title = ResourceLookup.GetString(20213);
+			saveDialog.FileName = loadLists.Text + ResourceLookup.GetString(20246);
+			saveDialog.Filter = ResourceLookup.GetString(20255);
+			saveDialog.RestoreDirectory = IntConstants.GetValue(11416) != 0;
+			if ((int)saveDialog.ShowDialog() == IntConstants.GetValue(11420))
 			{
 				try
 				{
@@ -35,11 +35,11 @@ namespace WHDownloader
 					string text = AppDomain.CurrentDomain.BaseDirectory + ResourceLookup.GetString(12416) + loadLists.Text + ResourceLookup.GetString(16655);
 					// An existing target is deleted before writing. If the delete fails, the error
 					// is ignored and the write is still attempted.
-					if (File.Exists(val2.FileName))
+					if (File.Exists(saveDialog.FileName))
 					{
 						try
 						{
-							File.Delete(val2.FileName);
+							File.Delete(saveDialog.FileName);
 						}
 						catch
 						{
@@ -49,7 +49,7 @@ namespace WHDownloader
 					{
 						// Only the decrypted text is written to the export, not the stored file as
 						// it is. A failure here is shown in a message.
-						File.WriteAllText(val2.FileName, DecryptFileText(text));
+						File.WriteAllText(saveDialog.FileName, DecryptFileText(text));
 					}
 					catch (Exception ex)
 					{

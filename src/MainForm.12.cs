@@ -138,12 +138,12 @@ namespace WHDownloader {
         public void refInstall() {
             // Each subkey name under this key is treated as a folder path. Only the subkeys whose
             // folder exists are deleted.
-            RegistryKey Key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(ResourceLookup.GetString(22990));
-            String[] subkey = Key.GetSubKeyNames();
+            RegistryKey key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(ResourceLookup.GetString(22990));
+            String[] subkey = key.GetSubKeyNames();
             for (int i = IntConstants.GetInt(11588); i < subkey.Length; i = i + IntConstants.GetInt(11592)) {
-                String prod = subkey[i];
-                if (Directory.Exists(prod) == true) {
-                    Key.DeleteSubKey(prod);
+                String subkeyName = subkey[i];
+                if (Directory.Exists(subkeyName) == true) {
+                    key.DeleteSubKey(subkeyName);
                 }
             }
         }
@@ -155,8 +155,8 @@ namespace WHDownloader {
             try {
                 try {
                     // Shell registration runs only when the key is absent under ClassesRoot.
-                    RegistryKey ctext = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(ResourceLookup.GetString(23117));
-                    if (ctext == null) {
+                    RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(ResourceLookup.GetString(23117));
+                    if (key == null) {
                         try {
                             Register_WH();
                         }
@@ -164,7 +164,7 @@ namespace WHDownloader {
                             MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
                         }
                     }
-                    ctext.Close();
+                    key.Close();
                 } catch {
                 }
                 try {

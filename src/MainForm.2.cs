@@ -143,9 +143,9 @@ namespace WHDownloader
 			DPath = DLocation.Text;
 			// If the file has fewer lines than that index, the assignment throws and the file
 			// stays unchanged, but DPath has already been reset.
-			string[] darcin = File.ReadAllLines ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ) );
-			darcin [ Singletons.IntConstants.Get ( 16500 ) ] = string.Concat ( Singletons.ResourceLookup.Get ( 20302 ), DPath );
-			File.WriteAllLines ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ), darcin );
+			string[] lines = File.ReadAllLines ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ) );
+			lines [ Singletons.IntConstants.Get ( 16500 ) ] = string.Concat ( Singletons.ResourceLookup.Get ( 20302 ), DPath );
+			File.WriteAllLines ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ), lines );
 			}
 			}
 			catch
@@ -159,9 +159,9 @@ namespace WHDownloader
 			if ( Strings.Right ( DPath, Singletons.IntConstants.Get ( 16504 ) ) != Singletons.ResourceLookup.Get ( 5866 ) )
 			{
 			DPath = string.Concat ( DPath, Singletons.ResourceLookup.Get ( 5866 ) );
-			string[] darcin = File.ReadAllLines ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ) );
-			darcin [ Singletons.IntConstants.Get ( 16508 ) ] = string.Concat ( Singletons.ResourceLookup.Get ( 20302 ), DPath );
-			File.WriteAllLines ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ), darcin );
+			string[] lines = File.ReadAllLines ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ) );
+			lines [ Singletons.IntConstants.Get ( 16508 ) ] = string.Concat ( Singletons.ResourceLookup.Get ( 20302 ), DPath );
+			File.WriteAllLines ( string.Concat ( AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.Get ( 11369 ) ), lines );
 			}
 			}
 			catch
@@ -256,8 +256,8 @@ namespace WHDownloader
 			// constants, so it stops without an extra ReadLine.
 			while ( ( read.Peek ( ) == Singletons.IntConstants.Get ( 16480 ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16484 ) )
 			{
-			string read2 = read.ReadLine ( );
-			if ( ( string.IsNullOrEmpty ( read2 ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16476 ) )
+			string line = read.ReadLine ( );
+			if ( ( string.IsNullOrEmpty ( line ) ? 1 : 0 ) == Singletons.IntConstants.Get ( 16476 ) )
 			{
 			// The try covers one line only. If bool.Parse or int.Parse throws, the rest of that
 			// line's assignments are skipped, those fields keep their earlier values, and reading
@@ -267,23 +267,23 @@ namespace WHDownloader
 			// Every line is tested against every key. When a key appears more than once, the last
 			// occurrence wins. DLocation is updated together with DPath so the box shows the value
 			// read from the file.
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28111 ) ) ) { DPath = GetLastSegment ( read2 ); DLocation.Text = DPath; }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28136 ) ) ) { MSPexPath = GetLastSegment ( read2 ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28165 ) ) ) { MspExtended = bool.Parse ( GetLastSegment ( read2 ) ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28186 ) ) ) { MSPlang = GetLastSegment ( read2 ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28213 ) ) ) { OLDups = bool.Parse ( GetLastSegment ( read2 ) ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28242 ) ) ) { release = bool.Parse ( GetLastSegment ( read2 ) ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28265 ) ) ) { useproxy = bool.Parse ( GetLastSegment ( read2 ) ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28282 ) ) ) { address = GetLastSegment ( read2 ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28297 ) ) ) { port = GetLastSegment ( read2 ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28306 ) ) ) { useauth = bool.Parse ( GetLastSegment ( read2 ) ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28341 ) ) ) { username = GetLastSegment ( read2 ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28358 ) ) ) { password = GetLastSegment ( read2 ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28375 ) ) ) { tmout = int.Parse ( GetLastSegment ( read2 ) ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28111 ) ) ) { DPath = GetLastSegment ( line ); DLocation.Text = DPath; }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28136 ) ) ) { MSPexPath = GetLastSegment ( line ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28165 ) ) ) { MspExtended = bool.Parse ( GetLastSegment ( line ) ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28186 ) ) ) { MSPlang = GetLastSegment ( line ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28213 ) ) ) { OLDups = bool.Parse ( GetLastSegment ( line ) ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28242 ) ) ) { release = bool.Parse ( GetLastSegment ( line ) ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28265 ) ) ) { useproxy = bool.Parse ( GetLastSegment ( line ) ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28282 ) ) ) { address = GetLastSegment ( line ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28297 ) ) ) { port = GetLastSegment ( line ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28306 ) ) ) { useauth = bool.Parse ( GetLastSegment ( line ) ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28341 ) ) ) { username = GetLastSegment ( line ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28358 ) ) ) { password = GetLastSegment ( line ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28375 ) ) ) { tmout = int.Parse ( GetLastSegment ( line ) ); }
 			// This is the same key the constructor's rebuild test looks at.
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28084 ) ) ) { mstance = bool.Parse ( GetLastSegment ( read2 ) ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28396 ) ) ) { throttle = int.Parse ( GetLastSegment ( read2 ) ); }
-			if ( read2.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28435 ) ) ) { chunk = int.Parse ( GetLastSegment ( read2 ) ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28084 ) ) ) { mstance = bool.Parse ( GetLastSegment ( line ) ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28396 ) ) ) { throttle = int.Parse ( GetLastSegment ( line ) ); }
+			if ( line.ToLower ( ).StartsWith ( Singletons.ResourceLookup.Get ( 28435 ) ) ) { chunk = int.Parse ( GetLastSegment ( line ) ); }
 			}
 			catch
 			{

@@ -62,9 +62,9 @@ namespace WHDownloader
                 ProgressBar.Value = 0;
                 ProgressBar.Maximum = all.Count();
                 webClient.Proxy = null;
-                using (WebClient clent = new WebClient())
+                using (WebClient listClient = new WebClient())
                 {
-                    clent.Proxy = null;
+                    listClient.Proxy = null;
                     foreach (UpdateLists list in all)
                     {
                         try
@@ -72,16 +72,15 @@ namespace WHDownloader
                             Application.DoEvents();
                             worktext.Text = $"Start download "+list.remote+ " file ...";
                             SaveLists = Path.Combine(Environment.CurrentDirectory, "Data");
-                            string em = Temp + list.remote + ".temp";
-                            clent.DownloadFile(list.url, em);
-                            ExtractFiles(this.SzPath, em, "*.duser", SaveLists);
+                            string archive = Temp + list.remote + ".temp";
+                            listClient.DownloadFile(list.url, archive);
+                            ExtractFiles(this.SzPath, archive, "*.duser", SaveLists);
                             try
                             {
-                                File.Delete(em);
+                                File.Delete(archive);
                             }
                             catch { }
-                            int pbvalue = ProgressBar.Value;
-                            ProgressBar.Value = (pbvalue + 1);
+                            ProgressBar.Value += 1;
                         }
                         catch { }
                     }
@@ -93,14 +92,14 @@ namespace WHDownloader
                 if (Directory.Exists(Path.Combine(Environment.CurrentDirectory, "Data\\Data.xml")) == false) { Directory.CreateDirectory(Path.Combine(Environment.CurrentDirectory, "Data\\Data.xml")); };
                 try
                 {
-                    string[] fent = Directory.GetFiles(Path.Combine(Environment.CurrentDirectory, "Data\\Data.xml"), "*.duser", SearchOption.AllDirectories);
-                    for (int i = 0; i < fent.Length; i++)
+                    string[] listFiles = Directory.GetFiles(Path.Combine(Environment.CurrentDirectory, "Data\\Data.xml"), "*.duser", SearchOption.AllDirectories);
+                    for (int i = 0; i < listFiles.Length; i++)
                     {
-                        string data = fent[i];
-                        string PluginName = Path.GetFileNameWithoutExtension(data);
-                        if (loadLists.Items.Contains(PluginName) == false)
+                        string data = listFiles[i];
+                        string listName = Path.GetFileNameWithoutExtension(data);
+                        if (loadLists.Items.Contains(listName) == false)
                         {
-                            loadLists.Items.AddRange(new string[] { PluginName });
+                            loadLists.Items.AddRange(new string[] { listName });
                         }
                     }
                 }

@@ -61,8 +61,7 @@ namespace WHDownloader
         /// </summary>
         private string GetLastSegment(String value)
         {
-            string finalversion = value;
-            return finalversion.Split(new string[1] { ResourceLookup.GetString(15404) }, StringSplitOptions.RemoveEmptyEntries).Last();
+            return value.Split(new string[1] { ResourceLookup.GetString(15404) }, StringSplitOptions.RemoveEmptyEntries).Last();
         }
 
         private void FilterListItems(ListView listView,
@@ -70,20 +69,20 @@ namespace WHDownloader
         {
             try
             {
-                foreach (ListViewItem root in listView.Items)
+                foreach (ListViewItem item in listView.Items)
                 {
                     // An item matches when the filter occurs in its text, whatever the case of
                     // either. Matches are ticked and greyed. Items that do not match keep their
                     // check state and colour.
-                    if ((root.Text.ToLower().StartsWith(filter.ToLower())) ||
-                        (root.Text.ToLower().Contains(filter.ToLower())) ||
-                        (root.Text.ToUpper().StartsWith(filter.ToUpper())) ||
-                        (root.Text.ToUpper().Contains(filter.ToUpper())))
+                    if ((item.Text.ToLower().StartsWith(filter.ToLower())) ||
+                        (item.Text.ToLower().Contains(filter.ToLower())) ||
+                        (item.Text.ToUpper().StartsWith(filter.ToUpper())) ||
+                        (item.Text.ToUpper().Contains(filter.ToUpper())))
                     {
-                        root.EnsureVisible();
-                        root.Checked = true;
-                        root.ForeColor = Color.Gray;
-                        root.EnsureVisible();
+                        item.EnsureVisible();
+                        item.Checked = true;
+                        item.ForeColor = Color.Gray;
+                        item.EnsureVisible();
                     }
                 }
             }
@@ -100,18 +99,18 @@ namespace WHDownloader
                 // Toggles every item in the group of the first selected item. With nothing
                 // selected, or with an item outside any group, this throws and the catch shows a
                 // message instead.
-                foreach (ListViewItem sad in listView.SelectedItems[0].Group.Items)
+                foreach (ListViewItem item in listView.SelectedItems[0].Group.Items)
                 {
-                    if (sad.Checked)
+                    if (item.Checked)
                     {
                         listView.BeginUpdate();
-                        sad.Checked = false;
+                        item.Checked = false;
                         listView.EndUpdate();
                     }
                     else
                     {
                         listView.BeginUpdate();
-                        sad.Checked = true;
+                        item.Checked = true;
                         listView.EndUpdate();
                     }
                 }

@@ -91,8 +91,7 @@ public partial class MainForm : Form
                     IEnumerable<string> subDirs = Directory.GetDirectories(targetDir);
 				
                     foreach (string dir in subDirs) {
-					string d = dir;
-					DeleteDirectoryRecursive(d);
+					DeleteDirectoryRecursive(dir);
                     }
 
                     IEnumerable<string> entries = Directory.GetFileSystemEntries(targetDir);
@@ -299,19 +298,18 @@ public partial class MainForm : Form
         
 		public static string DownloadString(string url) {
             using (WebClient client = new WebClient()) {
-                string pageSource = client.DownloadString(url);
-                return pageSource;
+                return client.DownloadString(url);
             }
         }
 		
 		private string GetSplitPart(string str, int index) {
-            string a = Regex.Replace(str, ",", "");
+            string text = Regex.Replace(str, ",", "");
             char[] splitter = { '\x001e' };
-            string[] Arr = a.Split(splitter);
+            string[] parts = text.Split(splitter);
             // The index is 1-based, and a part count below the index gives null; index 0 would
             // throw. For example, "12,5\x1enotes" loses its comma first, giving "125" for index 1,
             // "notes" for 2 and null for 3.
-            return Arr.Length >= index ? Arr[index - 1] : null;
+            return parts.Length >= index ? parts[index - 1] : null;
         }
 		
  private void InvertSelectedGroupChecks()

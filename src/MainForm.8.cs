@@ -94,26 +94,26 @@ namespace WHDownloader
                 // Value rises by one per checked item, so the bar reaches Maximum when the loop
                 // ends; with nothing checked Maximum is 0 and the loop never runs.
                 ProgressBar.Maximum = UpsSupList.CheckedItems.Count;
-                int my_counter = 1;
+                int counter = 1;
 
-                int allcount = UpsSupList.CheckedItems.Count;
+                int total = UpsSupList.CheckedItems.Count;
                 UpsSupList.BeginUpdate();
-                foreach (ListViewItem itm in UpsSupList.CheckedItems)
+                foreach (ListViewItem item in UpsSupList.CheckedItems)
                 {
                     // The counter starts at 1, so with three checked items the text runs 1 of 3, 2
                     // of 3, 3 of 3.
-                    worktext.Text = ResourceLookup.GetString(18931) + my_counter + ResourceLookup.GetString(6282) + allcount + ResourceLookup.GetString(6285) + itm.Name + ResourceLookup.GetString(9640);
+                    worktext.Text = ResourceLookup.GetString(18931) + counter + ResourceLookup.GetString(6282) + total + ResourceLookup.GetString(6285) + item.Name + ResourceLookup.GetString(9640);
 
                     try
                     {
                         // Any failure here, including a row with fewer than nine subitems, is
                         // swallowed, and the row stays listed while its file is still on disk.
-                        File.Delete(itm.SubItems[8].Text);
-                        itm.Remove();
+                        File.Delete(item.SubItems[8].Text);
+                        item.Remove();
                     }
                     catch { }
                     ProgressBar.Value += 1;
-                    my_counter += 1;
+                    counter += 1;
                     // Lets the window repaint the status text and progress bar between deletions.
                     Application.DoEvents();
                 }

@@ -109,21 +109,21 @@ namespace WHDownloader{
 						try{
 							expand=Singletons.IntConstants.GetValue(11160)!=0;
 							UpsList.Items.Clear();
-							ListViewItem lvi=null;
-							var testR= Directory.GetFiles(string.Concat(AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.GetString(12384)), Singletons.ResourceLookup.GetString(12407), (SearchOption)Singletons.IntConstants.GetValue(11164));
+							ListViewItem item=null;
+							var listFiles= Directory.GetFiles(string.Concat(AppDomain.CurrentDomain.BaseDirectory, Singletons.ResourceLookup.GetString(12384)), Singletons.ResourceLookup.GetString(12407), (SearchOption)Singletons.IntConstants.GetValue(11164));
 							// The start index and the step both come from constants, so not every
-							// entry of testR has to be visited.
-							for(int o=Singletons.IntConstants.GetValue(11168);o<testR.Length;o+=Singletons.IntConstants.GetValue(11176)){
-								string path=testR[o];
-								lvi= new ListViewItem();
-								lvi.Name = Path.GetFileName(path);
-								lvi.SubItems.Add(path);
-								lvi.Text = path;
-								lvi.ImageIndex = Singletons.IntConstants.GetValue(11172);
+							// entry of listFiles has to be visited.
+							for(int i=Singletons.IntConstants.GetValue(11168);i<listFiles.Length;i+=Singletons.IntConstants.GetValue(11176)){
+								string path=listFiles[i];
+								item= new ListViewItem();
+								item.Name = Path.GetFileName(path);
+								item.SubItems.Add(path);
+								item.Text = path;
+								item.ImageIndex = Singletons.IntConstants.GetValue(11172);
 								// An item is added only if no item with its key is already in
 								// UpsList, so duplicate keys from the enumeration are added once.
-								if(UpsList.FindItemWithText(lvi.Text)==null){
-									UpsList.Items.Add(lvi);
+								if(UpsList.FindItemWithText(item.Text)==null){
+									UpsList.Items.Add(item);
 								}
 							}
 							if(UpsList.Items.Count==Singletons.IntConstants.GetValue(11180)){

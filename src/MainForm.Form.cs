@@ -70,12 +70,10 @@ namespace WHDownloader
 			}
 		}
 
-		public void ExtractFiles(string zz, string source, string ex, string destination)
+		public void ExtractFiles(string archiverPath, string source, string pattern, string destination)
 		{
 			try
 			{
-				// FileName takes the archiver path unquoted, spaces and all; Mono finds no quoted name.
-				string fileName = zz;
 				string[] arguments = new string[5];
 				// Source and destination are quoted, giving e.g. x -y "a.cab" -aoa -o"Extract",
 				// with no space after -o.
@@ -84,7 +82,8 @@ namespace WHDownloader
 				arguments[2] = "\" -aoa -o\"";
 				arguments[3] = destination;
 				arguments[4] = "\"";
-				runProcess(fileName, string.Concat(arguments), true, ProcessWindowStyle.Hidden);
+				// The archiver path goes in unquoted, spaces and all; Mono finds no quoted name.
+				runProcess(archiverPath, string.Concat(arguments), true, ProcessWindowStyle.Hidden);
 			}
 			catch
 			{
