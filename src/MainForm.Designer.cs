@@ -1,117 +1,693 @@
-using System.Drawing;
-using System.IO;
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace WHDownloader
 {
-	public partial class MainForm : System.Windows.Forms.Form
-	{
-		public void FinishLoad()
-		{
-			try {
-				this.Invoke(new Action(ScrollMainListToTop));
-				if (MainList.Groups.Count > 0 && UpsDown.Groups.Count == 0) {
-					this.tabLayout.SelectTab(this.tabPage1);
-					TabP = Singletons.ResourceLookup.GetString(18712);
-					busy = false;
-					expand = false;
-					info.Visible = true;
-					this.selectButton.Visible = true;
-					this.tabLayout.Visible = true;
-					this.btnWork.Visible = true;
-					this.seperator.Visible = true;
-					this.btnWork.Text = "Export";
-					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.export16;
-					this.worktext.Text = "Finish Loading...";
-					this.Invoke(new Action(() => UpdateColumnDisplay(MainList)));
-					this.Invoke(new Action(() => AlignColumnHeaders(MainList)));
-					this.Invoke(new Action(() => ShowGroupCounts(MainList)));
-					this.MainList.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
-				} else if (UpsDown.Groups.Count > 0 && MainList.Groups.Count == 0) {
-					this.tabLayout.SelectTab(this.tabPage2);
-					TabP = Singletons.ResourceLookup.GetString(18727);
-					busy = false;
-					expand = false;
-					info.Visible = true;
-					this.selectButton.Visible = true;
-					this.tabLayout.Visible = true;
-					this.btnWork.Visible = true;
-					this.seperator.Visible = true;
-					this.btnWork.Text = Singletons.ResourceLookup.GetString(5978);
-					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.download16;
-					this.worktext.Text = "Loading Finished";
-					this.Invoke(new Action(() => UpdateColumnDisplay(UpsDown)));
-					this.Invoke(new Action(() => AlignColumnHeaders(UpsDown)));
-					this.Invoke(new Action(() => FitListColumns(UpsDown)));
-					this.UpsDown.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
-				} else if (UpsDown.Groups.Count > 0 && MainList.Groups.Count > 0) {
-					this.tabLayout.SelectTab(this.tabPage1);
-					TabP = Singletons.ResourceLookup.GetString(18712);
-					busy = false;
-					expand = false;
-					info.Visible = true;
-					this.selectButton.Visible = true;
-					this.tabLayout.Visible = true;
-					this.btnWork.Visible = true;
-					this.seperator.Visible = true;
-					this.btnWork.Text = "Export";
-					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.export16;
-					this.worktext.Text = "Finish Loading...";
-					this.Invoke(new Action(() => UpdateColumnDisplay(MainList)));
-					this.Invoke(new Action(() => AlignColumnHeaders(MainList)));
-					this.Invoke(new Action(() => ShowGroupCounts(MainList)));
-					this.Invoke(new Action(() => UpdateColumnDisplay(UpsDown)));
-					this.Invoke(new Action(() => AlignColumnHeaders(UpsDown)));
-					this.Invoke(new Action(() => FitListColumns(UpsDown)));
-					this.MainList.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
-					this.UpsDown.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
-				} else {
-					this.tabLayout.SelectTab(this.tabPage1);
-					TabP = Singletons.ResourceLookup.GetString(18712);
-					busy = false;
-					expand = false;
-					info.Visible = true;
-					this.selectButton.Visible = true;
-					this.tabLayout.Visible = true;
-					this.btnWork.Visible = true;
-					this.seperator.Visible = true;
-					this.btnWork.Text = "Export";
-					this.btnWork.Image = global::WHDownloader.Resources.ResourceMain.export16;
-					this.worktext.Text = "No Items Found";
-					this.MainList.ToggleGroupState(ListViewGroupCollapse.ListViewGroupState.Normal);
-				}
-				this.tabPage1.Text = string.Format("{0} ({1})", "Downloads", this.MainList.Groups.Count);
-				this.tabPage2.Text = string.Format("{0} ({1})", "UpLoads", this.UpsDown.Groups.Count);
-				this.tabPage3.Text = string.Format("{0} ({1})", "PreExisting", this.UpsSupList.Groups.Count);
-			} catch (Exception ex) {
-				MessageBox.Show(this, ex.Message, "Error");
-			}
-		}
-		private void DeleteCheckedDown()
-		{
-			Directory.CreateDirectory("Temp");
-
-			try {
-				ProgressBar.Maximum = UpsDown.CheckedItems.Count;
-				int i = 0;
-				int j = UpsDown.CheckedItems.Count;
-				UpsDown.BeginUpdate();
-				foreach (ListViewItem item in UpsDown.CheckedItems) {
-					worktext.Text = string.Format("{0}: {1}-{2} {3}...", "Checked", i, j, item.Text);
-					try {
-						File.Delete(item.SubItems[3].Text);
-						item.Remove();
-					} catch { }
-					ProgressBar.Value += 1;
-					i += 1;
-					Application.DoEvents();
-				}
-				UpsDown.EndUpdate();
-				FinishDownDelete();
-			} catch (Exception ex) {
-				MessageBox.Show(this, ex.Message, "Error");
-			}
-		}
-	}
+    public partial class MainForm : System.Windows.Forms.Form
+    {
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            System.Windows.Forms.ListViewGroup listViewGroup1 = new System.Windows.Forms.ListViewGroup("Download", System.Windows.Forms.HorizontalAlignment.Left);
+            System.Windows.Forms.ListViewGroup listViewGroup2 = new System.Windows.Forms.ListViewGroup("Saved", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup3 = new System.Windows.Forms.ListViewGroup("Name", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup4 = new System.Windows.Forms.ListViewGroup("Version", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup5 = new System.Windows.Forms.ListViewGroup("Last Modified", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup6 = new System.Windows.Forms.ListViewGroup("More", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup7 = new System.Windows.Forms.ListViewGroup("Packager", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup8 = new System.Windows.Forms.ListViewGroup("Download", System.Windows.Forms.HorizontalAlignment.Left);
+            System.Windows.Forms.ListViewGroup listViewGroup9 = new System.Windows.Forms.ListViewGroup("Saved", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup10 = new System.Windows.Forms.ListViewGroup("Name", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup11 = new System.Windows.Forms.ListViewGroup("Version", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup12 = new System.Windows.Forms.ListViewGroup("Last Modified", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup13 = new System.Windows.Forms.ListViewGroup("More", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup14 = new System.Windows.Forms.ListViewGroup("Packager", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup15 = new System.Windows.Forms.ListViewGroup("Download", System.Windows.Forms.HorizontalAlignment.Left);
+            System.Windows.Forms.ListViewGroup listViewGroup16 = new System.Windows.Forms.ListViewGroup("Saved", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup17 = new System.Windows.Forms.ListViewGroup("Name", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup18 = new System.Windows.Forms.ListViewGroup("Version", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup19 = new System.Windows.Forms.ListViewGroup("Last Modified", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup20 = new System.Windows.Forms.ListViewGroup("More", System.Windows.Forms.HorizontalAlignment.Center);
+            System.Windows.Forms.ListViewGroup listViewGroup21 = new System.Windows.Forms.ListViewGroup("Packager", System.Windows.Forms.HorizontalAlignment.Center);
+            this.info = new System.Windows.Forms.Panel();
+            this.browseButton = new System.Windows.Forms.Button();
+            this.browseButton2 = new System.Windows.Forms.Button();
+            this.cancelButton = new System.Windows.Forms.Button();
+            this.actionButton = new System.Windows.Forms.Button();
+            this.selectButton = new System.Windows.Forms.Button();
+            this.loadLists = new System.Windows.Forms.ComboBox();
+            this.DLocation = new System.Windows.Forms.TextBox();
+            this.toolstrip = new System.Windows.Forms.ToolStrip();
+            this.space = new System.Windows.Forms.ToolStripTextBox();
+            this.btnWork = new System.Windows.Forms.ToolStripButton();
+            this.ProgressBar = new System.Windows.Forms.ToolStripProgressBar();
+            this.seperator = new System.Windows.Forms.ToolStripSeparator();
+            this.worktext = new System.Windows.Forms.ToolStripLabel();
+            this.contextMenu = new System.Windows.Forms.ContextMenuStrip(components);
+            this.listOpenItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.listCopyLinkItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.hiddenCopyItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.hiddenSelectItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.listRemoveItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolTip = new System.Windows.Forms.ToolTip(components);
+            this.supersededContextMenu = new System.Windows.Forms.ContextMenuStrip(components);
+            this.supersededOpenItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.colex = new System.Windows.Forms.ContextMenuStrip(components);
+            this.listMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mspMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.supersededCopyItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.supersededDeleteItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.supersededSelectItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.supersededRenameItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.hiddenOpenItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.hiddenRemoveItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.downloadContextMenu = new System.Windows.Forms.ContextMenuStrip(components);
+            this.downloadStartItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.downloadStopItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cancelContextMenu = new System.Windows.Forms.ContextMenuStrip(components);
+            this.cancelOpenItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cancelRetryItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cancelRemoveItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectPasteItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectContextMenu = new System.Windows.Forms.ContextMenuStrip(components);
+            this.selectAllItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectNoneItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectInvertItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectCopyItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tabLayout = new System.Windows.Forms.TabControl();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.MainList = new ListViewGroupCollapse.ListViewExtended();
+            this.mspColumnStatus = new System.Windows.Forms.ColumnHeader();
+            this.mspColumnPath = new System.Windows.Forms.ColumnHeader();
+            this.mspColumnSource = new System.Windows.Forms.ColumnHeader();
+            this.mspColumnLanguage = new System.Windows.Forms.ColumnHeader();
+            this.mspColumnNotes = new System.Windows.Forms.ColumnHeader();
+            this.mspColumnCount = new System.Windows.Forms.ColumnHeader();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.UpsDown = new ListViewGroupCollapse.ListViewExtended();
+            this.downloadedColumnName = new System.Windows.Forms.ColumnHeader();
+            this.downloadedColumnSize = new System.Windows.Forms.ColumnHeader();
+            this.downloadedColumnDate = new System.Windows.Forms.ColumnHeader();
+            this.downloadedColumnStatus = new System.Windows.Forms.ColumnHeader();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.UpsSupList = new ListViewGroupCollapse.ListViewExtended();
+            this.supersededColumnName = new System.Windows.Forms.ColumnHeader();
+            this.supersededColumnSize = new System.Windows.Forms.ColumnHeader();
+            this.supersededColumnDate = new System.Windows.Forms.ColumnHeader();
+            this.supersededColumnStatus = new System.Windows.Forms.ColumnHeader();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.UpsList = new ListViewGroupCollapse.ListViewExtended();
+            this.listColumnDate = new System.Windows.Forms.ColumnHeader();
+            this.listColumnStatus = new System.Windows.Forms.ColumnHeader();
+            this.mspListView = new System.Windows.Forms.ListView();
+            this.columnHeader97 = new System.Windows.Forms.ColumnHeader();
+            this.mspColumnName = new System.Windows.Forms.ColumnHeader();
+            this.mspColumnVersion = new System.Windows.Forms.ColumnHeader();
+            this.mspColumnDate = new System.Windows.Forms.ColumnHeader();
+            this.listColumnName1 = new System.Windows.Forms.ColumnHeader();
+            this.listColumnName2 = new System.Windows.Forms.ColumnHeader();
+            this.listColumnName3 = new System.Windows.Forms.ColumnHeader();
+            this.listColumnName4 = new System.Windows.Forms.ColumnHeader();
+            this.listColumnName5 = new System.Windows.Forms.ColumnHeader();
+            this.listColumnName6 = new System.Windows.Forms.ColumnHeader();
+            this.listColumnName7 = new System.Windows.Forms.ColumnHeader();
+            this.statusLabel = new System.Windows.Forms.Label();
+            info.SuspendLayout();
+            toolstrip.SuspendLayout();
+            contextMenu.SuspendLayout();
+            supersededContextMenu.SuspendLayout();
+            colex.SuspendLayout();
+            downloadContextMenu.SuspendLayout();
+            cancelContextMenu.SuspendLayout();
+            selectContextMenu.SuspendLayout();
+            tabLayout.SuspendLayout();
+            tabPage1.SuspendLayout();
+            tabPage2.SuspendLayout();
+            tabPage3.SuspendLayout();
+            tabPage4.SuspendLayout();
+            SuspendLayout();
+            this.info.BackColor = System.Drawing.Color.White;
+            this.info.Controls.Add(this.browseButton);
+            this.info.Controls.Add(this.browseButton2);
+            this.info.Controls.Add(this.cancelButton);
+            this.info.Controls.Add(this.actionButton);
+            this.info.Controls.Add(this.selectButton);
+            this.info.Controls.Add(this.loadLists);
+            this.info.Controls.Add(this.DLocation);
+            this.info.Dock = System.Windows.Forms.DockStyle.Top;
+            this.info.Location = new System.Drawing.Point(3, 1);
+            this.info.Name = "info";
+            this.info.Size = new System.Drawing.Size(782, 38);
+            this.info.TabIndex = 5;
+            this.browseButton.Location = new System.Drawing.Point(3, 1);
+            this.browseButton.Name = "browseButton";
+            this.browseButton.Size = new System.Drawing.Size(53, 35);
+            this.browseButton.TabIndex = 0;
+            this.browseButton.UseVisualStyleBackColor = true;
+            this.browseButton.MouseEnter += new System.EventHandler(this.ShowAbout);
+            this.browseButton2.Location = new System.Drawing.Point(62, 1);
+            this.browseButton2.Name = "browseButton2";
+            this.browseButton2.Size = new System.Drawing.Size(53, 35);
+            this.browseButton2.TabIndex = 1;
+            this.toolTip.SetToolTip(this.browseButton2, "Reveal As Listview");
+            this.browseButton2.UseVisualStyleBackColor = true;
+            this.browseButton2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ShowContextMenu);
+            this.cancelButton.Location = new System.Drawing.Point(121, 1);
+            this.cancelButton.Name = "cancelButton";
+            this.cancelButton.Size = new System.Drawing.Size(53, 35);
+            this.cancelButton.TabIndex = 2;
+            this.toolTip.SetToolTip(this.cancelButton, "Reveal As Listview");
+            this.cancelButton.UseVisualStyleBackColor = true;
+            this.cancelButton.MouseEnter += new System.EventHandler(this.FetchLists);
+            this.actionButton.Location = new System.Drawing.Point(180, 1);
+            this.actionButton.Name = "actionButton";
+            this.actionButton.Size = new System.Drawing.Size(53, 35);
+            this.actionButton.TabIndex = 3;
+            this.actionButton.UseVisualStyleBackColor = true;
+            this.actionButton.MouseEnter += new System.EventHandler(this.ChooseDownloadFolder);
+            this.actionButton.MouseLeave += new System.EventHandler(this.SetButtonToolTip);
+            this.selectButton.Location = new System.Drawing.Point(239, 1);
+            this.selectButton.Name = "selectButton";
+            this.selectButton.Size = new System.Drawing.Size(53, 35);
+            this.selectButton.TabIndex = 4;
+            this.selectButton.UseVisualStyleBackColor = true;
+            this.selectButton.MouseEnter += new System.EventHandler(this.ExportList);
+            this.selectButton.MouseLeave += new System.EventHandler(this.RefreshTipText);
+            this.loadLists.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.loadLists.FormattingEnabled = true;
+            this.loadLists.Location = new System.Drawing.Point(427, 8);
+            this.loadLists.MaxDropDownItems = 20;
+            this.loadLists.Name = "loadLists";
+            this.loadLists.Size = new System.Drawing.Size(121, 23);
+            this.loadLists.TabIndex = 20;
+            this.loadLists.SelectedIndexChanged += new System.EventHandler(this.OnListChosen);
+            this.loadLists.TextChanged += new System.EventHandler(this.OnLoadListsTextChanged);
+            this.DLocation.BackColor = System.Drawing.Color.White;
+            this.DLocation.CausesValidation = false;
+            this.DLocation.Location = new System.Drawing.Point(308, 10);
+            this.DLocation.Name = "DLocation";
+            this.DLocation.ReadOnly = true;
+            this.DLocation.Size = new System.Drawing.Size(100, 21);
+            this.DLocation.TabIndex = 21;
+            this.toolstrip.BackColor = System.Drawing.Color.White;
+            this.toolstrip.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.toolstrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.toolstrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.space, this.btnWork, this.ProgressBar, this.seperator, this.worktext });
+            this.toolstrip.Location = new System.Drawing.Point(0, 430);
+            this.toolstrip.Name = "toolstrip";
+            this.toolstrip.Size = new System.Drawing.Size(786, 25);
+            this.toolstrip.TabIndex = 7;
+            this.toolstrip.Text = "toolStrip";
+            this.toolstrip.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnToolstripMouseUp);
+            this.space.AutoSize = false;
+            this.space.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.space.Name = "space";
+            this.space.Size = new System.Drawing.Size(100, 25);
+            this.space.Text = "";
+            this.btnWork.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.btnWork.ImageTransparentColor = System.Drawing.Color.Fuchsia;
+            this.btnWork.Name = "btnWork";
+            this.btnWork.Size = new System.Drawing.Size(62, 22);
+            this.btnWork.Text = "Working";
+            this.btnWork.Visible = false;
+            this.btnWork.Click += new System.EventHandler(this.OnWorkClicked);
+            this.ProgressBar.AutoSize = false;
+            this.ProgressBar.Maximum = 100;
+            this.ProgressBar.Name = "ProgressBar";
+            this.ProgressBar.Size = new System.Drawing.Size(100, 22);
+            this.ProgressBar.Visible = false;
+            this.seperator.Name = "seperator";
+            this.seperator.Size = new System.Drawing.Size(6, 25);
+            this.seperator.Visible = false;
+            this.worktext.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.worktext.Name = "worktext";
+            this.worktext.Size = new System.Drawing.Size(53, 22);
+            this.contextMenu.BackColor = System.Drawing.Color.White;
+            this.contextMenu.Font = new System.Drawing.Font("Tahoma", 10f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.contextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                this.listOpenItem,
+                this.listCopyLinkItem,
+                this.hiddenCopyItem,
+                this.hiddenSelectItem,
+                this.listRemoveItem});
+            this.contextMenu.Name = "contextMenu";
+            this.contextMenu.Size = new System.Drawing.Size(787, 34);
+            this.listOpenItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.listOpenItem.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.listOpenItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.listOpenItem.Name = "listOpenItem";
+            this.listOpenItem.Size = new System.Drawing.Size(164, 31);
+            this.listOpenItem.Text = "List 💾";
+            this.listOpenItem.Click += new System.EventHandler(this.ShowChangeLog);
+            this.listCopyLinkItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.listCopyLinkItem.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.listCopyLinkItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.listCopyLinkItem.Name = "listCopyLinkItem";
+            this.listCopyLinkItem.Size = new System.Drawing.Size(97, 31);
+            this.listCopyLinkItem.Text = "Start ▷";
+            this.listCopyLinkItem.Click += new System.EventHandler(this.OpenSupportLink);
+            this.hiddenCopyItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.hiddenCopyItem.Name = "hiddenCopyItem";
+            this.hiddenCopyItem.Size = new System.Drawing.Size(150, 31);
+            this.hiddenCopyItem.Text = "Export xlsx 🛠";
+            this.hiddenCopyItem.Click += new System.EventHandler(this.OpenHelpPage);
+            this.hiddenSelectItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.hiddenSelectItem.Name = "hiddenSelectItem";
+            this.hiddenSelectItem.Size = new System.Drawing.Size(161, 31);
+            this.hiddenSelectItem.Text = "Outer Join ⋈";
+            this.hiddenSelectItem.Click += new System.EventHandler(this.OpenWebsite);
+            this.listRemoveItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.listRemoveItem.Name = "listRemoveItem";
+            this.listRemoveItem.Size = new System.Drawing.Size(117, 31);
+            this.listRemoveItem.Text = "List 💾";
+            this.listRemoveItem.Click += new System.EventHandler(this.OpenProjectLink);
+            this.supersededContextMenu.BackColor = System.Drawing.Color.White;
+            this.supersededContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.supersededOpenItem });
+            this.supersededContextMenu.Name = "supersededContextMenu";
+            this.supersededContextMenu.Size = new System.Drawing.Size(787, 34);
+            this.supersededOpenItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.supersededOpenItem.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.supersededOpenItem.Name = "supersededOpenItem";
+            this.supersededOpenItem.Size = new System.Drawing.Size(161, 31);
+            this.supersededOpenItem.Text = "Export xlsx 🛠";
+            this.supersededOpenItem.ToolTipText = "Open";
+            this.supersededOpenItem.Click += new System.EventHandler(this.OnDeleteListFilesClick);
+            this.colex.BackColor = System.Drawing.Color.White;
+            this.colex.Font = new System.Drawing.Font("Tahoma", 10f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.colex.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.listMenuItem, this.mspMenuItem, this.supersededCopyItem, this.supersededDeleteItem, this.supersededSelectItem, this.supersededRenameItem, this.hiddenOpenItem, this.hiddenRemoveItem });
+            this.colex.Name = "contextMenu";
+            this.colex.Size = new System.Drawing.Size(787, 34);
+            this.listMenuItem.Name = "listMenuItem";
+            this.listMenuItem.Size = new System.Drawing.Size(68, 31);
+            this.listMenuItem.Text = "Export";
+            this.listMenuItem.Click += new System.EventHandler(this.ShowExtractor);
+            this.mspMenuItem.Name = "mspMenuItem";
+            this.mspMenuItem.Size = new System.Drawing.Size(35, 31);
+            this.mspMenuItem.Text = "On";
+            this.mspMenuItem.Click += new System.EventHandler(this.ShowProxyDialog);
+            this.supersededCopyItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.supersededCopyItem.Name = "supersededCopyItem";
+            this.supersededCopyItem.Size = new System.Drawing.Size(35, 31);
+            this.supersededCopyItem.Text = "Off";
+            this.supersededCopyItem.Click += new System.EventHandler(this.OnInvertChecksClick);
+            this.supersededDeleteItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.supersededDeleteItem.Name = "supersededDeleteItem";
+            this.supersededDeleteItem.Size = new System.Drawing.Size(66, 31);
+            this.supersededDeleteItem.Text = "Sort New";
+            this.supersededDeleteItem.Click += new System.EventHandler(this.OnCollapseGroupsClick);
+            this.supersededSelectItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.supersededSelectItem.Name = "supersededSelectItem";
+            this.supersededSelectItem.Size = new System.Drawing.Size(66, 31);
+            this.supersededSelectItem.Text = "Sort Old";
+            this.supersededSelectItem.Click += new System.EventHandler(this.OnFilterClick);
+            this.supersededRenameItem.Name = "supersededRenameItem";
+            this.supersededRenameItem.Size = new System.Drawing.Size(53, 31);
+            this.supersededRenameItem.Text = "Newer";
+            this.supersededRenameItem.Click += new System.EventHandler(this.OnClearListsClick);
+            this.hiddenOpenItem.Name = "hiddenOpenItem";
+            this.hiddenOpenItem.Size = new System.Drawing.Size(43, 31);
+            this.hiddenOpenItem.Text = "Older";
+            this.hiddenOpenItem.Click += new System.EventHandler(this.AskTimeout);
+            this.hiddenRemoveItem.Name = "hiddenRemoveItem";
+            this.hiddenRemoveItem.Size = new System.Drawing.Size(60, 31);
+            this.hiddenRemoveItem.Text = "Uncheck";
+            this.hiddenRemoveItem.Click += new System.EventHandler(this.OpenForumPage);
+            this.downloadContextMenu.BackColor = System.Drawing.Color.White;
+            this.downloadContextMenu.Font = new System.Drawing.Font("Tahoma", 10f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.downloadContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                this.downloadStartItem,
+                this.downloadStopItem});
+            this.downloadContextMenu.Name = "contextMenu";
+            this.downloadContextMenu.Size = new System.Drawing.Size(787, 34);
+            this.downloadStartItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.downloadStartItem.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.downloadStartItem.Name = "downloadStartItem";
+            this.downloadStartItem.Size = new System.Drawing.Size(93, 31);
+            this.downloadStartItem.Text = "Browse";
+            this.downloadStartItem.ToolTipText = "Browse";
+            this.downloadStartItem.Click += new System.EventHandler(this.OnMainListInvertGroupClick);
+            this.downloadStopItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.downloadStopItem.Name = "downloadStopItem";
+            this.downloadStopItem.Size = new System.Drawing.Size(82, 31);
+            this.downloadStopItem.Text = "Delete";
+            this.downloadStopItem.Click += new System.EventHandler(this.OnMainListCollapseClick);
+            this.cancelContextMenu.BackColor = System.Drawing.Color.White;
+            this.cancelContextMenu.Font = new System.Drawing.Font("Tahoma", 10f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cancelContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                this.cancelOpenItem,
+                this.cancelRetryItem,
+                this.cancelRemoveItem,
+                this.selectPasteItem});
+            this.cancelContextMenu.Name = "contextMenu";
+            this.cancelContextMenu.Size = new System.Drawing.Size(787, 34);
+            this.cancelOpenItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cancelOpenItem.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.cancelOpenItem.Name = "cancelOpenItem";
+            this.cancelOpenItem.Size = new System.Drawing.Size(70, 31);
+            this.cancelOpenItem.Text = "Nupkg";
+            this.cancelOpenItem.ToolTipText = "Check all nupkg packaged files only, not chocopkg.";
+            this.cancelOpenItem.Click += new System.EventHandler(this.OnUpsDownInvertGroupClick);
+            this.cancelRetryItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cancelRetryItem.Name = "cancelRetryItem";
+            this.cancelRetryItem.Size = new System.Drawing.Size(82, 31);
+            this.cancelRetryItem.Text = "Chocopkg";
+            this.cancelRetryItem.Click += new System.EventHandler(this.OnUpsDownCollapseClick);
+            this.cancelRemoveItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.cancelRemoveItem.Name = "cancelRemoveItem";
+            this.cancelRemoveItem.Size = new System.Drawing.Size(76, 31);
+            this.cancelRemoveItem.Text = "Execute";
+            this.cancelRemoveItem.ToolTipText = "Check all exec files only, not msi";
+            this.cancelRemoveItem.Click += new System.EventHandler(this.OnUpsDownDeleteCheckedClick);
+            this.selectPasteItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.selectPasteItem.Name = "selectPasteItem";
+            this.selectPasteItem.Size = new System.Drawing.Size(51, 31);
+            this.selectPasteItem.Text = "Msi";
+            this.selectPasteItem.Click += new System.EventHandler(this.OnUpsDownOpenSelectedClick);
+            this.selectContextMenu.BackColor = System.Drawing.Color.White;
+            this.selectContextMenu.Font = new System.Drawing.Font("Tahoma", 10f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.selectContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                this.selectAllItem,
+                this.selectNoneItem,
+                this.selectInvertItem,
+                this.selectCopyItem});
+            this.selectContextMenu.Name = "contextMenu";
+            this.selectContextMenu.Size = new System.Drawing.Size(787, 34);
+            this.selectAllItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.selectAllItem.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.selectAllItem.Name = "selectAllItem";
+            this.selectAllItem.Size = new System.Drawing.Size(161, 31);
+            this.selectAllItem.Text = "Export xlsx 🛠";
+            this.selectAllItem.ToolTipText = "Export xlsx 🛠";
+            this.selectAllItem.Click += new System.EventHandler(this.OnUpsSupInvertGroupClick);
+            this.selectNoneItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.selectNoneItem.Name = "selectNoneItem";
+            this.selectNoneItem.Size = new System.Drawing.Size(161, 31);
+            this.selectNoneItem.Text = "Outer Join ⋈";
+            this.selectNoneItem.Click += new System.EventHandler(this.OnUpsSupCollapseClick);
+            this.selectInvertItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.selectInvertItem.Name = "selectInvertItem";
+            this.selectInvertItem.Size = new System.Drawing.Size(127, 31);
+            this.selectInvertItem.Text = "Compare 🔬";
+            this.selectInvertItem.ToolTipText = "Compare";
+            this.selectInvertItem.Click += new System.EventHandler(this.OnUpsSupDeleteCheckedClick);
+            this.selectCopyItem.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.selectCopyItem.Name = "selectCopyItem";
+            this.selectCopyItem.Size = new System.Drawing.Size(117, 31);
+            this.selectCopyItem.Text = "List 💾";
+            this.selectCopyItem.Click += new System.EventHandler(this.OnUpsSupOpenSelectedClick);
+            this.tabLayout.AllowDrop = true;
+            this.tabLayout.Controls.Add(this.tabPage1);
+            this.tabLayout.Controls.Add(this.tabPage2);
+            this.tabLayout.Controls.Add(this.tabPage3);
+            this.tabLayout.Controls.Add(this.tabPage4);
+            this.tabLayout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabLayout.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.tabLayout.Location = new System.Drawing.Point(0, 40);
+            this.tabLayout.Name = "tabLayout";
+            this.tabLayout.SelectedIndex = 0;
+            this.tabLayout.ShowToolTips = true;
+            this.tabLayout.Size = new System.Drawing.Size(786, 390);
+            this.tabLayout.TabIndex = 1;
+            this.tabLayout.Selected += new System.Windows.Forms.TabControlEventHandler(this.OnTabChanged);
+            this.tabLayout.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnTabLayoutMouseUp);
+            this.tabPage1.BackColor = System.Drawing.Color.White;
+            this.tabPage1.Controls.Add(this.MainList);
+            this.tabPage1.ImageIndex = 0;
+            this.tabPage1.Location = new System.Drawing.Point(4, 26);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Size = new System.Drawing.Size(778, 360);
+            this.tabPage1.TabIndex = 1;
+            this.tabPage1.Text = "New";
+            this.MainList.BackColor = System.Drawing.Color.White;
+            this.MainList.CheckBoxes = true;
+            this.MainList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+                this.mspColumnStatus,
+                this.mspColumnPath,
+                this.mspColumnSource,
+                this.mspColumnLanguage,
+                this.mspColumnNotes,
+                this.mspColumnCount});
+            this.MainList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.MainList.Font = new System.Drawing.Font("Arial", 11.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.MainList.FullRowSelect = true;
+            this.MainList.GridLines = true;
+            listViewGroup1.Header = "Download";
+            listViewGroup1.Name = "listViewGroup1";
+            listViewGroup2.Header = "Saved";
+            listViewGroup2.Name = "listViewGroup2";
+            listViewGroup3.Header = "Name";
+            listViewGroup3.Name = "listViewGroup3";
+            listViewGroup4.Header = "Version";
+            listViewGroup4.Name = "listViewGroup4";
+            listViewGroup5.Header = "Last Modified";
+            listViewGroup5.Name = "listViewGroup5";
+            listViewGroup6.Header = "More";
+            listViewGroup6.Name = "listViewGroup6";
+            listViewGroup7.Header = "Packager";
+            listViewGroup7.Name = "listViewGroup7";
+            this.MainList.Groups.AddRange(new System.Windows.Forms.ListViewGroup[] {
+                listViewGroup1,
+                listViewGroup2,
+                listViewGroup3,
+                listViewGroup4,
+                listViewGroup5,
+                listViewGroup6,
+                listViewGroup7});
+            this.MainList.Location = new System.Drawing.Point(3, 3);
+            this.MainList.Name = "MainList";
+            this.MainList.ShowGroups = false;
+            this.MainList.Size = new System.Drawing.Size(772, 354);
+            this.MainList.TabIndex = 0;
+            this.MainList.UseCompatibleStateImageBehavior = false;
+            this.MainList.View = System.Windows.Forms.View.Details;
+            this.MainList.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.OnMainListColumnClick);
+            this.MainList.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.OnMainListItemChecked);
+            this.MainList.DoubleClick += new System.EventHandler(this.OnMainListDoubleClick);
+            this.MainList.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnMainListMouseUp);
+            this.mspColumnStatus.Text = "Name";
+            this.mspColumnStatus.Width = 160;
+            this.mspColumnPath.Text = "Version";
+            this.mspColumnPath.Width = 150;
+            this.mspColumnSource.Text = "Last Modified";
+            this.mspColumnSource.Width = 210;
+            this.mspColumnLanguage.Text = "More";
+            this.mspColumnLanguage.Width = 120;
+            this.mspColumnNotes.Text = "Packager";
+            this.mspColumnNotes.Width = 100;
+            this.mspColumnCount.Text = "Extra";
+            this.mspColumnCount.Width = 100;
+            this.tabPage2.BackColor = System.Drawing.Color.White;
+            this.tabPage2.Controls.Add(this.UpsDown);
+            this.tabPage2.ImageIndex = 1;
+            this.tabPage2.Location = new System.Drawing.Point(4, 26);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Size = new System.Drawing.Size(778, 360);
+            this.tabPage2.TabIndex = 2;
+            this.tabPage2.Text = "Upgrade";
+            this.UpsDown.Activation = System.Windows.Forms.ItemActivation.TwoClick;
+            this.UpsDown.AllowColumnReorder = true;
+            this.UpsDown.BackColor = System.Drawing.Color.White;
+            this.UpsDown.CheckBoxes = true;
+            this.UpsDown.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+                this.downloadedColumnName,
+                this.downloadedColumnSize,
+                this.downloadedColumnDate,
+                this.downloadedColumnStatus});
+            this.UpsDown.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.UpsDown.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.UpsDown.FullRowSelect = true;
+            this.UpsDown.GridLines = true;
+            listViewGroup8.Header = "Download";
+            listViewGroup8.Name = "listViewGroup1";
+            listViewGroup9.Header = "Saved";
+            listViewGroup9.Name = "listViewGroup2";
+            listViewGroup10.Header = "Name";
+            listViewGroup10.Name = "listViewGroup3";
+            listViewGroup11.Header = "Version";
+            listViewGroup11.Name = "listViewGroup4";
+            listViewGroup12.Header = "Last Modified";
+            listViewGroup12.Name = "listViewGroup5";
+            listViewGroup13.Header = "More";
+            listViewGroup13.Name = "listViewGroup6";
+            listViewGroup14.Header = "Packager";
+            listViewGroup14.Name = "listViewGroup7";
+            this.UpsDown.Groups.AddRange(new System.Windows.Forms.ListViewGroup[] {
+                listViewGroup8,
+                listViewGroup9,
+                listViewGroup10,
+                listViewGroup11,
+                listViewGroup12,
+                listViewGroup13,
+                listViewGroup14});
+            this.UpsDown.Location = new System.Drawing.Point(3, 3);
+            this.UpsDown.Name = "UpsDown";
+            this.UpsDown.ShowGroups = false;
+            this.UpsDown.Size = new System.Drawing.Size(772, 354);
+            this.UpsDown.TabIndex = 1;
+            this.UpsDown.UseCompatibleStateImageBehavior = false;
+            this.UpsDown.View = System.Windows.Forms.View.Details;
+            this.UpsDown.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.OnUpsDownColumnClick);
+            this.UpsDown.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.OnUpsDownItemChecked);
+            this.UpsDown.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnUpsDownMouseUp);
+            this.downloadedColumnName.Text = "Name";
+            this.downloadedColumnName.Width = 170;
+            this.downloadedColumnSize.Text = "Current Version";
+            this.downloadedColumnSize.Width = 200;
+            this.downloadedColumnDate.Text = "Upgrade Version";
+            this.downloadedColumnDate.Width = 200;
+            this.downloadedColumnStatus.Text = "Release Date";
+            this.downloadedColumnStatus.Width = 180;
+            this.tabPage3.BackColor = System.Drawing.Color.White;
+            this.tabPage3.Controls.Add(this.UpsSupList);
+            this.tabPage3.ImageIndex = 2;
+            this.tabPage3.Location = new System.Drawing.Point(4, 26);
+            this.tabPage3.Name = "tabPage3";
+            this.tabPage3.Size = new System.Drawing.Size(778, 360);
+            this.tabPage3.TabIndex = 4;
+            this.tabPage3.Text = "Upgrades supported";
+            this.UpsSupList.BackColor = System.Drawing.Color.White;
+            this.UpsSupList.CheckBoxes = true;
+            this.UpsSupList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+                this.supersededColumnName,
+                this.supersededColumnSize,
+                this.supersededColumnDate,
+                this.supersededColumnStatus});
+            this.UpsSupList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.UpsSupList.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.UpsSupList.FullRowSelect = true;
+            this.UpsSupList.GridLines = true;
+            listViewGroup15.Header = "Download";
+            listViewGroup15.Name = "listViewGroup1";
+            listViewGroup16.Header = "Saved";
+            listViewGroup16.Name = "listViewGroup2";
+            listViewGroup17.Header = "Name";
+            listViewGroup17.Name = "listViewGroup3";
+            listViewGroup18.Header = "Version";
+            listViewGroup18.Name = "listViewGroup4";
+            listViewGroup19.Header = "Last Modified";
+            listViewGroup19.Name = "listViewGroup5";
+            listViewGroup20.Header = "More";
+            listViewGroup20.Name = "listViewGroup6";
+            listViewGroup21.Header = "Packager";
+            listViewGroup21.Name = "listViewGroup7";
+            this.UpsSupList.Groups.AddRange(new System.Windows.Forms.ListViewGroup[] {
+                listViewGroup15,
+                listViewGroup16,
+                listViewGroup17,
+                listViewGroup18,
+                listViewGroup19,
+                listViewGroup20,
+                listViewGroup21});
+            this.UpsSupList.Location = new System.Drawing.Point(3, 3);
+            this.UpsSupList.Name = "UpsSupList";
+            this.UpsSupList.ShowGroups = false;
+            this.UpsSupList.Size = new System.Drawing.Size(772, 354);
+            this.UpsSupList.TabIndex = 0;
+            this.UpsSupList.UseCompatibleStateImageBehavior = false;
+            this.UpsSupList.View = System.Windows.Forms.View.Details;
+            this.UpsSupList.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.OnUpsSupColumnClick);
+            this.UpsSupList.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.OnUpsSupItemChecked);
+            this.UpsSupList.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnUpsSupMouseUp);
+            this.supersededColumnName.Text = "Name";
+            this.supersededColumnName.Width = 160;
+            this.supersededColumnSize.Text = "Current Version";
+            this.supersededColumnSize.Width = 180;
+            this.supersededColumnDate.Text = "Upgrade Version";
+            this.supersededColumnDate.Width = 180;
+            this.supersededColumnStatus.Text = "Release Date";
+            this.supersededColumnStatus.Width = 180;
+            this.tabPage4.BackColor = System.Drawing.Color.White;
+            this.tabPage4.Controls.Add(this.UpsList);
+            this.tabPage4.ImageIndex = 3;
+            this.tabPage4.Location = new System.Drawing.Point(4, 26);
+            this.tabPage4.Name = "tabPage4";
+            this.tabPage4.Size = new System.Drawing.Size(778, 360);
+            this.tabPage4.TabIndex = 3;
+            this.UpsList.BackColor = System.Drawing.Color.White;
+            this.UpsList.CheckBoxes = true;
+            this.UpsList.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.listColumnDate, this.listColumnStatus });
+            this.UpsList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.UpsList.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.UpsList.FullRowSelect = true;
+            this.UpsList.GridLines = true;
+            this.UpsList.Location = new System.Drawing.Point(3, 3);
+            this.UpsList.MultiSelect = false;
+            this.UpsList.Name = "UpsList";
+            this.UpsList.ShowGroups = false;
+            this.UpsList.Size = new System.Drawing.Size(772, 354);
+            this.UpsList.Sorting = System.Windows.Forms.SortOrder.Ascending;
+            this.UpsList.TabIndex = 4;
+            this.UpsList.UseCompatibleStateImageBehavior = false;
+            this.UpsList.View = System.Windows.Forms.View.Details;
+            this.UpsList.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnUpsListMouseUp);
+            this.listColumnDate.Text = "Saved Date";
+            this.listColumnDate.Width = 280;
+            this.listColumnStatus.Text = "Command";
+            this.listColumnStatus.Width = 380;
+            this.mspListView.AllowColumnReorder = true;
+            this.mspListView.BackColor = System.Drawing.Color.White;
+            this.mspListView.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.mspListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+                this.columnHeader97,
+                this.mspColumnName,
+                this.mspColumnVersion,
+                this.mspColumnDate});
+            this.mspListView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mspListView.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.mspListView.FullRowSelect = true;
+            this.mspListView.HideSelection = false;
+            this.mspListView.Location = new System.Drawing.Point(3, 27);
+            this.mspListView.Name = "mspListView";
+            this.mspListView.ShowGroups = false;
+            this.mspListView.Size = new System.Drawing.Size(772, 330);
+            this.mspListView.Sorting = System.Windows.Forms.SortOrder.Ascending;
+            this.mspListView.TabIndex = 3;
+            this.mspListView.UseCompatibleStateImageBehavior = false;
+            this.mspListView.View = System.Windows.Forms.View.Details;
+            this.mspListView.Visible = false;
+            this.statusLabel.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.statusLabel.AutoSize = true;
+            this.statusLabel.BackColor = System.Drawing.Color.White;
+            this.statusLabel.CausesValidation = false;
+            this.statusLabel.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.statusLabel.Location = new System.Drawing.Point(0, 430);
+            this.statusLabel.Name = "statusLabel";
+            this.statusLabel.Size = new System.Drawing.Size(786, 25);
+            this.statusLabel.TabIndex = 8;
+            this.statusLabel.Text = "statusStrip2";
+            this.statusLabel.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ToggleOptionsMenu);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(786, 455);
+            this.Controls.Add(statusLabel);
+            this.Controls.Add(tabLayout);
+            this.Controls.Add(mspListView);
+            this.Controls.Add(toolstrip);
+            this.Controls.Add(info);
+            this.DoubleBuffered = true;
+            this.MinimumSize = new System.Drawing.Size(802, 494);
+            this.Name = "MainForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosingCleanup);
+            this.Load += new System.EventHandler(this.MainForm_Load);
+            info.ResumeLayout(false);
+            info.PerformLayout();
+            toolstrip.ResumeLayout(false);
+            toolstrip.PerformLayout();
+            contextMenu.ResumeLayout(false);
+            supersededContextMenu.ResumeLayout(false);
+            colex.ResumeLayout(false);
+            downloadContextMenu.ResumeLayout(false);
+            cancelContextMenu.ResumeLayout(false);
+            selectContextMenu.ResumeLayout(false);
+            tabLayout.ResumeLayout(false);
+            tabPage1.ResumeLayout(false);
+            tabPage2.ResumeLayout(false);
+            tabPage3.ResumeLayout(false);
+            tabPage4.ResumeLayout(false);
+            ResumeLayout(false);
+            PerformLayout();
+        }
+    }
 }

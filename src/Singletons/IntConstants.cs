@@ -10,7 +10,7 @@ namespace Singletons
 	{
 		private static readonly Dictionary<int, double> Table = new Dictionary<int, double>
 		{
-			// MainForm.2.cs: the constructor's defaults, the settings file and the single-instance rule.
+			// MainForm.Settings.cs: the constructor's defaults, the settings file and the single-instance rule.
 			{ 16328, 0 },      // EnvironmentVariableTarget.Process for the Temp variable
 			{ 16332, 0 },      // check starts unsignalled
 			{ 16336, 10000 },  // tmout, the request timeout in ms
@@ -45,11 +45,11 @@ namespace Singletons
 			{ 16504, 8 },      // length of the separator text (ResourceLookup 5866)
 			{ 16508, 0 },      // line of the download folder
 			{ 16512, 1 },      // exit code after a fatal start error
-			// MainForm.12.cs: MainForm_Load.
+			// MainForm.WorkButton.cs: MainForm_Load.
 			{ 11596, 0 },      // network flag off
 			{ 11600, 3072 },   // SecurityProtocolType.Tls12
 			{ 11604, 1 },      // delete the empty lists folder recursively
-			// MainForm1.Designer.cs: OnListChosen.
+			// MainForm.ListChosen.cs: OnListChosen.
 			{ 11272, 0 },      // a list name that is not empty is loaded
 			{ 11276, 0 }, { 11280, 0 }, { 11284, 0 }, // groups back to Normal
 			{ 11288, 1 },      // busy while loading
@@ -57,7 +57,7 @@ namespace Singletons
 			{ 11296, 1 }, { 11300, 1 }, // info and the tabs enabled
 			{ 11304, 1 }, { 11308, 1 }, // work button and separator shown
 			{ 11312, 0 }, { 11316, 0 }, { 11320, 0 }, // first column's header
-			// MainForm.6.cs: LoadCatalog.
+			// MainForm.Catalog.cs: LoadCatalog.
 			{ 7928, 1 },       // XmlNodeType.Element: a field
 			{ 7980, 15 },      // XmlNodeType.EndElement: an entry may be complete
 			{ 7988, 0 }, { 7992, 1 }, { 7996, 2 }, { 8000, 3 }, { 8004, 4 }, { 8008, 5 }, { 8012, 6 }, // MainList groups
@@ -73,30 +73,30 @@ namespace Singletons
 			{ 8276, 1 }, { 8284, 1 }, { 8292, 1 }, { 8300, 1 }, { 8308, 1 }, { 8316, 1 }, { 8324, 1 }, { 8332, 1 }, { 8340, 1 }, { 8348, 1 },
 			{ 8280, 0 }, { 8288, 1 }, { 8296, 2 }, { 8304, 3 }, { 8312, 4 }, { 8320, 5 }, { 8328, 6 }, { 8336, 7 }, { 8344, 8 }, { 8352, 8 }, { 8356, 8 },
 			{ 8360, 1 }, { 8364, 2 }, { 8368, 3 }, // size, address and path under the downloaded list's columns
-			// MainForm.14.cs: RefreshDownloadList.
+			// MainForm.RefreshLists.cs: RefreshDownloadList.
 			{ 11992, 0 },      // a folder that is not empty is listed
 			{ 11996, 0 },      // a missing folder is not
 			{ 12000, 1 },      // SearchOption.AllDirectories
 			{ 12008, 0 },      // group
 			{ 12012, 0 }, { 12020, 0 }, { 12028, 0 }, { 12036, 0 }, { 12044, 0 }, { 12052, 0 }, { 12060, 0 }, { 12068, 0 }, { 12076, 0 }, { 12084, 0 }, { 12092, 0 }, // the file name
 			{ 12016, 0 }, { 12024, 1 }, { 12032, 2 }, { 12040, 3 }, { 12048, 4 }, { 12056, 5 }, { 12064, 6 }, { 12072, 7 }, { 12080, 8 }, { 12088, 8 }, { 12096, 8 }, { 12100, 8 }, // images
-			// MainForm.2.Designer.cs: FormatFileSize, in steps of 1024.
+			// MainForm.ListMenus.cs: FormatFileSize, in steps of 1024.
 			{ 11900, 1024 }, { 11908, 1024 }, { 11916, 1048575 }, { 11924, 0 }, { 11928, 0 }, { 11932, 1024 },
 			{ 11940, 1048576 }, { 11948, 1073741823 }, { 11956, 0 }, { 11960, 0 }, { 11964, 1048576 },
 			{ 11972, 1073741824 }, { 11980, 0 }, { 11984, 1073741824 },
 			// Downloader.cs: ToSizeString, in steps of 1024.
 			{ 3616, 1024 }, { 3624, 1024 }, { 3632, 1024 }, { 3640, 1024 }, { 3648, 1024 }, { 3656, 1024 }, { 3664, 1024 }, { 3672, 1024 },
-			// MainForm.11.cs: ExportList.
+			// MainForm.Buttons.cs: ExportList.
 			{ 11416, 1 },      // RestoreDirectory
 			{ 11420, 1 },      // DialogResult.OK
-			// MainForm.9.cs: OnTabLayoutMouseUp.
+			// MainForm.TabClick.cs: OnTabLayoutMouseUp.
 			{ 11068, 1048576 }, // MouseButtons.Left
 			{ 11072, 0 }, { 11076, 0 }, { 11080, 0 }, { 11084, 0 }, { 11088, 0 }, { 11092, 1 }, { 11096, 1 }, { 11100, 1 },
 			{ 11104, 0 }, { 11108, 0 }, { 11112, 0 }, { 11116, 0 }, { 11120, 1 }, { 11124, 1 }, { 11128, 1 },
 			{ 11132, 0 }, { 11136, 0 }, { 11140, 0 }, { 11144, 0 }, { 11148, 0 }, { 11152, 0 }, { 11156, 1 },
 			{ 11160, 0 }, { 11164, 1 }, { 11168, 0 }, { 11172, 0 }, { 11176, 1 }, // list files: all subfolders, every file
 			{ 11180, 0 }, { 11184, 0 }, { 11188, 0 }, { 11192, 0 }, { 11196, 0 }, { 11200, 0 }, { 11204, 0 }, { 11208, 0 }, { 11212, 1 },
-			// MainForm.10.cs: FetchLists (Down_Lists undoes these at its end).
+			// MainForm.FetchLists.cs: FetchLists (Down_Lists undoes these at its end).
 			{ 11216, 1 },      // busy while the lists are fetched
 			{ 11220, 0 },      // progress starts at 0
 			{ 11224, 1 },      // progress bar shown
@@ -108,7 +108,7 @@ namespace Singletons
 			{ 11256, 0 },      // a missing Temp folder is created
 			{ 11260, 0 }, { 11264, 0 }, // a missing helper file is written
 			{ 11268, 0 },      // the archiver is still missing: stop
-			// MainForm.12.cs: OnWorkClicked, the download.
+			// MainForm.WorkButton.cs: OnWorkClicked, the download.
 			{ 11516, 0 },      // at least one checked row
 			{ 11520, 0 }, { 11524, 0 }, { 11528, 0 }, // a missing Temp folder or helper file is made
 			{ 11532, 0 },      // the archiver is still missing
@@ -116,9 +116,9 @@ namespace Singletons
 			{ 11552, 0 }, { 11556, 0 }, { 11560, 0 }, { 11564, 0 }, // menu, panel, maximize and minimize locked
 			{ 11568, 2 },      // ThumbnailProgressState.Normal
 			{ 11572, 0 }, { 11576, 0 }, { 11580, 0 }, // groups Normal
-			// MainForm.11.cs: ShowAbout.
+			// MainForm.Buttons.cs: ShowAbout.
 			{ 11452, 0 },      // the main window hides while the About box shows (closing the box shows it again)
-			// MainForm.11.cs: isConnected.
+			// MainForm.Buttons.cs: isConnected.
 			{ 11456, 0 }, { 11460, 0 }, { 11464, 1 }, { 11468, 0 }, { 11472, 0 },
 			// Downloader.cs: the constructor, the window and its controls.
 			{ 4240, 10000 }, { 4244, 0 }, { 4248, 0 }, { 4252, 1 }, { 4256, 0 }, { 4260, 0 }, { 4264, 0 }, { 4268, 0 },
@@ -165,16 +165,16 @@ namespace Singletons
 			{ 3568, 0 }, { 3572, 0 }, { 3576, 1 }, { 3580, 0 }, { 3584, 0 }, // isConnected
 			{ 3588, 1 }, { 3592, 0 }, { 3596, 0 }, { 3600, 100 }, { 3604, 0 }, { 3608, 100 }, { 3612, 1 }, // Cancelled
 			{ 3680, 0 }, { 3688, 2 }, // UpsLoad_Size: the size column
-			// MainForm.11.cs: ChooseDownloadFolder.
+			// MainForm.Buttons.cs: ChooseDownloadFolder.
 			{ 11424, 0 },      // a missing settings file is written first
 			{ 11428, 0 }, { 11432, 1 }, { 11436, 2 }, { 11440, 3 }, // path lengths of a drive root and shorter, refused
 			{ 11444, 1 },      // the chosen folder exists
 			{ 11448, 0 },      // line of the download folder
-			// MainForm.17.cs: AskTimeout (the timeout box).
+			// MainForm.Links.cs: AskTimeout (the timeout box).
 			{ 14188, -1 }, { 14192, -1 }, // InputBox x and y: centred
 			{ 14196, 0 },      // a text that is not all digits is refused
 			{ 14200, 12 },     // line of the timeout
-			// MainForm.17.cs: Dispose (Proxy's own MainForm is never disposed, so it is finalized).
+			// MainForm.Links.cs: Dispose (Proxy's own MainForm is never disposed, so it is finalized).
 			{ 14208, 0 },      // components are not disposed on the finalizer path
 			// Proxy.cs: the settings lines (the constructor's order), closing, and the layout.
 			{ 6120, 0 },       // hide on closing
@@ -205,7 +205,7 @@ namespace Singletons
 			{ 6820, 9 }, { 6836, 15 }, { 6840, 22 }, { 6848, 120 }, { 6852, 19 }, { 6856, 0 }, // checkUseProxy
 			{ 6864, 12 }, { 6868, 170 }, { 6872, 440 }, { 6876, 75 }, { 6880, 1 }, // groupBox15
 			{ 6888, 7 }, { 6892, 15 }, { 6900, 464 }, { 6904, 257 }, // AutoScaleDimensions, ClientSize
-			// MainForm.12.cs: OnWorkClicked, the check caption; OnToolstripMouseUp.
+			// MainForm.WorkButton.cs: OnWorkClicked, the check caption; OnToolstripMouseUp.
 			{ 11476, 1 },      // busy while the check runs
 			{ 11480, 1 },      // SSLoad: the superseded check is on
 			{ 11484, 0 }, { 11488, 0 }, // options menu and info disabled
@@ -214,9 +214,9 @@ namespace Singletons
 			{ 11504, 0 }, { 11508, 0 }, // work button and separator hidden
 			{ 11512, 1 },      // ThumbnailProgressState.Indeterminate
 			{ 11584, 2097152 }, // MouseButtons.Right opens the options menu
-			// MainForm.17.cs: ToggleOptionsMenu.
+			// MainForm.Links.cs: ToggleOptionsMenu.
 			{ 14204, 2097152 }, // MouseButtons.Right
-			// MainForm.2.Designer.cs: OnClearListsClick ("Newer"), the delete and open entries of the list menus.
+			// MainForm.ListMenus.cs: OnClearListsClick ("Newer"), the delete and open entries of the list menus.
 			{ 11804, 1 }, { 11808, 1 }, // info and the tabs enabled
 			{ 11812, 0 }, { 11816, 0 }, // empty lists: work button and separator hidden
 			{ 11820, 0 }, { 11860, 0 }, // at least one row checked
@@ -229,7 +229,7 @@ namespace Singletons
 			{ 11848, 0 }, { 11852, 0 }, { 11888, 0 }, { 11892, 0 }, // work button and separator hidden
 			{ 11856, 3 },      // UpsDown: the file's path
 			{ 11896, 8 },      // UpsSupList: the file's path
-			// MainForm.16.cs: the lists' check handlers (first column's header) and menus.
+			// MainForm.ListEvents.cs: the lists' check handlers (first column's header) and menus.
 			{ 13996, 0 },      // MainList recounts while not busy
 			{ 14000, 0 }, { 14076, 0 }, { 14128, 0 }, // nothing checked: the short form
 			{ 14004, 0 }, { 14008, 0 }, { 14080, 0 }, { 14084, 0 }, { 14132, 0 }, { 14136, 0 }, // first column
@@ -241,11 +241,11 @@ namespace Singletons
 			{ 14116, 1 }, { 14168, 1 }, // UpsDown, UpsSupList: size column
 			{ 14068, 2097152 }, { 14120, 2097152 }, { 14172, 2097152 }, { 14180, 2097152 }, // MouseButtons.Right over a row
 			{ 14072, 0 }, { 14124, 0 }, { 14176, 0 }, { 14184, 0 }, // other buttons: no menu
-			// MainForm.16.cs: OnMainListDoubleClick.
+			// MainForm.ListEvents.cs: OnMainListDoubleClick.
 			{ 14044, 3 },      // a double-click on the address cell ("More")
 			{ 14048, 3 }, { 14052, 3 }, // the address: tested for the separator (12358), then split at it
 			{ 14056, 1 }, { 14060, 0 }, { 14064, 0 }, // one separator; StringSplitOptions.None
-			// MainForm.14.cs: RefreshDownloadList, when the list's folder holds files.
+			// MainForm.RefreshLists.cs: RefreshDownloadList, when the list's folder holds files.
 			{ 13124, 0 },      // a name not starting with the marker (24696) is listed
 			// ...and, with OLDups on, moved first by the same name test.
 			{ 12104, 1 }, { 12108, 0 }, { 13140, 1 }, { 13144, 0 }, // the status text: one piece
@@ -255,7 +255,7 @@ namespace Singletons
 			{ 12368, 8 }, { 12624, 8 }, { 12880, 8 }, // length of the separator text (ResourceLookup 5866), as 16504
 			{ 12372, 0 }, { 12376, 8 }, { 12628, 0 }, { 12632, 8 }, { 12884, 0 }, { 12888, 8 }, // the sub-path without its trailing separator
 			{ 13136, 0 }, { 13132, 0 }, // the old folder's rows go only when it exists and holds files, as 11992/11996
-			// MainForm.18.cs: the size totals of UpsDown and UpsSupList.
+			// MainForm.Delete.cs: the size totals of UpsDown and UpsSupList.
 			{ 16308, 1 }, { 16312, 1 }, { 16316, 1 }, { 16320, 1 }, { 16324, 1 },
 		};
 
