@@ -123,7 +123,7 @@ namespace WHDownloader
 		private static extern bool HideCaret(IntPtr hWnd);
 
 		/// Constructor
-		public Downloader(MainForm wd2)
+		public Downloader(MainForm session)
 		{
 			WebClientEx webClient = new WebClientEx();
 			// Replaces the default timeout set by the WebClientEx constructor.
@@ -141,7 +141,7 @@ namespace WHDownloader
 			this.currentBytes = IntConstants.Get(4264);
 			this.lastBytes = IntConstants.Get(4268);
 			this.components = null;
-			this.Session = wd2;
+			this.Session = session;
 			this.InitializeComponent();
 			// Refresh runs before the form is shown, so a failure here is ignored.
 			try
@@ -180,16 +180,16 @@ namespace WHDownloader
 		/// <summary>
 		/// Language
 		/// </summary>
-		/// <param name="D"></param>
-		/// <param name="Ldef"></param>
-		public static void DLang(Thread D, string Ldef = "en-US")
+		/// <param name="thread"></param>
+		/// <param name="culture"></param>
+		public static void DLang(Thread thread, string culture = "en-US")
 		{
 			try
 			{
 				// Creating the CultureInfo throws for an unknown name before either property
 				// changes, so the thread keeps its culture.
-				D.CurrentUICulture = new CultureInfo(Ldef);
-				D.CurrentCulture = new CultureInfo(Ldef);
+				thread.CurrentUICulture = new CultureInfo(culture);
+				thread.CurrentCulture = new CultureInfo(culture);
 			}
 			catch
 			{
@@ -526,7 +526,7 @@ namespace WHDownloader
 		}
 
 		/// <summary>
-		/// ProcessBar
+		/// A progress report: its percentage goes to pb2 and its state text to label4.
 		/// </summary>
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
@@ -880,15 +880,15 @@ namespace WHDownloader
 		/// <summary>
 		/// Check for URL existence
 		/// </summary>
-		/// <param name="file"></param>
+		/// <param name="url"></param>
 		/// <returns>true if the URL exists</returns>
-		public bool UrlExists(string file)
+		public bool UrlExists(string url)
 		{
 			bool result = IntConstants.Get(3508) != 0;
 			HttpWebResponse httpWebResponse = null;
 			// Create and the cast are outside the try, so a malformed URL or a non-HTTP scheme
 			// throws to the caller instead of returning a result.
-			HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(file);
+			HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
 			httpWebRequest.UserAgent = ResourceLookup.GetString(8588);
 			// HttpWebRequest.Timeout is in milliseconds.
 			httpWebRequest.Timeout = Session.tmout;
@@ -992,7 +992,7 @@ namespace WHDownloader
 			}
 		}
 
-		public void cleanN()
+		public void RemoveNotifyIcon()
 		{
 			if (this.Notify != null)
 			{
@@ -1111,26 +1111,26 @@ namespace WHDownloader
 		}
 
 		/// <summary>
-		/// UploadSize
+		/// The total size of the main list's rows, formatted by ToSizeString.
 		/// </summary>
 		/// <returns></returns>
 		public string UpsLoad_Size()
 		{
 			Console.Out.WriteLine(ResourceLookup.GetString(554));
-			string text = "";
+			string sizeText = "";
 			// With an empty list, the starting value is what gets formatted.
-			double num = IntConstants.GetDouble(3680);
+			double total = IntConstants.GetDouble(3680);
 			IEnumerator enumerator = Session.MainList.Items.GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
 				{
 					ListViewItem listViewItem = (ListViewItem)enumerator.Current;
-					text = listViewItem.SubItems[IntConstants.Get(3688)].Text;
+					sizeText = listViewItem.SubItems[IntConstants.Get(3688)].Text;
 					// The SizeToBytes output is parsed with the invariant culture, so it must use
 					// '.' as the decimal point. A non-numeric value throws FormatException to the
 					// caller.
-					num += double.Parse(Session.SizeToBytes(text), CultureInfo.InvariantCulture);
+					total += double.Parse(Session.SizeToBytes(sizeText), CultureInfo.InvariantCulture);
 				}
 			}
 			finally
@@ -1141,7 +1141,7 @@ namespace WHDownloader
 					disposable.Dispose();
 				}
 			}
-			return ToSizeString(Math.Round(num));
+			return ToSizeString(Math.Round(total));
 		}
 
 		public void is_report()
