@@ -473,7 +473,7 @@ namespace WHDownloader
 			}
 			catch (Exception ex)
 			{
-				DialogResult result = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+				MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 			}
 		}
 
@@ -774,7 +774,7 @@ namespace WHDownloader
 				// Invoke runs BringToFront on the thread that owns this form's handle and waits
 				// for it to finish. It throws if the handle has not been created, and the outer
 				// catch swallows that.
-				object invokeResult = this.Invoke(new Action(() => Session.BringToFront()));
+				this.Invoke(new Action(() => Session.BringToFront()));
 				try
 				{
 					this.Hide();
@@ -796,7 +796,7 @@ namespace WHDownloader
 				}
 				catch (Exception ex)
 				{
-					DialogResult result = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+					MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 					return;
 				}
 			}
@@ -867,7 +867,7 @@ namespace WHDownloader
 				using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
 				{
 					Stream stream = httpWebResponse.GetResponseStream();
-					string content = new StreamReader(stream).ReadToEnd();
+					new StreamReader(stream).ReadToEnd();
 				}
 				return IntConstants.Get(3500) != 0;
 			}
@@ -1017,7 +1017,7 @@ namespace WHDownloader
 			{
 				// The return value is unused. The call matters for its side effect: a failed check
 				// starts a cancel.
-				bool connected = this.isConnected();
+				this.isConnected();
 			}
 			catch
 			{
@@ -1277,7 +1277,7 @@ namespace WHDownloader
 					{
 					}
 				}
-				object invokeResult = this.Invoke(new Action(() => Session.BringToFront()));
+				this.Invoke(new Action(() => Session.BringToFront()));
 				try
 				{
 					this.Hide();
@@ -1299,7 +1299,7 @@ namespace WHDownloader
 				}
 				catch (Exception ex)
 				{
-					DialogResult result = MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
+					MessageBox.Show(this, ex.Message, ResourceLookup.GetString(1215));
 					return;
 				}
 			}
