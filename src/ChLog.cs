@@ -46,19 +46,19 @@ namespace WHDownloader
         public ChLog()
         {
             InitializeComponent();
-            DW();
+            LoadImages();
         }
 
         /// <summary>
         /// If the culture name is not recognised, the exception is swallowed and the thread keeps
         /// its current cultures.
         /// </summary>
-        public static void DLang(Thread D, string Ldef = "en-US")
+        public static void DLang(Thread thread, string culture = "en-US")
         {
             try
             {
-                (D).CurrentUICulture = CultureInfo.CreateSpecificCulture(Ldef);
-                (D).CurrentCulture = CultureInfo.CreateSpecificCulture(Ldef);
+                (thread).CurrentUICulture = CultureInfo.CreateSpecificCulture(culture);
+                (thread).CurrentCulture = CultureInfo.CreateSpecificCulture(culture);
             }
 
             catch
@@ -76,41 +76,41 @@ namespace WHDownloader
                 {
                     while (enumerator.MoveNext())
                     {
-                        ListViewItem i = (ListViewItem)enumerator.Current;
+                        ListViewItem item = (ListViewItem)enumerator.Current;
                         // Names are matched ignoring case. Items named "changelog" get an icon but
                         // no count, and any name that matches none of the branches is counted in
                         // numC.
-                        if (i.Name.ToLower() == "update")
+                        if (item.Name.ToLower() == "update")
                         {
-                            (i).ImageIndex = 1;
-                            (i.SubItems).Add(i.Name.Trim());
+                            (item).ImageIndex = 1;
+                            (item.SubItems).Add(item.Name.Trim());
                             numA += 1;
                         }
 
-                        else if (i.Name.ToLower() == "featured")
+                        else if (item.Name.ToLower() == "featured")
                         {
-                            (i).ImageIndex = 0;
-                            (i.SubItems).Add(i.Name.Trim());
+                            (item).ImageIndex = 0;
+                            (item.SubItems).Add(item.Name.Trim());
                             numF += 1;
                         }
 
-                        else if (i.Name.ToLower() == "utility")
+                        else if (item.Name.ToLower() == "utility")
                         {
-                            (i).ImageIndex = 2;
-                            (i.SubItems).Add(i.Name.Trim());
+                            (item).ImageIndex = 2;
+                            (item.SubItems).Add(item.Name.Trim());
                             numU += 1;
                         }
 
-                        else if (i.Name.ToLower() == "changelog")
+                        else if (item.Name.ToLower() == "changelog")
                         {
-                            (i).ImageIndex = 3;
-                            (i.SubItems).Add(i.Name.Trim());
+                            (item).ImageIndex = 3;
+                            (item.SubItems).Add(item.Name.Trim());
                         }
 
                         else
                         {
-                            (i).ImageIndex = 3;
-                            (i.SubItems).Add(i.Name.Trim());
+                            (item).ImageIndex = 3;
+                            (item.SubItems).Add(item.Name.Trim());
                             numC += 1;
                         }
                     }
@@ -151,7 +151,7 @@ namespace WHDownloader
                 (h).Text = "( Featured: " + numF + "  Updates: " + numA + "  Utility: " + numU + "  Changelog: " + numC + "  Total: " + (ListView1.Items).Count + ")";
                 // The download runs on its own thread, so the dialog can finish loading without
                 // waiting for the network.
-                th = new Thread(ChLog_Load1);
+                th = new Thread(CheckVersion);
                 (th).Start();
             }
 
@@ -160,41 +160,41 @@ namespace WHDownloader
             }
         }
 
-        private string Grabtring(string GetCatRes, int ColumId)
+        private string GetPart(string text, int index)
         {
-            string[] G3 = GetCatRes.Replace("{", "").Split(new char[] { '<' });
-            // ColumId counts from 1 and must be at least 1. Braces are removed before splitting on
-            // '<', so "a{b<c" with ColumId 2 gives "c". Asking past the last piece returns null.
-            return G3.Length >= ColumId ? G3[ColumId - 1] : null;
+            string[] parts = text.Replace("{", "").Split(new char[] { '<' });
+            // index counts from 1 and must be at least 1. Opening braces are removed before splitting
+            // on '<', so "a{b<c" with index 2 gives "c". Asking past the last piece returns null.
+            return parts.Length >= index ? parts[index - 1] : null;
         }
 
         public static string DownloadString(string address)
         {
-            WebClient proxy;
-            proxy = new WebClient();
+            WebClient client;
+            client = new WebClient();
             string str;
-            using (proxy)
-                str = proxy.DownloadString(address);
+            using (client)
+                str = client.DownloadString(address);
             return str;
         }
 
-        private void ChLog_Load1()
+        private void CheckVersion()
         {
             // This sets a fixed en-US culture on the worker thread before the parsing below runs.
             DLang(Thread.CurrentThread, "en-US");
             try
             {
-                string T_Z = DownloadString("https://updates.example/downloader/version.txt");
-                string V = Application.ProductVersion;
-                Version V1 = new Version(T_Z);
-                Version V2 = new Version(V);
+                string latest = DownloadString("https://updates.example/downloader/version.txt");
+                string installed = Application.ProductVersion;
+                Version latestVersion = new Version(latest);
+                Version installedVersion = new Version(installed);
                 // The labels belong to the dialog's thread, so they are set there.
                 Invoke((Action)delegate
                 {
-                    if (V1 > V2)
+                    if (latestVersion > installedVersion)
                     {
                         Label6.Text = "Installed version: " + Application.ProductVersion;
-                        Label5.Text = "New version " + T_Z + " is available for download";
+                        Label5.Text = "New version " + latest + " is available for download";
                         Label5.ForeColor = Color.Blue;
                         ToolTip1.SetToolTip(Label5, "Click to open the download page");
                     }
@@ -230,9 +230,9 @@ namespace WHDownloader
 
                 catch
                 {
-                    MainForm FO = My.MyProject.Forms.MainForm;
-                    FO.TopMost = true;
-                    DialogResult msg = MessageBox.Show(FO, "Couldn't connect to gitHub\r\nPlease contact gitHub", "{ Home Page }");
+                    MainForm mainForm = My.MyProject.Forms.MainForm;
+                    mainForm.TopMost = true;
+                    DialogResult msg = MessageBox.Show(mainForm, "Couldn't connect to gitHub\r\nPlease contact gitHub", "{ Home Page }");
                 }
             }
         }
@@ -242,19 +242,19 @@ namespace WHDownloader
             try
             {
                 this.Visible = false;
-                MainForm FO = My.MyProject.Forms.MainForm;
-                FO.DownloadClean();
-                // If no open form is named "whd", FO is null, and the exception from Activate is
-                // swallowed.
-                FO = Application.OpenForms["whd"] as MainForm;
-                FO.Activate();
+                MainForm mainForm = My.MyProject.Forms.MainForm;
+                mainForm.DownloadClean();
+                // If no open form is named "whd", mainForm is null, and the exception from Activate
+                // is swallowed.
+                mainForm = Application.OpenForms["whd"] as MainForm;
+                mainForm.Activate();
             }
             catch
             {
             }
         }
 
-        private void DW()
+        private void LoadImages()
         {
             try
             {
