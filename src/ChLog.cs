@@ -129,12 +129,11 @@ namespace WHDownloader
                 {
                     while (enumerator2.MoveNext())
                     {
-                        ListViewGroup p1 = (ListViewGroup)enumerator2.Current;
-                        ListViewGroup p = p1;
+                        ListViewGroup group = (ListViewGroup)enumerator2.Current;
                         // This appends the item count to each group header, for example "Advance"
                         // with five items becomes "Advance (5)". A group with no items shows
                         // "(0)".
-                        p.Header = p1.Header + " (" + (p1.Items).Count + ")";
+                        group.Header = group.Header + " (" + (group.Items).Count + ")";
                     }
                 }
                 finally
@@ -147,8 +146,7 @@ namespace WHDownloader
                 }
 
                 ListView1.Sorting = SortOrder.Descending;
-                ColumnHeader h = ColumnH;
-                (h).Text = "( Featured: " + numF + "  Updates: " + numA + "  Utility: " + numU + "  Changelog: " + numC + "  Total: " + (ListView1.Items).Count + ")";
+                ColumnH.Text = "( Featured: " + numF + "  Updates: " + numA + "  Utility: " + numU + "  Changelog: " + numC + "  Total: " + (ListView1.Items).Count + ")";
                 // The download runs on its own thread, so the dialog can finish loading without
                 // waiting for the network.
                 th = new Thread(CheckVersion);
@@ -232,7 +230,7 @@ namespace WHDownloader
                 {
                     MainForm mainForm = My.MyProject.Forms.MainForm;
                     mainForm.TopMost = true;
-                    DialogResult msg = MessageBox.Show(mainForm, "Couldn't connect to gitHub\r\nPlease contact gitHub", "{ Home Page }");
+                    MessageBox.Show(mainForm, "Couldn't connect to gitHub\r\nPlease contact gitHub", "{ Home Page }");
                 }
             }
         }
