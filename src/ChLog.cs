@@ -57,8 +57,8 @@ namespace WHDownloader
         {
             try
             {
-                (thread).CurrentUICulture = CultureInfo.CreateSpecificCulture(culture);
-                (thread).CurrentCulture = CultureInfo.CreateSpecificCulture(culture);
+                thread.CurrentUICulture = CultureInfo.CreateSpecificCulture(culture);
+                thread.CurrentCulture = CultureInfo.CreateSpecificCulture(culture);
             }
 
             catch
@@ -71,7 +71,7 @@ namespace WHDownloader
             try
             {
                 this.ActiveControl = PictureBox1;
-                IEnumerator enumerator = (ListView1.Items).GetEnumerator();
+                IEnumerator enumerator = ListView1.Items.GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())
@@ -82,35 +82,35 @@ namespace WHDownloader
                         // numC.
                         if (item.Name.ToLower() == "update")
                         {
-                            (item).ImageIndex = 1;
-                            (item.SubItems).Add(item.Name.Trim());
+                            item.ImageIndex = 1;
+                            item.SubItems.Add(item.Name.Trim());
                             numA += 1;
                         }
 
                         else if (item.Name.ToLower() == "featured")
                         {
-                            (item).ImageIndex = 0;
-                            (item.SubItems).Add(item.Name.Trim());
+                            item.ImageIndex = 0;
+                            item.SubItems.Add(item.Name.Trim());
                             numF += 1;
                         }
 
                         else if (item.Name.ToLower() == "utility")
                         {
-                            (item).ImageIndex = 2;
-                            (item.SubItems).Add(item.Name.Trim());
+                            item.ImageIndex = 2;
+                            item.SubItems.Add(item.Name.Trim());
                             numU += 1;
                         }
 
                         else if (item.Name.ToLower() == "changelog")
                         {
-                            (item).ImageIndex = 3;
-                            (item.SubItems).Add(item.Name.Trim());
+                            item.ImageIndex = 3;
+                            item.SubItems.Add(item.Name.Trim());
                         }
 
                         else
                         {
-                            (item).ImageIndex = 3;
-                            (item.SubItems).Add(item.Name.Trim());
+                            item.ImageIndex = 3;
+                            item.SubItems.Add(item.Name.Trim());
                             numC += 1;
                         }
                     }
@@ -124,7 +124,7 @@ namespace WHDownloader
                     }
                 }
 
-                IEnumerator enumerator2 = (ListView1.Groups).GetEnumerator();
+                IEnumerator enumerator2 = ListView1.Groups.GetEnumerator();
                 try
                 {
                     while (enumerator2.MoveNext())
@@ -133,7 +133,7 @@ namespace WHDownloader
                         // This appends the item count to each group header, for example "Advance"
                         // with five items becomes "Advance (5)". A group with no items shows
                         // "(0)".
-                        group.Header = group.Header + " (" + (group.Items).Count + ")";
+                        group.Header = group.Header + " (" + group.Items.Count + ")";
                     }
                 }
                 finally
@@ -146,11 +146,11 @@ namespace WHDownloader
                 }
 
                 ListView1.Sorting = SortOrder.Descending;
-                ColumnH.Text = "( Featured: " + numF + "  Updates: " + numA + "  Utility: " + numU + "  Changelog: " + numC + "  Total: " + (ListView1.Items).Count + ")";
+                ColumnH.Text = "( Featured: " + numF + "  Updates: " + numA + "  Utility: " + numU + "  Changelog: " + numC + "  Total: " + ListView1.Items.Count + ")";
                 // The download runs on its own thread, so the dialog can finish loading without
                 // waiting for the network.
                 th = new Thread(CheckVersion);
-                (th).Start();
+                th.Start();
             }
 
             catch
@@ -266,7 +266,7 @@ namespace WHDownloader
                 imageList.Images.Add(My.Resources.Resources.nSYf);
                 imageList.Images.Add(My.Resources.Resources.newI);
                 imageList.Images.Add(My.Resources.Resources.Mb);
-                (ListView1.SmallImageList) = imageList;
+                ListView1.SmallImageList = imageList;
                 PictureBox1.BackgroundImage = My.Resources.Resources.WHLogo_Png;
             }
             catch
