@@ -82,17 +82,17 @@ namespace WHDownloader
         /// another column sorts it ascending. A null or empty list is left untouched and any error
         /// is ignored.
         /// </summary>
-        private void sortList(ListView MSP, ColumnClickEventArgs e)
+        private void sortList(ListView list, ColumnClickEventArgs e)
         {
             try
             {
-                if (MSP != null && MSP.Items.Count > 0)
+                if (list != null && list.Items.Count > 0)
                 {
-                    if (MSP.ListViewItemSorter == null || sizer == null)
+                    if (list.ListViewItemSorter == null || sizer == null)
                     {
                         sizer = new ListViewSizeSorter();
 
-                        MSP.ListViewItemSorter = sizer;
+                        list.ListViewItemSorter = sizer;
                     }
 
                     if (e.Column == sizer.SortColumn)
@@ -110,7 +110,7 @@ namespace WHDownloader
                         sizer.Order = SortOrder.Ascending;
                     }
 
-                    MSP.Sort();
+                    list.Sort();
                 }
             }
             catch { }
@@ -166,11 +166,11 @@ namespace WHDownloader
         /// <summary>
         /// A width of -2 autosizes each column to fit its header text.
         /// </summary>
-        private void SetColumnWidths(ListView MSP)
+        private void SetColumnWidths(ListView list)
         {
             try
             {
-                foreach (ColumnHeader column in MSP.Columns)
+                foreach (ColumnHeader column in list.Columns)
                 {
                     column.Width = -2;
                 }
@@ -181,13 +181,13 @@ namespace WHDownloader
         /// <summary>
         /// Sizes all columns to their header text.
         /// </summary>
-        private void ResizeColumns(ListView MSP)
+        private void ResizeColumns(ListView list)
         {
             try
             {
-                foreach (ColumnHeader column in MSP.Columns)
+                foreach (ColumnHeader column in list.Columns)
                 {
-                    MSP.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
+                    list.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
                 }
             }
             catch { }
@@ -448,13 +448,13 @@ namespace WHDownloader
         /// Sets the UI culture, then the culture, of the given thread. An unknown culture name
         /// throws and is ignored, leaving the thread's cultures as they were.
         /// </summary>
-        public static void DLang(Thread D, string Ldef = "en-US")
+        public static void DLang(Thread thread, string culture = "en-US")
         {
             try
             {
-                D.CurrentUICulture = new CultureInfo(Ldef);
+                thread.CurrentUICulture = new CultureInfo(culture);
 
-                D.CurrentCulture = new CultureInfo(Ldef);
+                thread.CurrentCulture = new CultureInfo(culture);
             }
             catch { }
         }
@@ -521,11 +521,11 @@ namespace WHDownloader
         /// The header reads prefix resource, item count, suffix resource; 12 items give prefix +
         /// "12" + suffix.
         /// </summary>
-        private void UpdateCountHeader(ListView MSP)
+        private void UpdateCountHeader(ListView list)
         {
             try
             {
-                MSP.Columns[0].Text = ResourceLookup.GetString(9224) + MSP.Items.Count + ResourceLookup.GetString(433);
+                list.Columns[0].Text = ResourceLookup.GetString(9224) + list.Items.Count + ResourceLookup.GetString(433);
             }
             catch { }
         }
@@ -548,7 +548,7 @@ namespace WHDownloader
             {
                 try
                 {
-                    int C = 0;
+                    int seen = 0;
                     OpenFileDialog selectDialog = new OpenFileDialog();
 
                     selectDialog.Multiselect = true;
@@ -560,7 +560,7 @@ namespace WHDownloader
                     if (selectDialog.ShowDialog() == DialogResult.Cancel)
                         return;
 
-                    string File_File = "";
+                    string fileName = "";
 
                     singleBtn.Visible = false;
 
@@ -584,18 +584,18 @@ namespace WHDownloader
 
                     FileList.BeginUpdate();
 
-                    foreach (string Item in selectDialog.FileNames)
+                    foreach (string file in selectDialog.FileNames)
                     {
-                        File_File = Path.GetFileName(Item);
+                        fileName = Path.GetFileName(file);
 
                         // A file is skipped when an item's text equals its trimmed name, case
                         // ignored; the search needs a row to start at. A file name shorter than 18
                         // characters trims to nothing here; the inner try then drops that file alone.
-                        if (FileList.Items.Count == 0 || FileList.FindItemWithText(File_File.Substring(0, Math.Max(0, File_File.Length - 18)), true, 0, false) == null)
+                        if (FileList.Items.Count == 0 || FileList.FindItemWithText(fileName.Substring(0, Math.Max(0, fileName.Length - 18)), true, 0, false) == null)
                         {
-                            // C counts files looked at so far and is shown before it is
+                            // seen counts files looked at so far and is shown before it is
                             // incremented, so the first file reads "Loaded 0 of n".
-                            status.Text = " Loaded " + C + " of " + selectDialog.FileNames.Count() + " items. ";
+                            status.Text = " Loaded " + seen + " of " + selectDialog.FileNames.Count() + " items. ";
 
                             // Pumps messages so the status label repaints during the loop. The
                             // toolbar actions are hidden above, so no click can re-enter this
@@ -604,48 +604,48 @@ namespace WHDownloader
 
                             try
                             {
-                                if (Path.GetExtension(Item).EndsWith(".dArchive"))
+                                if (Path.GetExtension(file).EndsWith(".dArchive"))
                                 {
-                                    ListViewItem iLitem = new ListViewItem();
+                                    ListViewItem item = new ListViewItem();
 
                                     // Turns off built-in sorting (Ascending in the designer) so
                                     // added items keep insertion order; column clicks sort through
                                     // sizer instead.
                                     FileList.Sorting = SortOrder.None;
 
-                                    File_File = Path.GetFileName(Item);
+                                    fileName = Path.GetFileName(file);
 
                                     // The display name is the file name minus its last 18
                                     // characters, so a 25-character name shows its first 7.
-                                    iLitem.Text = File_File.Substring(0, File_File.Length - 18);
+                                    item.Text = fileName.Substring(0, fileName.Length - 18);
 
-                                    ListViewItem.ListViewSubItem sibProps = iLitem.SubItems.Add(FileSize(Item, true));
+                                    ListViewItem.ListViewSubItem sibProps = item.SubItems.Add(FileSize(file, true));
 
-                                    ListViewItem.ListViewSubItem sibPath = iLitem.SubItems.Add(Item);
+                                    ListViewItem.ListViewSubItem sibPath = item.SubItems.Add(file);
 
                                     // SubItems[2] is the path held in the third column; the
                                     // item's own text, the trimmed name, has no extension.
-                                    if (Path.GetExtension(iLitem.SubItems[2].Text).EndsWith(".dArchive"))
+                                    if (Path.GetExtension(item.SubItems[2].Text).EndsWith(".dArchive"))
                                     {
-                                        iLitem.ImageIndex = 0;
+                                        item.ImageIndex = 0;
                                     }
                                     else
                                     {
-                                        iLitem.ImageIndex = 1;
+                                        item.ImageIndex = 1;
                                     }
 
                                     try
                                     {
-                                        ListViewItem iFitem = FileList.Items.Add(iLitem);
+                                        ListViewItem iFitem = FileList.Items.Add(item);
                                     }
                                     catch { }
 
                                     status.Text = "";
                                 }
 
-                                // C also counts files that failed the extension check, so it
+                                // seen also counts files that failed the extension check, so it
                                 // tracks files looked at, not items added.
-                                C += 1;
+                                seen += 1;
                             }
                             catch { }
                         }
@@ -704,9 +704,9 @@ namespace WHDownloader
                             FileList.Items.Clear();
                         }
 
-                        string File_File = "";
+                        string fileName = "";
 
-                        int C = 0;
+                        int seen = 0;
 
                         // total uses a different pattern resource than the search below, so it can
                         // differ from the number of files looped over.
@@ -736,13 +736,13 @@ namespace WHDownloader
 
                         string[] files = Directory.GetFiles(selectFile, ResourceLookup.GetString(8341), SearchOption.AllDirectories);
 
-                        foreach (string Item in files)
+                        foreach (string file in files)
                         {
-                            File_File = Path.GetFileName(Item);
+                            fileName = Path.GetFileName(file);
 
-                            if (FileList.Items.Count == 0 || FileList.FindItemWithText(File_File.Substring(0, Math.Max(0, File_File.Length - 18)), true, 0, false) == null)
+                            if (FileList.Items.Count == 0 || FileList.FindItemWithText(fileName.Substring(0, Math.Max(0, fileName.Length - 18)), true, 0, false) == null)
                             {
-                                status.Text = " Loaded " + C + " of " + total + " items. ";
+                                status.Text = " Loaded " + seen + " of " + total + " items. ";
 
                                 Application.DoEvents();
 
@@ -750,39 +750,39 @@ namespace WHDownloader
                                 {
                                     // Only files whose extension ends in ".dArchive" become list
                                     // items.
-                                    if (Path.GetExtension(Item).EndsWith(".dArchive"))
+                                    if (Path.GetExtension(file).EndsWith(".dArchive"))
                                     {
-                                        ListViewItem iLitem = new ListViewItem();
+                                        ListViewItem item = new ListViewItem();
 
                                         FileList.Sorting = SortOrder.None;
 
-                                        File_File = Path.GetFileName(Item);
+                                        fileName = Path.GetFileName(file);
 
-                                        iLitem.Text = File_File.Substring(0, File_File.Length - 18);
+                                        item.Text = fileName.Substring(0, fileName.Length - 18);
 
-                                        ListViewItem.ListViewSubItem sibProps = iLitem.SubItems.Add(FileSize(Item, true));
+                                        ListViewItem.ListViewSubItem sibProps = item.SubItems.Add(FileSize(file, true));
 
-                                        iLitem.SubItems.Add(Item);
+                                        item.SubItems.Add(file);
 
-                                        if (Path.GetExtension(iLitem.SubItems[2].Text).EndsWith(".dArchive"))
+                                        if (Path.GetExtension(item.SubItems[2].Text).EndsWith(".dArchive"))
                                         {
-                                            iLitem.ImageIndex = 0;
+                                            item.ImageIndex = 0;
                                         }
                                         else
                                         {
-                                            iLitem.ImageIndex = 1;
+                                            item.ImageIndex = 1;
                                         }
 
                                         try
                                         {
-                                            ListViewItem iFitem = FileList.Items.Add(iLitem);
+                                            ListViewItem iFitem = FileList.Items.Add(item);
                                         }
                                         catch { }
 
                                         status.Text = "";
                                     }
 
-                                    C += 1;
+                                    seen += 1;
                                 }
                                 catch { }
                             }
@@ -833,15 +833,15 @@ namespace WHDownloader
         /// means the UI thread when called from uResBtn_Click. Errors reading files are not caught
         /// here.
         /// </summary>
-        public static string FileSize(string dPath, bool RS = true)
+        public static string FileSize(string path, bool formatted = true)
         {
             DLang(Thread.CurrentThread, ResourceLookup.GetString(554));
 
             long totalSize = 0;
 
-            if (Directory.Exists(dPath))
+            if (Directory.Exists(path))
             {
-                string[] files = Directory.GetFiles(dPath, "*", SearchOption.AllDirectories);
+                string[] files = Directory.GetFiles(path, "*", SearchOption.AllDirectories);
 
                 for (int i = 0; i < files.Length; i++)
                 {
@@ -853,14 +853,14 @@ namespace WHDownloader
                 }
             }
 
-            else if (File.Exists(dPath))
+            else if (File.Exists(path))
             {
-                FileInfo info = new FileInfo(dPath);
+                FileInfo info = new FileInfo(path);
 
                 totalSize += info.Length;
             }
 
-            if (RS)
+            if (formatted)
             {
                 return Sizes(Convert.ToDouble(totalSize, CultureInfo.CurrentCulture));
             }
@@ -875,42 +875,42 @@ namespace WHDownloader
         /// 1048576 takes the once-divided branch and shows 1024, not 1. Example: 1536 gives 1536 /
         /// 1024 = 1.5, formatted with resource 9407.
         /// </summary>
-        public static string Sizes(double Size)
+        public static string Sizes(double bytes)
         {
             try
             {
                 DLang(Thread.CurrentThread, ResourceLookup.GetString(554));
 
-                if (Size < 1024)
+                if (bytes < 1024)
                 {
-                    return Size.ToString(ResourceLookup.GetString(9391)) + ResourceLookup.GetString(9394);
+                    return bytes.ToString(ResourceLookup.GetString(9391)) + ResourceLookup.GetString(9394);
                 }
 
-                if (Size >= Math.Pow(1024, 1) & Size <= Math.Pow(1024, 1 + 1))
+                if (bytes >= Math.Pow(1024, 1) & bytes <= Math.Pow(1024, 1 + 1))
                 {
-                    double B = 0;
+                    double scaled = 0;
 
-                    B = Size / Math.Pow(1024, 1);
+                    scaled = bytes / Math.Pow(1024, 1);
 
-                    return B.ToString(ResourceLookup.GetString(9407)) + ResourceLookup.GetString(8658);
+                    return scaled.ToString(ResourceLookup.GetString(9407)) + ResourceLookup.GetString(8658);
                 }
 
-                if (Size >= Math.Pow(1024, 1 + 1) & Size <= Math.Pow(1024, 1 + 2))
+                if (bytes >= Math.Pow(1024, 1 + 1) & bytes <= Math.Pow(1024, 1 + 2))
                 {
-                    double K = 0;
+                    double scaled = 0;
 
-                    K = Size / Math.Pow(1024, 1) / Math.Pow(1024, 1);
+                    scaled = bytes / Math.Pow(1024, 1) / Math.Pow(1024, 1);
 
-                    return K.ToString(ResourceLookup.GetString(9407)) + ResourceLookup.GetString(8665);
+                    return scaled.ToString(ResourceLookup.GetString(9407)) + ResourceLookup.GetString(8665);
                 }
 
-                if (Size >= Math.Pow(1024, 1 + 2))
+                if (bytes >= Math.Pow(1024, 1 + 2))
                 {
-                    double J = 0;
+                    double scaled = 0;
 
-                    J = Size / Math.Pow(1024, 1) / Math.Pow(1024, 1) / Math.Pow(1024, 1);
+                    scaled = bytes / Math.Pow(1024, 1) / Math.Pow(1024, 1) / Math.Pow(1024, 1);
 
-                    return J.ToString(ResourceLookup.GetString(9407)) + ResourceLookup.GetString(8672);
+                    return scaled.ToString(ResourceLookup.GetString(9407)) + ResourceLookup.GetString(8672);
                 }
             }
             catch
@@ -919,7 +919,7 @@ namespace WHDownloader
             }
 
             // Reached only when no branch matched, as for NaN.
-            return Size.ToString(ResourceLookup.GetString(9407)) + ResourceLookup.GetString(9394);
+            return bytes.ToString(ResourceLookup.GetString(9407)) + ResourceLookup.GetString(9394);
         }
 
         /// <summary>
@@ -986,7 +986,7 @@ namespace WHDownloader
         /// Removes the selected items and refreshes the header count; an empty list or empty
         /// selection only shows a message.
         /// </summary>
-        private void tMOD_Click(object sender, EventArgs e)
+        private void uSelBtn_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1220,7 +1220,7 @@ namespace WHDownloader
             uSelBtn.Name = ResourceLookup.GetString(10604);
             uSelBtn.Size = new Size(23, 22);
             uSelBtn.Text = ResourceLookup.GetString(10617);
-            uSelBtn.Click += new EventHandler(tMOD_Click);
+            uSelBtn.Click += new EventHandler(uSelBtn_Click);
 
             mtook6.Name = ResourceLookup.GetString(10630);
             mtook6.Size = new Size(6, 25);
