@@ -157,7 +157,7 @@ namespace WHDownloader
             try
             {
                 // Invoke called on the UI thread, as during Load, runs the delegate synchronously.
-                object f = Invoke((Action)delegate { ResizeColumns(FileList); });
+                Invoke((Action)delegate { ResizeColumns(FileList); });
             }
 
             catch { }
@@ -203,7 +203,7 @@ namespace WHDownloader
             {
                 if (FileList.Items.Count == 0)
                 {
-                    DialogResult ThinXMSG = MessageBox.Show(this, "No mods in list!", "Error...");
+                    MessageBox.Show(this, "No mods in list!", "Error...");
 
                     return;
                 }
@@ -229,7 +229,7 @@ namespace WHDownloader
 
                 if (!Directory.Exists(Path.Combine(savePath, "resize")))
                 {
-                    DirectoryInfo DirectoryInfo = Directory.CreateDirectory(Path.Combine(savePath, "resize"));
+                    Directory.CreateDirectory(Path.Combine(savePath, "resize"));
                 }
 
                 status.Text = "Buffering...";
@@ -240,7 +240,7 @@ namespace WHDownloader
 
                 if (!Directory.Exists(Temp + "OtherModes"))
                 {
-                    DirectoryInfo di = Directory.CreateDirectory(Temp + "OtherModes");
+                    Directory.CreateDirectory(Temp + "OtherModes");
                 }
 
                 // The helper files are written only when missing, so a copy left from an earlier
@@ -339,7 +339,7 @@ namespace WHDownloader
             }
             catch { }
 
-            object f = Invoke((Action)ResetExtraction);
+            Invoke((Action)ResetExtraction);
         }
 
         /// <summary>
@@ -371,14 +371,14 @@ namespace WHDownloader
 
             if (FileList.Items.Count == 0)
             {
-                object f = Invoke((Action)delegate { columnHeader1.Text = "Avaliable MODS"; });
+                Invoke((Action)delegate { columnHeader1.Text = "Avaliable MODS"; });
 
                 // The language choice returns to its default only when the list is empty.
                 lgbtn.Text = ResourceLookup.GetString(9143);
             }
             else
             {
-                object f = Invoke((Action)delegate { columnHeader1.Text = "Avaliable MODS(" + FileList.Items.Count; });
+                Invoke((Action)delegate { columnHeader1.Text = "Avaliable MODS(" + FileList.Items.Count; });
             }
 
             if (File.Exists(Temp + "Resources"))
@@ -481,7 +481,7 @@ namespace WHDownloader
 
                 Proc.StartInfo.WindowStyle = WindowStyle;
 
-                bool WasFound = Proc.Start();
+                Proc.Start();
 
                 // Throws if the process has already exited; the wait and Dispose still follow.
                 try
@@ -619,9 +619,9 @@ namespace WHDownloader
                                     // characters, so a 25-character name shows its first 7.
                                     item.Text = fileName.Substring(0, fileName.Length - 18);
 
-                                    ListViewItem.ListViewSubItem sibProps = item.SubItems.Add(FileSize(file, true));
+                                    item.SubItems.Add(FileSize(file, true));
 
-                                    ListViewItem.ListViewSubItem sibPath = item.SubItems.Add(file);
+                                    item.SubItems.Add(file);
 
                                     // SubItems[2] is the path held in the third column; the
                                     // item's own text, the trimmed name, has no extension.
@@ -636,7 +636,7 @@ namespace WHDownloader
 
                                     try
                                     {
-                                        ListViewItem iFitem = FileList.Items.Add(item);
+                                        FileList.Items.Add(item);
                                     }
                                     catch { }
 
@@ -651,13 +651,7 @@ namespace WHDownloader
                         }
                     }
 
-                    ColumnHeader cMD = FileList.Columns[0];
-
-                    string cMDON = "Avaliable MODS(";
-
-                    int count = FileList.Items.Count;
-
-                    cMD.Text = cMDON + count.ToString();
+                    FileList.Columns[0].Text = "Avaliable MODS(" + FileList.Items.Count;
 
                     status.Text = "";
 
@@ -683,7 +677,7 @@ namespace WHDownloader
 
                     Invoke((Action)delegate { UpdateCountHeader(FileList); });
 
-                    object f = Invoke((Action)delegate { SetColumnWidths(FileList); });
+                    Invoke((Action)delegate { SetColumnWidths(FileList); });
                 }
                 catch { }
             }
@@ -760,7 +754,7 @@ namespace WHDownloader
 
                                         item.Text = fileName.Substring(0, fileName.Length - 18);
 
-                                        ListViewItem.ListViewSubItem sibProps = item.SubItems.Add(FileSize(file, true));
+                                        item.SubItems.Add(FileSize(file, true));
 
                                         item.SubItems.Add(file);
 
@@ -775,7 +769,7 @@ namespace WHDownloader
 
                                         try
                                         {
-                                            ListViewItem iFitem = FileList.Items.Add(item);
+                                            FileList.Items.Add(item);
                                         }
                                         catch { }
 
@@ -788,13 +782,7 @@ namespace WHDownloader
                             }
                         }
 
-                        ColumnHeader cMD = FileList.Columns[0];
-
-                        string cMDON = "Avaliable MODS(";
-
-                        int count = FileList.Items.Count;
-
-                        cMD.Text = cMDON + count.ToString();
+                        FileList.Columns[0].Text = "Avaliable MODS(" + FileList.Items.Count;
 
                         status.Text = "";
 
@@ -818,7 +806,7 @@ namespace WHDownloader
 
                         lResBtn.Visible = true;
 
-                        object f = Invoke((Action)delegate { UpdateCountHeader(FileList); });
+                        Invoke((Action)delegate { UpdateCountHeader(FileList); });
 
                         Invoke((Action)delegate { SetColumnWidths(FileList); });
                     }
@@ -888,27 +876,21 @@ namespace WHDownloader
 
                 if (bytes >= Math.Pow(1024, 1) & bytes <= Math.Pow(1024, 1 + 1))
                 {
-                    double scaled = 0;
-
-                    scaled = bytes / Math.Pow(1024, 1);
+                    double scaled = bytes / Math.Pow(1024, 1);
 
                     return scaled.ToString(ResourceLookup.GetString(9407)) + ResourceLookup.GetString(8658);
                 }
 
                 if (bytes >= Math.Pow(1024, 1 + 1) & bytes <= Math.Pow(1024, 1 + 2))
                 {
-                    double scaled = 0;
-
-                    scaled = bytes / Math.Pow(1024, 1) / Math.Pow(1024, 1);
+                    double scaled = bytes / Math.Pow(1024, 1) / Math.Pow(1024, 1);
 
                     return scaled.ToString(ResourceLookup.GetString(9407)) + ResourceLookup.GetString(8665);
                 }
 
                 if (bytes >= Math.Pow(1024, 1 + 2))
                 {
-                    double scaled = 0;
-
-                    scaled = bytes / Math.Pow(1024, 1) / Math.Pow(1024, 1) / Math.Pow(1024, 1);
+                    double scaled = bytes / Math.Pow(1024, 1) / Math.Pow(1024, 1) / Math.Pow(1024, 1);
 
                     return scaled.ToString(ResourceLookup.GetString(9407)) + ResourceLookup.GetString(8672);
                 }
@@ -992,14 +974,14 @@ namespace WHDownloader
             {
                 if (FileList.Items.Count == 0)
                 {
-                    DialogResult P = MessageBox.Show("No mods in list!", "Error...");
+                    MessageBox.Show("No mods in list!", "Error...");
 
                     return;
                 }
 
                 else if (FileList.SelectedItems.Count == 0)
                 {
-                    DialogResult ThinXMSG = MessageBox.Show("No mods selected!", "Error...");
+                    MessageBox.Show("No mods selected!", "Error...");
 
                     return;
                 }
@@ -1037,7 +1019,7 @@ namespace WHDownloader
             {
                 if (!Directory.Exists(targetPath))
                 {
-                    DirectoryInfo df = Directory.CreateDirectory(targetPath);
+                    Directory.CreateDirectory(targetPath);
                 }
 
                 runProcess(SzPath, ResourceLookup.GetString(9656) + archivePath + ResourceLookup.GetString(9656) + ResourceLookup.GetString(9659) + targetPath + ResourceLookup.GetString(9680), true, ProcessWindowStyle.Hidden);
@@ -1066,7 +1048,7 @@ namespace WHDownloader
             }
             catch (Exception ex)
             {
-                DialogResult f = MessageBox.Show(this, ex.Message, "Error...");
+                MessageBox.Show(this, ex.Message, "Error...");
             }
         }
         #endregion
