@@ -75,7 +75,7 @@ namespace WHDownloader
             }
         }
 
-        private void RadioDirect_CheckedChanged(System.Object sender, System.EventArgs e)
+        private void checkUseProxy_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             if (checkUseProxy.Checked == true)
             {
@@ -107,7 +107,7 @@ namespace WHDownloader
             }
         }
 
-        private void RadioManual_CheckedChanged(System.Object sender, System.EventArgs e)
+        private void checkUseProxyAuthentication_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             if (checkUseProxyAuthentication.Checked == true)
             {
@@ -394,7 +394,7 @@ namespace WHDownloader
             this.checkUseProxyAuthentication.TabIndex = IntConstants.GetInt32(6512);
             this.checkUseProxyAuthentication.Text = ResourceLookup.GetString(11908);
             this.checkUseProxyAuthentication.UseVisualStyleBackColor = true;
-            this.checkUseProxyAuthentication.CheckedChanged += new System.EventHandler(this.RadioManual_CheckedChanged);
+            this.checkUseProxyAuthentication.CheckedChanged += new System.EventHandler(this.checkUseProxyAuthentication_CheckedChanged);
             // 
             // label1
             // 
@@ -482,7 +482,7 @@ namespace WHDownloader
             this.checkUseProxy.TabIndex = IntConstants.GetInt32(6856);
             this.checkUseProxy.Text = ResourceLookup.GetString(12275);
             this.checkUseProxy.UseVisualStyleBackColor = true;
-            this.checkUseProxy.CheckedChanged += new System.EventHandler(this.RadioDirect_CheckedChanged);
+            this.checkUseProxy.CheckedChanged += new System.EventHandler(this.checkUseProxy_CheckedChanged);
             // 
             // groupBox15
             // 
