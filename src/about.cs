@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace WHDownloader
 {
 	/// <summary>
-	/// The About box: the product's name, version and copyright. Closing it brings the hidden main window back.
+	/// The About box: the product's name and version. Closing it brings the hidden main window back.
 	/// </summary>
 	public class about : Form
 	{
