@@ -208,10 +208,10 @@ namespace WHDownloader
                     return;
                 }
 
-                string selectFile = FolderBrowser("");
+                string selectFolder = FolderBrowser("");
 
-                if (!string.IsNullOrEmpty(selectFile))
-                    savePath = selectFile;
+                if (!string.IsNullOrEmpty(selectFolder))
+                    savePath = selectFolder;
 
                 else
                 {
@@ -685,13 +685,13 @@ namespace WHDownloader
             {
                 try
                 {
-                    string selectFile = FolderBrowser2("");
+                    string selectFolder = FolderBrowser2("");
 
                     // FolderBrowser2 returns an empty string on Cancel.
-                    if (selectFile == string.Empty)
+                    if (selectFolder == string.Empty)
                         return;
 
-                    if (!string.IsNullOrEmpty(selectFile))
+                    if (!string.IsNullOrEmpty(selectFolder))
                     {
                         if (FileList.Items.Count == 0)
                         {
@@ -704,7 +704,7 @@ namespace WHDownloader
 
                         // total uses a different pattern resource than the search below, so it can
                         // differ from the number of files looped over.
-                        int total = Directory.GetFiles(selectFile, ResourceLookup.GetString(6246), SearchOption.AllDirectories).Length;
+                        int total = Directory.GetFiles(selectFolder, ResourceLookup.GetString(6246), SearchOption.AllDirectories).Length;
 
                         singleBtn.Visible = false;
 
@@ -728,7 +728,7 @@ namespace WHDownloader
 
                         FileList.BeginUpdate();
 
-                        string[] files = Directory.GetFiles(selectFile, ResourceLookup.GetString(8341), SearchOption.AllDirectories);
+                        string[] files = Directory.GetFiles(selectFolder, ResourceLookup.GetString(8341), SearchOption.AllDirectories);
 
                         foreach (string file in files)
                         {
