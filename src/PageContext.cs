@@ -1,7 +1,5 @@
-using System.Windows;
-
-namespace WHDownloader            {
-    sealed class PageContext     {
+namespace WHDownloader {
+    sealed class PageContext {
         protected internal static readonly PageContext currentUri;
     }
 }

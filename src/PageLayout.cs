@@ -1,7 +1,5 @@
-using System.Windows;
-
-namespace WHDownloader            {
-    sealed class PageLayout    {
+namespace WHDownloader {
+    sealed class PageLayout {
         internal static readonly PageLayout currentUri;
     }
 }

@@ -1,5 +1,3 @@
-using System.Windows;
-
 namespace WHDownloader
 {
     sealed class PaneOptions

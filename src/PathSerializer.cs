@@ -1,7 +1,3 @@
-using IO = System.IO;
-
-using WHDownloader;
-
 namespace WHDownloader
 {
     sealed class PathSerializer

@@ -1,5 +1,3 @@
-using WHDownloader;
-
 namespace WHDownloader
 {
     sealed class PathTable

@@ -1,7 +1,3 @@
-using System.Windows;
-
-using WHDownloader;
-
 namespace WHDownloader
 {
     sealed class PathToken

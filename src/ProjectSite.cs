@@ -1,7 +1,3 @@
-using CI = System.Collections.Generic;
-
-using WHDownloader;
-
 namespace WHDownloader
 {
     sealed class ProjectSite

@@ -1,8 +1,3 @@
-using System.Windows;
-using System.Windows.Forms;
-
-using WHDownloader;
-
 namespace WHDownloader
 {
     sealed class ProjectType

@@ -1,7 +1,3 @@
-using System.Windows.Forms;
-
-using WHDownloader;
-
 namespace WHDownloader
 {
     sealed class ReferenceEventArgs

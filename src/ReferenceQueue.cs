@@ -1,9 +1,8 @@
 using System;
-using System.Windows.Forms;
 
 namespace WHDownloader
 {
-    [FlagsAttribute()]
+    [Flags]
     public enum ReferenceQueue : uint
     {
         currentUri = 1,

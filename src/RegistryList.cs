@@ -1,9 +1,8 @@
 using System;
-using System.Windows.Forms;
 
 namespace WHDownloader
 {
-    [FlagsAttribute()]
+    [Flags]
     public enum RegistryList : uint
     {
         currentUri = 65536,

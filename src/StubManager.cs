@@ -1,5 +1,3 @@
-using System.Security.Permissions;
-
 namespace WHDownloader
 {
     sealed class StubManager

@@ -1,6 +1,3 @@
-using System.Drawing.Imaging;
-using System.Security.Permissions;
-
 namespace WHDownloader
 {
     sealed class StubQueue

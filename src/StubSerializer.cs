@@ -2,7 +2,7 @@ using System;
 
 namespace WHDownloader
 {
-    [FlagsAttribute()]
+    [Flags]
     public enum StubSerializer : ushort
     {
         currentUri = 1,

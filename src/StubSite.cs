@@ -1,8 +1,3 @@
-using System.Security.Permissions;
-using System.Windows;
-
-using WHDownloader;
-
 namespace WHDownloader
 {
     sealed class StubSite

@@ -1,6 +1,3 @@
-using System.Security.Permissions;
-using System.Windows;
-
 namespace WHDownloader
 {
     sealed class Symbol

@@ -1,4 +1,4 @@
-namespace WHDownloader            
+namespace WHDownloader
 {
     sealed class SymbolConverter
     {
