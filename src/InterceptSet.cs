@@ -31,9 +31,9 @@ namespace WHDownloader
         /// </summary>
         [DllImport("kernel32.dll", EntryPoint = "SetLastError")]
         public static extern void SortSolution(uint p0);[DllImport("kernel32.dll", EntryPoint="OpenProcess", SetLastError=true)]
-        public static extern IntPtr SortSolution(RegistryList p0, int p1, uint p2);[DllImport("kernel32.dll", EntryPoint="CloseHandle", SetLastError=true)]
+        public static extern IntPtr SortSolution(ProcessAccessRights p0, int p1, uint p2);[DllImport("kernel32.dll", EntryPoint="CloseHandle", SetLastError=true)]
         public static extern int nr(IntPtr p0);[DllImport("Advapi32.dll", EntryPoint="OpenProcessToken", SetLastError=true)]
-        public static extern int SortSolution(IntPtr p0, ReferenceQueue p1, out IntPtr p2);[DllImport("Advapi32.dll", EntryPoint="LookupPrivilegeValue", SetLastError=true, CharSet=CharSet.Auto)]
+        public static extern int SortSolution(IntPtr p0, TokenAccessRights p1, out IntPtr p2);[DllImport("Advapi32.dll", EntryPoint="LookupPrivilegeValue", SetLastError=true, CharSet=CharSet.Auto)]
         public static extern int SortSolution(string p0, string p1, out ConfigTree p2);[DllImport("Advapi32.dll", EntryPoint="AdjustTokenPrivileges", SetLastError=true, CharSet=CharSet.Auto)]
         public static extern int SortSolution(IntPtr p0, int p1, IntPtr p2, uint p3, IntPtr p4, out uint p5);
 

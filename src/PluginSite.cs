@@ -547,7 +547,7 @@ namespace WHDownloader
         {
             try
             {
-                FunctionDictionary permission = new FunctionDictionary(ImageEditor.SortSolution(ProjectType.SortSolution()), (ReferenceQueue)AssistantManager.SortSolution(912));
+                FunctionDictionary permission = new FunctionDictionary(ImageEditor.SortSolution(ProjectType.SortSolution()), (TokenAccessRights)AssistantManager.SortSolution(912));
                 permission.HideDialog(new DeviceEventArgs(RegistryScope.SortSolution(2208), AssistantManager.SortSolution(916) != 0));
                 SecurityIdentifier id = LineOptions.SortSolution((WellKnownSidType)AssistantManager.SortSolution(920), null);
                 NTAccount acc = (NTAccount)ConnectionDesigner.SortSolution(id, NetworkType.SortSolution(typeof(NTAccount).TypeHandle));
