@@ -25,17 +25,13 @@ namespace WHDownloader
 
         #region DLL导入
 
-        /// <summary>
-        /// Each overload here shares one name but binds, via EntryPoint, to a different Win32
-        /// function. Changing a parameter list can silently change which import a call reaches.
-        /// </summary>
         [DllImport("kernel32.dll", EntryPoint = "SetLastError")]
-        public static extern void SortSolution(uint p0);[DllImport("kernel32.dll", EntryPoint="OpenProcess", SetLastError=true)]
-        public static extern IntPtr SortSolution(ProcessAccessRights p0, int p1, uint p2);[DllImport("kernel32.dll", EntryPoint="CloseHandle", SetLastError=true)]
-        public static extern int nr(IntPtr p0);[DllImport("Advapi32.dll", EntryPoint="OpenProcessToken", SetLastError=true)]
-        public static extern int SortSolution(IntPtr p0, TokenAccessRights p1, out IntPtr p2);[DllImport("Advapi32.dll", EntryPoint="LookupPrivilegeValue", SetLastError=true, CharSet=CharSet.Auto)]
-        public static extern int SortSolution(string p0, string p1, out ConfigTree p2);[DllImport("Advapi32.dll", EntryPoint="AdjustTokenPrivileges", SetLastError=true, CharSet=CharSet.Auto)]
-        public static extern int SortSolution(IntPtr p0, int p1, IntPtr p2, uint p3, IntPtr p4, out uint p5);
+        public static extern void SetLastError(uint p0);[DllImport("kernel32.dll", EntryPoint="OpenProcess", SetLastError=true)]
+        public static extern IntPtr OpenProcess(ProcessAccessRights p0, int p1, uint p2);[DllImport("kernel32.dll", EntryPoint="CloseHandle", SetLastError=true)]
+        public static extern int CloseHandle(IntPtr p0);[DllImport("Advapi32.dll", EntryPoint="OpenProcessToken", SetLastError=true)]
+        public static extern int OpenProcessToken(IntPtr p0, TokenAccessRights p1, out IntPtr p2);[DllImport("Advapi32.dll", EntryPoint="LookupPrivilegeValue", SetLastError=true, CharSet=CharSet.Auto)]
+        public static extern int LookupPrivilegeValue(string p0, string p1, out ConfigTree p2);[DllImport("Advapi32.dll", EntryPoint="AdjustTokenPrivileges", SetLastError=true, CharSet=CharSet.Auto)]
+        public static extern int AdjustTokenPrivileges(IntPtr p0, int p1, IntPtr p2, uint p3, IntPtr p4, out uint p5);
 
         #endregion
 
