@@ -5,30 +5,30 @@ using System.Windows.Forms;
 namespace WHDownloader
 {
     [ComImport()]
-    [GuidAttribute("EA1AFB91-9E28-4B86-90E9-9E9F8A5EEFAF")]
-    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIUnknown)]
-    internal interface SelectionResolver
+    [Guid("EA1AFB91-9E28-4B86-90E9-9E9F8A5EEFAF")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    internal interface ITaskbarList3
     {
         [PreserveSig()]
-        void SortSolution();
+        void HrInit();
 
         [PreserveSig()]
-        void HideDialog(IntPtr p0);
+        void AddTab(IntPtr hwnd);
 
         [PreserveSig()]
-        void ListActivator(IntPtr p0);
+        void DeleteTab(IntPtr hwnd);
 
         [PreserveSig()]
-        void LoadPane(IntPtr p0);
+        void ActivateTab(IntPtr hwnd);
 
         [PreserveSig()]
-        void ToggleMenu(IntPtr p0);
+        void SetActiveAlt(IntPtr hwnd);
 
         [PreserveSig()]
-        void FreeDeployment(IntPtr p0, [MarshalAs(UnmanagedType.Bool)] bool p1);
+        void MarkFullscreenWindow(IntPtr hwnd, [MarshalAs(UnmanagedType.Bool)] bool fFullscreen);
 
-        void PrintXmlFile(IntPtr p0, UInt64 p1, UInt64 p2);
+        void SetProgressValue(IntPtr hwnd, UInt64 ullCompleted, UInt64 ullTotal);
 
-        void HidePciture(IntPtr p0, FileSettings p1);
+        void SetProgressState(IntPtr hwnd, FileSettings tbpFlags);
     }
 }
