@@ -3,19 +3,19 @@ using System.Windows.Forms;
 namespace WHDownloader
 {
     /// <summary>
-    /// Holds one ConfigTree fixed at construction; SortSolution returns it unchanged.
+    /// Holds one ConfigTree fixed at construction; GetConfigTree returns it unchanged.
     /// </summary>
     public sealed class DatabaseInfo
     {
-        private readonly ConfigTree currentUri;
+        private readonly ConfigTree configTree;
         public DatabaseInfo(ConfigTree e)
         {
-            currentUri = e;
+            configTree = e;
         }
 
-        internal ConfigTree SortSolution()
+        internal ConfigTree GetConfigTree()
         {
-            return currentUri;
+            return configTree;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace WHDownloader
             moduleHandle = Assembly.GetExecutingAssembly().GetModules()[0].ModuleHandle;
         }
 
-        public static void SortSolution(int e, int m, int x)
+        public static void Bind(int e, int m, int x)
         {
             Type type;
             try

@@ -11,7 +11,7 @@ namespace WHDownloader
     internal sealed class MemoryTable
     {
         /// <summary>
-        /// Module 0 of the executing assembly; all tokens passed to HideDialog are resolved against
+        /// Module 0 of the executing assembly; all tokens passed to Bind are resolved against
         /// it.
         /// </summary>
         private static readonly ModuleHandle moduleHandle;
@@ -21,7 +21,7 @@ namespace WHDownloader
             moduleHandle = Assembly.GetExecutingAssembly().GetModules()[0].ModuleHandle;
         }
 
-        public static void HideDialog(int e, int m, int x)
+        public static void Bind(int e, int m, int x)
         {
             Type type;
             try

@@ -3,7 +3,7 @@ namespace WHDownloader
     internal static class NodeTree
     {
         /// <summary>
-        /// Each value is cast to uint and used as a lookup key into currentUri.
+        /// Each value is cast to uint and used as a lookup key into strings.
         /// </summary>
         public enum EditorEditor
         {
@@ -17,19 +17,19 @@ namespace WHDownloader
         /// <summary>
         /// Built once, when NodeTree is first used; both overloads share it.
         /// </summary>
-        private static DeviceManager currentUri = new DeviceManager(RegistryScope.SortSolution(30818));
+        private static DeviceManager strings = new DeviceManager(RegistryScope.SortSolution(30818));
 
-        public static string SortSolution(EditorEditor e)
+        public static string GetString(EditorEditor e)
         {
-            return currentUri.HideDialog((uint)e);
+            return strings.HideDialog((uint)e);
         }
 
         /// <summary>
         /// Passes the extra strings along with the key.
         /// </summary>
-        public static string SortSolution(EditorEditor e, params string[] m)
+        public static string GetString(EditorEditor e, params string[] m)
         {
-            return currentUri.HideDialog((uint)e, m);
+            return strings.HideDialog((uint)e, m);
         }
     }
 }

@@ -40,7 +40,7 @@ namespace WHDownloader
         /// <summary>
         /// This method is empty on purpose. Calling it only forces the static constructor to run.
         /// </summary>
-        internal static void SortSolution()
+        internal static void Initialize()
         {
 
         }

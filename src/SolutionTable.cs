@@ -6,7 +6,7 @@ namespace WHDownloader
     {
         #region IDisposable 成员
 
-        protected abstract void SortSolution(bool p0);
+        protected abstract void Dispose(bool disposing);
 
         #endregion
         /// <summary>
@@ -14,7 +14,7 @@ namespace WHDownloader
         /// </summary>
         public void Dispose()
         {
-            SortSolution(AssistantManager.SortSolution(5272) != 0);
+            Dispose(AssistantManager.SortSolution(5272) != 0);
             DriveDesigner.SortSolution(this);
         }
     }
