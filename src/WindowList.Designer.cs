@@ -28,71 +28,71 @@ namespace WHDownloader
         /// </summary>
         private void InitializeComponent()
         {
-            this.ip = new System.Windows.Forms.GroupBox();
-            this.iz = new System.Windows.Forms.NumericUpDown();
+            this.dragDropImageGroupBox = new System.Windows.Forms.GroupBox();
+            this.opacityUpDown = new System.Windows.Forms.NumericUpDown();
             this.opacityLabel = new System.Windows.Forms.Label();
-            this.iy = new System.Windows.Forms.NumericUpDown();
+            this.lineWidthUpDown = new System.Windows.Forms.NumericUpDown();
             this.lineWidthLabel = new System.Windows.Forms.Label();
-            this.iq = new System.Windows.Forms.TextBox();
-            this.ir = new System.Windows.Forms.CheckBox();
+            this.colorTextBox = new System.Windows.Forms.TextBox();
+            this.backColorCheckBox = new System.Windows.Forms.CheckBox();
             this.colorLabel = new System.Windows.Forms.Label();
-            this.uriPosition = new System.Windows.Forms.TextBox();
+            this.otherBackColorTextBox = new System.Windows.Forms.TextBox();
             this.backColorLabel = new System.Windows.Forms.Label();
-            this.timerInstance = new System.Windows.Forms.TextBox();
-            this.captionInstance = new System.Windows.Forms.TextBox();
+            this.otherColorTextBox = new System.Windows.Forms.TextBox();
+            this.backColorTextBox = new System.Windows.Forms.TextBox();
             this.otherColorLabel = new System.Windows.Forms.Label();
             this.transparencyLabel = new System.Windows.Forms.Label();
-            this.ix = new System.Windows.Forms.CheckBox();
+            this.colorCheckBox = new System.Windows.Forms.CheckBox();
             this.otherImageGroupBox = new System.Windows.Forms.GroupBox();
-            this.ip.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.iz)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.iy)).BeginInit();
+            this.dragDropImageGroupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.opacityUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lineWidthUpDown)).BeginInit();
             this.otherImageGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
-            // ip
+            // dragDropImageGroupBox
             // 
-            this.ip.BackColor = System.Drawing.Color.White;
-            this.ip.Controls.Add(this.iq);
-            this.ip.Controls.Add(this.ir);
-            this.ip.Controls.Add(this.colorLabel);
-            this.ip.Controls.Add(this.uriPosition);
-            this.ip.Controls.Add(this.backColorLabel);
-            this.ip.Controls.Add(this.timerInstance);
-            this.ip.Controls.Add(this.captionInstance);
-            this.ip.Controls.Add(this.otherColorLabel);
-            this.ip.Controls.Add(this.transparencyLabel);
-            this.ip.Controls.Add(this.ix);
-            this.ip.Location = new System.Drawing.Point(12, 12);
-            this.ip.Name = "ip";
-            this.ip.Size = new System.Drawing.Size(516, 59);
-            this.ip.TabIndex = 0;
-            this.ip.TabStop = false;
-            this.ip.Text = "ドラッグ&ドロップイメージ";
+            this.dragDropImageGroupBox.BackColor = System.Drawing.Color.White;
+            this.dragDropImageGroupBox.Controls.Add(this.colorTextBox);
+            this.dragDropImageGroupBox.Controls.Add(this.backColorCheckBox);
+            this.dragDropImageGroupBox.Controls.Add(this.colorLabel);
+            this.dragDropImageGroupBox.Controls.Add(this.otherBackColorTextBox);
+            this.dragDropImageGroupBox.Controls.Add(this.backColorLabel);
+            this.dragDropImageGroupBox.Controls.Add(this.otherColorTextBox);
+            this.dragDropImageGroupBox.Controls.Add(this.backColorTextBox);
+            this.dragDropImageGroupBox.Controls.Add(this.otherColorLabel);
+            this.dragDropImageGroupBox.Controls.Add(this.transparencyLabel);
+            this.dragDropImageGroupBox.Controls.Add(this.colorCheckBox);
+            this.dragDropImageGroupBox.Location = new System.Drawing.Point(12, 12);
+            this.dragDropImageGroupBox.Name = "dragDropImageGroupBox";
+            this.dragDropImageGroupBox.Size = new System.Drawing.Size(516, 59);
+            this.dragDropImageGroupBox.TabIndex = 0;
+            this.dragDropImageGroupBox.TabStop = false;
+            this.dragDropImageGroupBox.Text = "ドラッグ&ドロップイメージ";
             // 
-            // iz
+            // opacityUpDown
             // 
-            this.iz.Location = new System.Drawing.Point(434, 13);
-            this.iz.Maximum = new decimal(new int[] {
+            this.opacityUpDown.Location = new System.Drawing.Point(434, 13);
+            this.opacityUpDown.Maximum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.iz.Minimum = new decimal(new int[] {
+            this.opacityUpDown.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             65536});
-            this.iz.Name = "iz";
-            this.iz.Size = new System.Drawing.Size(50, 19);
-            this.iz.TabIndex = 3;
-            this.iz.Value = new decimal(new int[] {
+            this.opacityUpDown.Name = "opacityUpDown";
+            this.opacityUpDown.Size = new System.Drawing.Size(50, 19);
+            this.opacityUpDown.TabIndex = 3;
+            this.opacityUpDown.Value = new decimal(new int[] {
             8,
             0,
             0,
             65536});
-            this.iz.ValueChanged += new System.EventHandler(this.iz_ValueChanged);
-            this.iz.MouseDown += new System.Windows.Forms.MouseEventHandler(this.iz_MouseDown);
+            this.opacityUpDown.ValueChanged += new System.EventHandler(this.opacityUpDown_ValueChanged);
+            this.opacityUpDown.MouseDown += new System.Windows.Forms.MouseEventHandler(this.opacityUpDown_MouseDown);
             // 
             // opacityLabel
             // 
@@ -105,18 +105,18 @@ namespace WHDownloader
             this.opacityLabel.TabIndex = 0;
             this.opacityLabel.Text = "透過度(&R):";
             // 
-            // iy
+            // lineWidthUpDown
             // 
-            this.iy.Location = new System.Drawing.Point(100, 13);
-            this.iy.Maximum = new decimal(new int[] {
+            this.lineWidthUpDown.Location = new System.Drawing.Point(100, 13);
+            this.lineWidthUpDown.Maximum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.iy.Name = "iy";
-            this.iy.Size = new System.Drawing.Size(50, 19);
-            this.iy.TabIndex = 1;
-            this.iy.ValueChanged += new System.EventHandler(this.iy_ValueChanged);
+            this.lineWidthUpDown.Name = "lineWidthUpDown";
+            this.lineWidthUpDown.Size = new System.Drawing.Size(50, 19);
+            this.lineWidthUpDown.TabIndex = 1;
+            this.lineWidthUpDown.ValueChanged += new System.EventHandler(this.lineWidthUpDown_ValueChanged);
             // 
             // lineWidthLabel
             // 
@@ -129,29 +129,29 @@ namespace WHDownloader
             this.lineWidthLabel.TabIndex = 0;
             this.lineWidthLabel.Text = "ラインの太さ(&W):";
             // 
-            // iq
+            // colorTextBox
             // 
-            this.iq.Enabled = false;
-            this.iq.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.iq.Location = new System.Drawing.Point(55, 11);
-            this.iq.Name = "iq";
-            this.iq.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.iq.Size = new System.Drawing.Size(455, 19);
-            this.iq.TabIndex = 1;
-            this.iq.TextChanged += new System.EventHandler(this.iq_TextChanged);
+            this.colorTextBox.Enabled = false;
+            this.colorTextBox.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.colorTextBox.Location = new System.Drawing.Point(55, 11);
+            this.colorTextBox.Name = "colorTextBox";
+            this.colorTextBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.colorTextBox.Size = new System.Drawing.Size(455, 19);
+            this.colorTextBox.TabIndex = 1;
+            this.colorTextBox.TextChanged += new System.EventHandler(this.colorTextBox_TextChanged);
             // 
-            // ir
+            // backColorCheckBox
             // 
-            this.ir.AutoSize = true;
-            this.ir.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.ir.Location = new System.Drawing.Point(6, 13);
-            this.ir.Name = "ir";
-            this.ir.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.ir.Size = new System.Drawing.Size(44, 16);
-            this.ir.TabIndex = 3;
-            this.ir.Text = "有効";
-            this.ir.UseVisualStyleBackColor = true;
-            this.ir.CheckedChanged += new System.EventHandler(this.ir_CheckedChanged);
+            this.backColorCheckBox.AutoSize = true;
+            this.backColorCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.backColorCheckBox.Location = new System.Drawing.Point(6, 13);
+            this.backColorCheckBox.Name = "backColorCheckBox";
+            this.backColorCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.backColorCheckBox.Size = new System.Drawing.Size(44, 16);
+            this.backColorCheckBox.TabIndex = 3;
+            this.backColorCheckBox.Text = "有効";
+            this.backColorCheckBox.UseVisualStyleBackColor = true;
+            this.backColorCheckBox.CheckedChanged += new System.EventHandler(this.backColorCheckBox_CheckedChanged);
             // 
             // colorLabel
             // 
@@ -163,17 +163,17 @@ namespace WHDownloader
             this.colorLabel.TabIndex = 0;
             this.colorLabel.Text = "色(&T):";
             // 
-            // uriPosition
+            // otherBackColorTextBox
             // 
-            this.uriPosition.Enabled = false;
-            this.uriPosition.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.uriPosition.Location = new System.Drawing.Point(55, 11);
-            this.uriPosition.Name = "uriPosition";
-            this.uriPosition.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.uriPosition.Size = new System.Drawing.Size(324, 19);
-            this.uriPosition.TabIndex = 3;
-            this.uriPosition.TabStop = false;
-            this.uriPosition.TextChanged += new System.EventHandler(this.uriPosition_TextChanged);
+            this.otherBackColorTextBox.Enabled = false;
+            this.otherBackColorTextBox.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.otherBackColorTextBox.Location = new System.Drawing.Point(55, 11);
+            this.otherBackColorTextBox.Name = "otherBackColorTextBox";
+            this.otherBackColorTextBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.otherBackColorTextBox.Size = new System.Drawing.Size(324, 19);
+            this.otherBackColorTextBox.TabIndex = 3;
+            this.otherBackColorTextBox.TabStop = false;
+            this.otherBackColorTextBox.TextChanged += new System.EventHandler(this.otherBackColorTextBox_TextChanged);
             // 
             // backColorLabel
             // 
@@ -185,28 +185,28 @@ namespace WHDownloader
             this.backColorLabel.TabIndex = 0;
             this.backColorLabel.Text = "背景色(&E):";
             // 
-            // timerInstance
+            // otherColorTextBox
             // 
-            this.timerInstance.Enabled = false;
-            this.timerInstance.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.timerInstance.Location = new System.Drawing.Point(55, 11);
-            this.timerInstance.Name = "timerInstance";
-            this.timerInstance.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.timerInstance.Size = new System.Drawing.Size(455, 19);
-            this.timerInstance.TabIndex = 2;
-            this.timerInstance.Text = "Black";
-            this.timerInstance.TextChanged += new System.EventHandler(this.timerInstance_TextChanged);
+            this.otherColorTextBox.Enabled = false;
+            this.otherColorTextBox.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.otherColorTextBox.Location = new System.Drawing.Point(55, 11);
+            this.otherColorTextBox.Name = "otherColorTextBox";
+            this.otherColorTextBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.otherColorTextBox.Size = new System.Drawing.Size(455, 19);
+            this.otherColorTextBox.TabIndex = 2;
+            this.otherColorTextBox.Text = "Black";
+            this.otherColorTextBox.TextChanged += new System.EventHandler(this.otherColorTextBox_TextChanged);
             // 
-            // captionInstance
+            // backColorTextBox
             // 
-            this.captionInstance.Enabled = false;
-            this.captionInstance.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.captionInstance.Location = new System.Drawing.Point(444, 11);
-            this.captionInstance.Name = "captionInstance";
-            this.captionInstance.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.captionInstance.Size = new System.Drawing.Size(66, 19);
-            this.captionInstance.TabIndex = 4;
-            this.captionInstance.TextChanged += new System.EventHandler(this.captionInstance_TextChanged);
+            this.backColorTextBox.Enabled = false;
+            this.backColorTextBox.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.backColorTextBox.Location = new System.Drawing.Point(444, 11);
+            this.backColorTextBox.Name = "backColorTextBox";
+            this.backColorTextBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.backColorTextBox.Size = new System.Drawing.Size(66, 19);
+            this.backColorTextBox.TabIndex = 4;
+            this.backColorTextBox.TextChanged += new System.EventHandler(this.backColorTextBox_TextChanged);
             // 
             // otherColorLabel
             // 
@@ -228,25 +228,25 @@ namespace WHDownloader
             this.transparencyLabel.TabIndex = 0;
             this.transparencyLabel.Text = "透過度(&R):";
             // 
-            // ix
+            // colorCheckBox
             // 
-            this.ix.AutoSize = true;
-            this.ix.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.ix.Location = new System.Drawing.Point(6, 13);
-            this.ix.Name = "ix";
-            this.ix.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.ix.Size = new System.Drawing.Size(44, 16);
-            this.ix.TabIndex = 1;
-            this.ix.Text = "有効";
-            this.ix.UseVisualStyleBackColor = true;
-            this.ix.CheckedChanged += new System.EventHandler(this.ix_CheckedChanged);
+            this.colorCheckBox.AutoSize = true;
+            this.colorCheckBox.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.colorCheckBox.Location = new System.Drawing.Point(6, 13);
+            this.colorCheckBox.Name = "colorCheckBox";
+            this.colorCheckBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.colorCheckBox.Size = new System.Drawing.Size(44, 16);
+            this.colorCheckBox.TabIndex = 1;
+            this.colorCheckBox.Text = "有効";
+            this.colorCheckBox.UseVisualStyleBackColor = true;
+            this.colorCheckBox.CheckedChanged += new System.EventHandler(this.colorCheckBox_CheckedChanged);
             // 
             // otherImageGroupBox
             // 
-            this.otherImageGroupBox.Controls.Add(this.iz);
+            this.otherImageGroupBox.Controls.Add(this.opacityUpDown);
             this.otherImageGroupBox.Controls.Add(this.lineWidthLabel);
             this.otherImageGroupBox.Controls.Add(this.opacityLabel);
-            this.otherImageGroupBox.Controls.Add(this.iy);
+            this.otherImageGroupBox.Controls.Add(this.lineWidthUpDown);
             this.otherImageGroupBox.Location = new System.Drawing.Point(12, 218);
             this.otherImageGroupBox.Name = "otherImageGroupBox";
             this.otherImageGroupBox.Size = new System.Drawing.Size(516, 38);
@@ -261,7 +261,7 @@ namespace WHDownloader
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(538, 265);
             this.Controls.Add(this.otherImageGroupBox);
-            this.Controls.Add(this.ip);
+            this.Controls.Add(this.dragDropImageGroupBox);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -271,10 +271,10 @@ namespace WHDownloader
             this.Text = "ドラッグ&ドロップウィンドウ";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.WindowList_FormClosing);
             this.Load += new System.EventHandler(this.WindowList_Load);
-            this.ip.ResumeLayout(false);
-            this.ip.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.iz)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.iy)).EndInit();
+            this.dragDropImageGroupBox.ResumeLayout(false);
+            this.dragDropImageGroupBox.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.opacityUpDown)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lineWidthUpDown)).EndInit();
             this.otherImageGroupBox.ResumeLayout(false);
             this.otherImageGroupBox.PerformLayout();
             this.ResumeLayout(false);

@@ -26,33 +26,33 @@ namespace WHDownloader
         /// <summary>ドラッグ&ドロップ時に表示される透明なウィンドウのユーザー設定をインスタンス化します。</summary>
         private OutlineEditor settings = new OutlineEditor();
         /// <summary>ドラッグ&ドロップ時に表示される透明なウィンドウの基本設定をユーザー設定画面と連動した変数とします。</summary>
-        public System.Windows.Forms.GroupBox ip;
+        public System.Windows.Forms.GroupBox dragDropImageGroupBox;
         /// <summary>現在の色(「ドラッグ&ドロップイメージ」用の「色」)をユーザー設定画面と連動した変数とします。</summary>
-        public System.Windows.Forms.TextBox iq;
+        public System.Windows.Forms.TextBox colorTextBox;
         /// <summary>ドラッグ&ドロップ時に表示される透明なウィンドウ用の「背景」カラーチェックボックスを「有効」、「無効」をユーザー設定画面と連動した変数とします。</summary>
-        public System.Windows.Forms.CheckBox ir;
+        public System.Windows.Forms.CheckBox backColorCheckBox;
         /// <summary>「色」ラベルコントロールをインスタンス化します。</summary>
         private System.Windows.Forms.Label colorLabel;
         /// <summary>現在の背景色(「ドラッグ&ドロップイメージ」用の「背景色」)をユーザー設定画面と連動した変数とします。</summary>
-        public System.Windows.Forms.TextBox uriPosition;
+        public System.Windows.Forms.TextBox otherBackColorTextBox;
         /// <summary>「背景色」ラベルコントロールをインスタンス化します。</summary>
         private System.Windows.Forms.Label backColorLabel;
         /// <summary>現在の色(「その他のイメージ」用の「色」)をユーザー設定画面と連動した変数とします。</summary>
-        public System.Windows.Forms.TextBox timerInstance;
+        public System.Windows.Forms.TextBox otherColorTextBox;
         /// <summary>「背景」カラー用のもう一つの入力欄をユーザー設定画面と連動した変数とします。</summary>
-        public System.Windows.Forms.TextBox captionInstance;
+        public System.Windows.Forms.TextBox backColorTextBox;
         /// <summary>「色」ラベルコントロールをインスタンス化します。</summary>
         private System.Windows.Forms.Label otherColorLabel;
         /// <summary>「透過度」ラベルコントロールをインスタンス化します。</summary>
         private System.Windows.Forms.Label transparencyLabel;
         /// <summary>ドラッグ&ドロップ時に表示される透明なウィンドウ用の「色」チェックボックスを「有効」、「無効」をユーザー設定画面と連動した変数とします。</summary>
-        public System.Windows.Forms.CheckBox ix;
+        public System.Windows.Forms.CheckBox colorCheckBox;
         /// <summary>「ラインの太さ」ラベルコントロールをインスタンス化します。</summary>
         private System.Windows.Forms.Label lineWidthLabel;
         /// <summary>「ラインの太さ」用数値フィールドをインスタンス化します。</summary>
-        public System.Windows.Forms.NumericUpDown iy;
+        public System.Windows.Forms.NumericUpDown lineWidthUpDown;
         /// <summary>「透過度」用数値フィールドをインスタンス化します。</summary>
-        public System.Windows.Forms.NumericUpDown iz;
+        public System.Windows.Forms.NumericUpDown opacityUpDown;
         /// <summary>「透過度」ラベルコントロールをインスタンス化します。</summary>
         private System.Windows.Forms.Label opacityLabel;
         /// <summary>ドラッグ&ドロップ時に表示される透明なウィンドウの「ラインの太さ」・「透過度」コンテナをインスタンス化します。</summary>
@@ -87,56 +87,56 @@ namespace WHDownloader
             Cursor = Cursors.Default;
             try
             {
-                // Setting ix or ir to true here fires its CheckedChanged handler, which writes the
+                // Setting colorCheckBox or backColorCheckBox to true here fires its CheckedChanged handler, which writes the
                 // enabled flag back to the file while the form is still loading.
                 if (settings.gn)
                 {
                     settings.gn = true;
-                    ix.Checked = true;
-                    iq.Enabled = true;
-                    timerInstance.Enabled = true;
+                    colorCheckBox.Checked = true;
+                    colorTextBox.Enabled = true;
+                    otherColorTextBox.Enabled = true;
                 }
                 else
                 {
                     settings.gn = false;
-                    ix.Checked = false;
-                    iq.Enabled = false;
-                    timerInstance.Enabled = false;
+                    colorCheckBox.Checked = false;
+                    colorTextBox.Enabled = false;
+                    otherColorTextBox.Enabled = false;
                 }
                 if (settings.go)
                 {
                     settings.go = true;
-                    ir.Checked = true;
-                    captionInstance.Enabled = true;
-                    uriPosition.Enabled = true;
+                    backColorCheckBox.Checked = true;
+                    backColorTextBox.Enabled = true;
+                    otherBackColorTextBox.Enabled = true;
                 }
                 else
                 {
                     settings.go = false;
-                    ir.Checked = false;
-                    captionInstance.Enabled = false;
-                    uriPosition.Enabled = false;
+                    backColorCheckBox.Checked = false;
+                    backColorTextBox.Enabled = false;
+                    otherBackColorTextBox.Enabled = false;
                 }
                 // Each assignment fires the matching TextChanged handler, so every non-empty
                 // loaded value is written back to its line during Load.
-                iq.Text = settings.gp;
-                timerInstance.Text = settings.gr;
-                captionInstance.Text = settings.gs;
-                uriPosition.Text = settings.gt;
+                colorTextBox.Text = settings.gp;
+                otherColorTextBox.Text = settings.gr;
+                backColorTextBox.Text = settings.gs;
+                otherBackColorTextBox.Text = settings.gt;
                 // An empty "other" colour falls back to Black before the enable checks below run.
-                if (timerInstance.Text == "")
+                if (otherColorTextBox.Text == "")
                 {
-                    timerInstance.Text = DefaultColor;
+                    otherColorTextBox.Text = DefaultColor;
                 }
                 try
                 {
-                    if (iq.Text == "" && timerInstance.Text == "")
+                    if (colorTextBox.Text == "" && otherColorTextBox.Text == "")
                     {
-                        ix.Checked = false;
+                        colorCheckBox.Checked = false;
                     }
-                    if (captionInstance.Text == "" && uriPosition.Text == "")
+                    if (backColorTextBox.Text == "" && otherBackColorTextBox.Text == "")
                     {
-                        ir.Checked = false;
+                        backColorCheckBox.Checked = false;
                     }
                 }
                 catch
@@ -155,14 +155,14 @@ namespace WHDownloader
             {
                 // The form is hidden before the values are copied and saved.
                 Visible = false;
-                settings.gp = iq.Text;
-                settings.gr = timerInstance.Text;
-                settings.gs = captionInstance.Text;
-                settings.gt = uriPosition.Text;
+                settings.gp = colorTextBox.Text;
+                settings.gr = otherColorTextBox.Text;
+                settings.gs = backColorTextBox.Text;
+                settings.gt = otherBackColorTextBox.Text;
                 // The NumericUpDown decimal is narrowed to float for the line width and to double
                 // for the opacity.
-                settings.gl = (float)iy.Value;
-                settings.gx = (double)iz.Value;
+                settings.gl = (float)lineWidthUpDown.Value;
+                settings.gx = (double)opacityUpDown.Value;
                 settings.GenerateAssistant();
                 // After saving, settings is replaced by a new OutlineEditor created from its type
                 // name. Any handler that fires later during closing works on that new instance.
@@ -174,60 +174,60 @@ namespace WHDownloader
         }
 
         /// <summary>「色」の「有効」、「無効」を切り替えます。</summary>
-        private void ix_CheckedChanged(object sender, EventArgs e)
+        private void colorCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            if (ix.Checked)
+            if (colorCheckBox.Checked)
             {
                 settings.gn = true;
-                iq.Enabled = true;
-                timerInstance.Enabled = true;
+                colorTextBox.Enabled = true;
+                otherColorTextBox.Enabled = true;
                 WriteSetting(ColorEnabledLine, "ColorEnabled=True");
             }
             else
             {
                 settings.gn = false;
-                iq.Enabled = false;
-                timerInstance.Enabled = false;
-                // Resetting the text fires timerInstance_TextChanged, which writes
-                // "OtherColor=Black". Clearing iq writes nothing, because empty text is skipped,
+                colorTextBox.Enabled = false;
+                otherColorTextBox.Enabled = false;
+                // Resetting the text fires otherColorTextBox_TextChanged, which writes
+                // "OtherColor=Black". Clearing colorTextBox writes nothing, because empty text is skipped,
                 // so the old Color line stays in the file.
-                timerInstance.Text = DefaultColor;
-                iq.Text = "";
+                otherColorTextBox.Text = DefaultColor;
+                colorTextBox.Text = "";
                 WriteSetting(ColorEnabledLine, "ColorEnabled=False");
             }
         }
 
         /// <summary>「背景色」の「有効」、「無効」を切り替えます。</summary>
-        private void ir_CheckedChanged(object sender, EventArgs e)
+        private void backColorCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            if (ir.Checked)
+            if (backColorCheckBox.Checked)
             {
                 settings.go = true;
-                captionInstance.Enabled = true;
-                uriPosition.Enabled = true;
+                backColorTextBox.Enabled = true;
+                otherBackColorTextBox.Enabled = true;
                 WriteSetting(BackColorEnabledLine, "BackColorEnabled=True");
             }
             else
             {
                 settings.go = false;
-                captionInstance.Enabled = false;
-                uriPosition.Enabled = false;
+                backColorTextBox.Enabled = false;
+                otherBackColorTextBox.Enabled = false;
                 // Both boxes become empty, and empty text is never saved, so the file keeps the
                 // previous BackColor and OtherBackColor lines.
-                captionInstance.Text = "";
-                uriPosition.Text = "";
+                backColorTextBox.Text = "";
+                otherBackColorTextBox.Text = "";
                 WriteSetting(BackColorEnabledLine, "BackColorEnabled=False");
             }
         }
 
-        private void iq_TextChanged(object sender, EventArgs e)
+        private void colorTextBox_TextChanged(object sender, EventArgs e)
         {
             try
             {
                 // Empty text is ignored, so a box left blank never overwrites the stored colour.
-                if (iq.Text != "")
+                if (colorTextBox.Text != "")
                 {
-                    settings.gp = iq.Text;
+                    settings.gp = colorTextBox.Text;
                     WriteSetting(ColorLine, "Color=" + settings.gp);
                 }
             }
@@ -236,13 +236,13 @@ namespace WHDownloader
             }
         }
 
-        private void captionInstance_TextChanged(object sender, EventArgs e)
+        private void backColorTextBox_TextChanged(object sender, EventArgs e)
         {
             try
             {
-                if (captionInstance.Text != "")
+                if (backColorTextBox.Text != "")
                 {
-                    settings.gs = captionInstance.Text;
+                    settings.gs = backColorTextBox.Text;
                     WriteSetting(BackColorLine, "BackColor=" + settings.gs);
                 }
             }
@@ -251,13 +251,13 @@ namespace WHDownloader
             }
         }
 
-        private void timerInstance_TextChanged(object sender, EventArgs e)
+        private void otherColorTextBox_TextChanged(object sender, EventArgs e)
         {
             try
             {
-                if (timerInstance.Text != "")
+                if (otherColorTextBox.Text != "")
                 {
-                    settings.gr = timerInstance.Text;
+                    settings.gr = otherColorTextBox.Text;
                     WriteSetting(OtherColorLine, "OtherColor=" + settings.gr);
                 }
             }
@@ -266,13 +266,13 @@ namespace WHDownloader
             }
         }
 
-        private void uriPosition_TextChanged(object sender, EventArgs e)
+        private void otherBackColorTextBox_TextChanged(object sender, EventArgs e)
         {
             try
             {
-                if (uriPosition.Text != "")
+                if (otherBackColorTextBox.Text != "")
                 {
-                    settings.gt = uriPosition.Text;
+                    settings.gt = otherBackColorTextBox.Text;
                     WriteSetting(OtherBackColorLine, "OtherBackColor=" + settings.gt);
                 }
             }
@@ -281,11 +281,11 @@ namespace WHDownloader
             }
         }
 
-        private void iy_ValueChanged(object sender, EventArgs e)
+        private void lineWidthUpDown_ValueChanged(object sender, EventArgs e)
         {
             try
             {
-                settings.gl = (float)iy.Value;
+                settings.gl = (float)lineWidthUpDown.Value;
                 // string.Format uses the current culture, so the decimal separator written depends
                 // on the user's locale.
                 WriteSetting(LineWidthLine, string.Format("LineWidth={0}", (object)settings.gl));
@@ -295,11 +295,11 @@ namespace WHDownloader
             }
         }
 
-        private void iz_ValueChanged(object sender, EventArgs e)
+        private void opacityUpDown_ValueChanged(object sender, EventArgs e)
         {
             try
             {
-                settings.gx = (double)iz.Value;
+                settings.gx = (double)opacityUpDown.Value;
                 WriteSetting(OpacityLine, string.Format("Opacity={0}", (object)settings.gx));
             }
             catch
@@ -311,11 +311,11 @@ namespace WHDownloader
         /// A mouse press writes the current opacity even when the value has not changed, which
         /// ValueChanged alone would not do.
         /// </summary>
-        private void iz_MouseDown(object sender, MouseEventArgs e)
+        private void opacityUpDown_MouseDown(object sender, MouseEventArgs e)
         {
             try
             {
-                settings.gx = (double)iz.Value;
+                settings.gx = (double)opacityUpDown.Value;
                 WriteSetting(OpacityLine, string.Format("Opacity={0}", (object)settings.gx));
             }
             catch
