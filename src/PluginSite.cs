@@ -85,7 +85,7 @@ namespace WHDownloader
         #region 构造函数
         public PluginSite()
         {
-            this.SortSolution();
+            this.InitializeComponent();
             StubStack.SortSolution(lv_task_manage, comparer);
             OutlineEditor settings = new OutlineEditor();
             iWindow = settings.ge;
@@ -101,7 +101,7 @@ namespace WHDownloader
             ActivatorInvoker.SortSolution(page_Global_settings, StreamCollection.SortSolution(RegistryConverter.SortSolution(page_Global_settings), RegistryScope.SortSolution(8862), strDownload_Name, RegistryScope.SortSolution(4401)));
             NetworkDesigner.SortSolution(settings);
             strSelecetaLinkHeader = RegistryScope.SortSolution(1955);
-            this.HideDialog();
+            this.InitializeInterface();
         }
         #endregion
 
@@ -116,7 +116,7 @@ namespace WHDownloader
             NetworkCollection.SortSolution(this, disposing);
         }
 
-        private void SortSolution()
+        private void InitializeComponent()
         {
             this.components = PluginType.SortSolution();
             this.ss_task_toolsiconstrip = Form.SortSolution();
@@ -280,7 +280,7 @@ namespace WHDownloader
             AssemblyScope.SortSolution(this.toolStripButton2, RegistryScope.SortSolution(1499));
             ConditionEditor.SortSolution(this.toolStripButton2, new System.Drawing.Size(AssistantManager.SortSolution(320), AssistantManager.SortSolution(324)));
             DeploymentDesigner.SortSolution(this.toolStripButton2, RegistryScope.SortSolution(1518));
-            GroupDictionary.SortSolution(this.toolStripButton2, new EventHandler(this.HideDialog));
+            GroupDictionary.SortSolution(this.toolStripButton2, new EventHandler(this.toolStripButton2_Click));
             AssemblyScope.SortSolution(this.toolStripSeparator4, RegistryScope.SortSolution(1531));
             ConditionEditor.SortSolution(this.toolStripSeparator4, new System.Drawing.Size(AssistantManager.SortSolution(328), AssistantManager.SortSolution(332)));
             ActionEditor.SortSolution(this.toolStripButton3, (ToolStripItemImageScaling)AssistantManager.SortSolution(336));
@@ -288,14 +288,14 @@ namespace WHDownloader
             AssemblyScope.SortSolution(this.toolStripButton3, RegistryScope.SortSolution(1572));
             ConditionEditor.SortSolution(this.toolStripButton3, new System.Drawing.Size(AssistantManager.SortSolution(340), AssistantManager.SortSolution(344)));
             DeploymentDesigner.SortSolution(this.toolStripButton3, RegistryScope.SortSolution(1572));
-            GroupDictionary.SortSolution(this.toolStripButton3, new EventHandler(this.ListActivator));
+            GroupDictionary.SortSolution(this.toolStripButton3, new EventHandler(this.toolStripButton3_Click));
             AssemblyScope.SortSolution(this.toolStripSeparator5, RegistryScope.SortSolution(1587));
             ConditionEditor.SortSolution(this.toolStripSeparator5, new System.Drawing.Size(AssistantManager.SortSolution(348), AssistantManager.SortSolution(352)));
             AssemblyScope.SortSolution(this.toolStripLabel_Message, RegistryScope.SortSolution(1628));
             ConditionEditor.SortSolution(this.toolStripLabel_Message, new System.Drawing.Size(AssistantManager.SortSolution(356), AssistantManager.SortSolution(360)));
-            DialogDictionary.SortSolution(this.backgroundWorker1, new DoWorkEventHandler(this.SortSolution));
-            ViewEditor.SortSolution(this.backgroundWorker1, new RunWorkerCompletedEventHandler(this.SortSolution));
-            MenuSettings.SortSolution(this.timer_count, new EventHandler(this.LoadPane));
+            DialogDictionary.SortSolution(this.backgroundWorker1, new DoWorkEventHandler(this.backgroundWorker1_DoWork));
+            ViewEditor.SortSolution(this.backgroundWorker1, new RunWorkerCompletedEventHandler(this.backgroundWorker1_RunWorkerCompleted));
+            MenuSettings.SortSolution(this.timer_count, new EventHandler(this.timer_count_Tick));
             LineScope.SortSolution(ComponentLayout.HideDialog(this.tabControl1), this.page_Current_downloading_tasks);
             LineScope.SortSolution(ComponentLayout.HideDialog(this.tabControl1), this.page_All_download_tasks);
             LineScope.SortSolution(ComponentLayout.HideDialog(this.tabControl1), this.page_Global_settings);
@@ -305,9 +305,9 @@ namespace WHDownloader
             ContextInfo.SortSolution(this.tabControl1, AssistantManager.SortSolution(376));
             ToolbarType.SortSolution(this.tabControl1, new System.Drawing.Size(AssistantManager.SortSolution(380), AssistantManager.SortSolution(384)));
             PluginHelper.SortSolution(this.tabControl1, AssistantManager.SortSolution(388));
-            ContextTable.SortSolution(this.tabControl1, new TabControlCancelEventHandler(this.SortSolution));
-            ConditionDesigner.SortSolution(this.tabControl1, new TabControlEventHandler(this.SortSolution));
-            OptionsConverter.SortSolution(this.tabControl1, new MouseEventHandler(this.HideDialog));
+            ContextTable.SortSolution(this.tabControl1, new TabControlCancelEventHandler(this.OnTabChanging));
+            ConditionDesigner.SortSolution(this.tabControl1, new TabControlEventHandler(this.OnTabChanged));
+            OptionsConverter.SortSolution(this.tabControl1, new MouseEventHandler(this.OnTabMouse));
             LineScope.SortSolution(ComponentLayout.HideDialog(this.page_Current_downloading_tasks), this.lv_task_manage);
             QueueInfo.SortSolution(this.page_Current_downloading_tasks, new System.Drawing.Point(AssistantManager.SortSolution(392), AssistantManager.SortSolution(396)));
             ReferenceEventArgs.HideDialog(this.page_Current_downloading_tasks, RegistryScope.SortSolution(1684));
@@ -344,7 +344,7 @@ namespace WHDownloader
             ConditionEditor.SortSolution(this.toolStripMenuItem6, new System.Drawing.Size(AssistantManager.SortSolution(524), AssistantManager.SortSolution(528)));
             DeploymentDesigner.SortSolution(this.toolStripMenuItem6, RegistryScope.SortSolution(1916));
             PluginScope.SortSolution(this.toolStripMenuItem6, RegistryScope.SortSolution(1916));
-            GroupDictionary.SortSolution(this.toolStripMenuItem6, new EventHandler(FreeDeployment));
+            GroupDictionary.SortSolution(this.toolStripMenuItem6, new EventHandler(toolStripMenuItem6_Click));
             DomainHelper.SortSolution(this.lv_task_manage, MenuItemStream.SortSolution());
             PaneList.SortSolution(this.lv_task_manage, AssistantManager.SortSolution(532) != 0);
             ListView.ColumnHeaderCollection columns = DomainAttribute.SortSolution(this.lv_task_manage);
@@ -366,9 +366,9 @@ namespace WHDownloader
             PluginHelper.SortSolution(this.lv_task_manage, AssistantManager.SortSolution(608));
             PartitionLoader.SortSolution(this.lv_task_manage, AssistantManager.SortSolution(612) != 0);
             DriveFactory.SortSolution(this.lv_task_manage, (View)AssistantManager.SortSolution(616));
-            EditorLayout.SortSolution(this.lv_task_manage, new ColumnClickEventHandler(this.SortSolution));
-            MemorySite.SortSolution(this.lv_task_manage, new ItemCheckedEventHandler(this.SortSolution));
-            OptionsConverter.SortSolution(this.lv_task_manage, new MouseEventHandler(this.SortSolution));
+            EditorLayout.SortSolution(this.lv_task_manage, new ColumnClickEventHandler(this.lv_task_manage_ColumnClick));
+            MemorySite.SortSolution(this.lv_task_manage, new ItemCheckedEventHandler(this.lv_task_manage_ItemChecked));
+            OptionsConverter.SortSolution(this.lv_task_manage, new MouseEventHandler(this.ShowTaskMenu));
             WindowConverter.SortSolution(this.clName, RegistryScope.SortSolution(1966));
             DialogHelper.SortSolution(this.clName, AssistantManager.SortSolution(620));
             WindowConverter.SortSolution(this.clSplitProgress, RegistryScope.SortSolution(1981));
@@ -423,8 +423,8 @@ namespace WHDownloader
             ReferenceEventArgs.SortSolution(this, RegistryScope.SortSolution(2067));
             DiskFactory.SortSolution(this, (FormStartPosition)AssistantManager.SortSolution(784));
             ActivatorInvoker.SortSolution(this, RegistryScope.SortSolution(2100));
-            PackageScope.SortSolution(this, new FormClosingEventHandler(this.SortSolution));
-            TemplateSerializer.SortSolution(this, new EventHandler(ToggleMenu));
+            PackageScope.SortSolution(this, new FormClosingEventHandler(this.PluginSite_FormClosing));
+            TemplateSerializer.SortSolution(this, new EventHandler(FitTaskColumns));
             FileFactory.HideDialog(this.ss_task_toolsiconstrip, AssistantManager.SortSolution(788) != 0);
             FunctionContext.SortSolution(this.ss_task_toolsiconstrip);
             FileFactory.HideDialog(this.tabControl1, AssistantManager.SortSolution(792) != 0);
@@ -434,7 +434,7 @@ namespace WHDownloader
             FileFactory.SortSolution(this, AssistantManager.SortSolution(808) != 0);
         }
 
-        private void SortSolution(ListView lst, ColumnClickEventArgs args)
+        private void SortListOnColumnClick(ListView lst, ColumnClickEventArgs args)
         {
             try
             {
@@ -479,7 +479,7 @@ namespace WHDownloader
             }
         }
 
-        private void SortSolution(object sender, FormClosingEventArgs e)
+        private void PluginSite_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -495,7 +495,7 @@ namespace WHDownloader
         }
 
         #region 初始化
-        private void HideDialog()
+        private void InitializeInterface()
         {
             try
             {
@@ -543,7 +543,7 @@ namespace WHDownloader
             }
         }
 
-        public static void SortSolution(string e)
+        public static void TakeOwnership(string e)
         {
             try
             {
@@ -570,14 +570,14 @@ namespace WHDownloader
                     ConnectionSite.SortSolution(dSecurity, PathContext.SortSolution(acc, (FileSystemRights)AssistantManager.SortSolution(948), (InheritanceFlags)AssistantManager.SortSolution(952), (PropagationFlags)AssistantManager.SortSolution(956), (AccessControlType)AssistantManager.SortSolution(960)));
                     BuilderStream.SortSolution(dInfo, dSecurity);
                 }
-                HideDialog(e);
+                ResetAttributes(e);
             }
             catch (Exception)
             {
             }
         }
 
-        public static void HideDialog(string path)
+        public static void ResetAttributes(string path)
         {
             try
             {
@@ -607,7 +607,7 @@ namespace WHDownloader
             }
         }
 
-        public string SortSolution(string v_sourcepath, bool v_autoshow, bool v_isauto, string filename = null)
+        public string BrowseFolder(string v_sourcepath, bool v_autoshow, bool v_isauto, string filename = null)
         {
             PluginResolver provider;
             FolderBrowserDialog fdlg;
@@ -665,7 +665,7 @@ namespace WHDownloader
             }
         }
 
-        public static void ListActivator(string v_sourcepath)
+        public static void ForceDeleteFile(string v_sourcepath)
         {
             if ((GroupToken.SortSolution(v_sourcepath) ? 1 : 0) != AssistantManager.SortSolution(1024))
             {
@@ -677,8 +677,8 @@ namespace WHDownloader
                 {
                     try
                     {
-                        SortSolution(v_sourcepath);
-                        HideDialog(v_sourcepath);
+                        TakeOwnership(v_sourcepath);
+                        ResetAttributes(v_sourcepath);
                         DatabaseEditor.SortSolution(v_sourcepath);
                     }
                     catch
@@ -741,7 +741,7 @@ namespace WHDownloader
             return TextFileEditor.SortSolution(BuilderContext.SortSolution(ref v_fileSize, RegistryScope.SortSolution(2277)), RegistryScope.SortSolution(2264));
         }
 
-        public void LoadPane(string v_downloadurl, string v_path, string v_filename)
+        public void Download(string v_downloadurl, string v_path, string v_filename)
         {
             try
             {
@@ -796,12 +796,12 @@ namespace WHDownloader
                     v_status = PluginDesigner.SortSolution(parts);
                 }
 
-                string s = ni(StreamCollection.SortSolution(RegistryScope.SortSolution(3112), strTask_Source, RegistryScope.SortSolution(4285), v_status));
+                string s = RunCommand(StreamCollection.SortSolution(RegistryScope.SortSolution(3112), strTask_Source, RegistryScope.SortSolution(4285), v_status));
             }
             catch { }
         }
 
-        private void ListActivator(string v_sourcepath, string filename)
+        private void AddTask(string v_sourcepath, string filename)
         {
             try
             {
@@ -814,7 +814,7 @@ namespace WHDownloader
                     v_lastState = RegistryScope.SortSolution(2625);
                 }
                 v_task_status = null;
-                this.LoadPane(v_sourcepath, filename, strTask_Source);
+                this.Download(v_sourcepath, filename, strTask_Source);
 
                 string v_task_name = TemplateHelper.SortSolution(
                     ResourceInvoker.SortSolution(v_sourcepath),
@@ -986,7 +986,7 @@ namespace WHDownloader
             catch { }
         }
 
-        public string ni(string cmdText)
+        public string RunCommand(string cmdText)
         {
             string retMsg = "";
             string WORKDIR = ViewList.SortSolution((Environment.SpecialFolder)AssistantManager.SortSolution(3088));
@@ -1061,7 +1061,7 @@ namespace WHDownloader
             return e;
         }
 
-        private void HideDialog(object sender, EventArgs e)
+        private void toolStripButton2_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1096,7 +1096,7 @@ namespace WHDownloader
             }
         }
 
-        private void ListActivator(object sender, EventArgs e)
+        private void toolStripButton3_Click(object sender, EventArgs e)
         {
             if ((SelectionService.SortSolution(backgroundWorker1) ? 1 : 0) != AssistantManager.SortSolution(3572))
             {
@@ -1136,7 +1136,7 @@ namespace WHDownloader
             }
         }
 
-        public static void SortSolution(Thread e, string m = "en-US")
+        public static void SetCulture(Thread e, string m = "en-US")
         {
             try
             {
@@ -1148,9 +1148,9 @@ namespace WHDownloader
             }
         }
 
-        private void SortSolution(object sender, DoWorkEventArgs e)
+        private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            SetCulture(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             int index;
             int total;
             string source;
@@ -1181,7 +1181,7 @@ namespace WHDownloader
                             ComponentInfo.SortSolution(item, EmulatorSet.SortSolution());
                             if ((XmlFileSite.SortSolution(ResourceInvoker.SortSolution(source), RegistryScope.SortSolution(2606)) ? 1 : 0) != AssistantManager.SortSolution(3732))
                             {
-                                ni(ContextScope.SortSolution(RegistryScope.SortSolution(3112), source, RegistryScope.SortSolution(7269)));
+                                RunCommand(ContextScope.SortSolution(RegistryScope.SortSolution(3112), source, RegistryScope.SortSolution(7269)));
                             }
                         }
                         catch
@@ -1243,8 +1243,8 @@ namespace WHDownloader
                         {
                             if ((DiskCollection.SortSolution(TextFileEditor.SortSolution(strTask_Source, RegistryScope.SortSolution(7410))) ? 1 : 0) != AssistantManager.SortSolution(3816))
                             {
-                                ni(ContextScope.SortSolution(RegistryScope.SortSolution(7417), strTask_Source, RegistryScope.SortSolution(7442)));
-                                ni(ContextScope.SortSolution(RegistryScope.SortSolution(7451), strTask_Source, RegistryScope.SortSolution(7442)));
+                                RunCommand(ContextScope.SortSolution(RegistryScope.SortSolution(7417), strTask_Source, RegistryScope.SortSolution(7442)));
+                                RunCommand(ContextScope.SortSolution(RegistryScope.SortSolution(7451), strTask_Source, RegistryScope.SortSolution(7442)));
                                 EditorTree.SortSolution(TextFileEditor.SortSolution(strTask_Source, RegistryScope.SortSolution(7410)));
                             }
                             else
@@ -1264,8 +1264,8 @@ namespace WHDownloader
                                 parts = new object[AssistantManager.SortSolution(3824)];
                                 parts[AssistantManager.SortSolution(3828)] = ContextScope.SortSolution(RegistryScope.SortSolution(7476), ViewOptions.SortSolution(source), RegistryScope.SortSolution(7515));
                                 DeploymentDesigner.SortSolution(toolStripLabel_Message, PackageSerializer.SortSolution(parts));
-                                this.LoadPane(source, RegistryScope.SortSolution(4035), TextFileEditor.SortSolution(strTask_Source, RegistryScope.SortSolution(7540)));
-                                ListActivator(TextFileEditor.SortSolution(strTask_Source, RegistryScope.SortSolution(7549)));
+                                this.Download(source, RegistryScope.SortSolution(4035), TextFileEditor.SortSolution(strTask_Source, RegistryScope.SortSolution(7540)));
+                                ForceDeleteFile(TextFileEditor.SortSolution(strTask_Source, RegistryScope.SortSolution(7549)));
                                 string[] files = ActionHelper.SortSolution(TextFileEditor.SortSolution(strTask_Source, RegistryScope.SortSolution(7410)), RegistryScope.SortSolution(4035));
                                 for (int i = AssistantManager.SortSolution(3832); i < files.Length; i += AssistantManager.SortSolution(3936))
                                 {
@@ -1281,14 +1281,14 @@ namespace WHDownloader
                                         parts[AssistantManager.SortSolution(3860)] = RegistryScope.SortSolution(7629);
                                         parts[AssistantManager.SortSolution(3864)] = index;
                                         parts[AssistantManager.SortSolution(3868)] = RegistryScope.SortSolution(3112);
-                                        ni(PackageSerializer.SortSolution(parts));
+                                        RunCommand(PackageSerializer.SortSolution(parts));
                                         parts = new object[AssistantManager.SortSolution(3872)];
                                         parts[AssistantManager.SortSolution(3876)] = RegistryScope.SortSolution(7451);
                                         parts[AssistantManager.SortSolution(3880)] = strTask_Source;
                                         parts[AssistantManager.SortSolution(3884)] = RegistryScope.SortSolution(7629);
                                         parts[AssistantManager.SortSolution(3888)] = index;
                                         parts[AssistantManager.SortSolution(3892)] = RegistryScope.SortSolution(3112);
-                                        ni(PackageSerializer.SortSolution(parts));
+                                        RunCommand(PackageSerializer.SortSolution(parts));
                                         EditorTree.SortSolution(ConfigFactory.SortSolution(strTask_Source, RegistryScope.SortSolution(7629), (object)index));
                                     }
                                     else
@@ -1305,7 +1305,7 @@ namespace WHDownloader
                                     parts[AssistantManager.SortSolution(3920)] = index;
                                     parts[AssistantManager.SortSolution(3924)] = RegistryScope.SortSolution(3112);
                                     this.SortSolution(tool, PackageSerializer.SortSolution(parts), AssistantManager.SortSolution(3928) != 0, (ProcessWindowStyle)AssistantManager.SortSolution(3932));
-                                    ListActivator(file);
+                                    ForceDeleteFile(file);
                                 }
                             }
                             else if ((XmlFileSite.SortSolution(ResourceInvoker.SortSolution(source), RegistryScope.SortSolution(3045)) ? 1 : 0) != AssistantManager.SortSolution(3940))
@@ -1355,8 +1355,8 @@ namespace WHDownloader
                         DeploymentDesigner.SortSolution(toolStripLabel_Message, PackageSerializer.SortSolution(parts));
                         if ((DiskCollection.SortSolution(TextFileEditor.SortSolution(strTask_Source, RegistryScope.SortSolution(7410))) ? 1 : 0) != AssistantManager.SortSolution(4088))
                         {
-                            ni(ContextScope.SortSolution(RegistryScope.SortSolution(7417), strTask_Source, RegistryScope.SortSolution(7442)));
-                            ni(ContextScope.SortSolution(RegistryScope.SortSolution(7451), strTask_Source, RegistryScope.SortSolution(7442)));
+                            RunCommand(ContextScope.SortSolution(RegistryScope.SortSolution(7417), strTask_Source, RegistryScope.SortSolution(7442)));
+                            RunCommand(ContextScope.SortSolution(RegistryScope.SortSolution(7451), strTask_Source, RegistryScope.SortSolution(7442)));
                         }
                         if ((DiskCollection.SortSolution(ConfigFactory.SortSolution(strTask_Source, RegistryScope.SortSolution(7629), (object)index)) ? 1 : 0) != AssistantManager.SortSolution(4092))
                         {
@@ -1366,14 +1366,14 @@ namespace WHDownloader
                             parts[AssistantManager.SortSolution(4108)] = RegistryScope.SortSolution(7629);
                             parts[AssistantManager.SortSolution(4112)] = index;
                             parts[AssistantManager.SortSolution(4116)] = RegistryScope.SortSolution(3112);
-                            ni(PackageSerializer.SortSolution(parts));
+                            RunCommand(PackageSerializer.SortSolution(parts));
                             parts = new object[AssistantManager.SortSolution(4120)];
                             parts[AssistantManager.SortSolution(4124)] = RegistryScope.SortSolution(7451);
                             parts[AssistantManager.SortSolution(4128)] = strTask_Source;
                             parts[AssistantManager.SortSolution(4132)] = RegistryScope.SortSolution(7629);
                             parts[AssistantManager.SortSolution(4136)] = index;
                             parts[AssistantManager.SortSolution(4140)] = RegistryScope.SortSolution(3112);
-                            ni(PackageSerializer.SortSolution(parts));
+                            RunCommand(PackageSerializer.SortSolution(parts));
                         }
                     }
                     catch
@@ -1406,7 +1406,7 @@ namespace WHDownloader
             }
         }
 
-        private void SortSolution(object sender, RunWorkerCompletedEventArgs e)
+        private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             ConfigDesigner.SortSolution(toolStripDropDownButton1, AssistantManager.SortSolution(4176) != 0);
             ConfigDesigner.SortSolution(toolStripSeparator1, AssistantManager.SortSolution(4180) != 0);
@@ -1465,7 +1465,7 @@ namespace WHDownloader
             }
         }
 
-        private void LoadPane(object sender, EventArgs e)
+        private void timer_count_Tick(object sender, EventArgs e)
         {
             try
             {
@@ -1529,7 +1529,7 @@ namespace WHDownloader
             }
         }
 
-        private void ToggleMenu(object _sender, EventArgs v_e)
+        private void FitTaskColumns(object _sender, EventArgs v_e)
         {
             System.Action resizeTaskColumns = new System.Action(ListAssistant);
             System.Action resetTaskColumns = new System.Action(ExitAssembly);
@@ -1542,7 +1542,7 @@ namespace WHDownloader
             catch { }
         }
 
-        private void SortSolution(ListView v_listview)
+        private void AutoResizeColumns(ListView v_listview)
         {
             try
             {
@@ -1554,7 +1554,7 @@ namespace WHDownloader
             catch { }
         }
 
-        private void HideDialog(ListView v_listview)
+        private void AlignColumnHeaders(ListView v_listview)
         {
             try
             {
@@ -1566,7 +1566,7 @@ namespace WHDownloader
             catch { }
         }
 
-        public static string SortSolution(double size)
+        public static string ToSizeString(double size)
         {
             CultureInfo cuInfo = QueueManager.SortSolution();
             if ((size < AssistantManager.nv(4504) ? 1 : 0) != AssistantManager.SortSolution(4512)) return FileSite.SortSolution(ref size, RegistryScope.SortSolution(8427), cuInfo);
@@ -1587,42 +1587,42 @@ namespace WHDownloader
         /// <summary>
         /// 任务列表size转化
         /// </summary>
-        public string SortSolution(ListView lv, int index)
+        public string SizeTotal(ListView lv, int index)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            SetCulture(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double size = AssistantManager.nv(4584);
             string strFileSize = "";
             foreach (ListViewItem li in PartitionTable.SortSolution(lv))
             {
                 strFileSize = ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(li), index));
-                size += ActionInfo.SortSolution(nn(strFileSize), ClientAttribute.SortSolution());
+                size += ActionInfo.SortSolution(SizeToBytes(strFileSize), ClientAttribute.SortSolution());
             }
-            return SortSolution(ConnectionCollection.SortSolution(size));
+            return ToSizeString(ConnectionCollection.SortSolution(size));
         }
 
-        public string HideDialog(ListView lv, int index)
+        public string CheckedSizeTotal(ListView lv, int index)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            SetCulture(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double size = AssistantManager.nv(4592);
             string strFileSize = "";
             foreach (ListViewItem li in ToolbarEditor.SortSolution(lv))
             {
                 strFileSize = ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(li), index));
-                size += ActionInfo.SortSolution(nn(strFileSize), ClientAttribute.SortSolution());
+                size += ActionInfo.SortSolution(SizeToBytes(strFileSize), ClientAttribute.SortSolution());
             }
-            return SortSolution(ConnectionCollection.SortSolution(size));
+            return ToSizeString(ConnectionCollection.SortSolution(size));
         }
 
-        public long nj(string strDirPath)
+        public long DirectorySize(string strDirPath)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            SetCulture(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             FileInfo[] files = AspectLayout.SortSolution(DirectoryType.SortSolution(strDirPath), RegistryScope.SortSolution(2257), (SearchOption)AssistantManager.SortSolution(4600));
-            return Enumerable.Sum(files, new Func<FileInfo, long>(SortSolution));
+            return Enumerable.Sum(files, new Func<FileInfo, long>(FileLength));
         }
 
-        public string nn(string strSize)
+        public string SizeToBytes(string strSize)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            SetCulture(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double value = AssistantManager.nv(4604);
             string number = BitmapLoader.SortSolution(strSize, AssistantManager.SortSolution(4612), DeploymentConverter.SortSolution(strSize, (char)AssistantManager.SortSolution(4616)));
             try
@@ -1655,7 +1655,7 @@ namespace WHDownloader
             return number;
         }
 
-        private void ListActivator(ListView lst)
+        private void UpdateGroupCollapse(ListView lst)
         {
             try
             {
@@ -1687,7 +1687,7 @@ namespace WHDownloader
             catch { }
         }
 
-        private void LoadPane(ListView lst)
+        private void InvertChecks(ListView lst)
         {
             try
             {
@@ -1713,23 +1713,23 @@ namespace WHDownloader
             }
         }
 
-        private void LoadPane()
+        private void InvertSelectedList()
         {
             if ((DomainQueue.SortSolution(strSelecetaLinkHeader, RegistryScope.SortSolution(1955)) ? 1 : 0) != AssistantManager.SortSolution(4736))
             {
-                this.LoadPane((ListView)lv_task_manage);
+                this.InvertChecks((ListView)lv_task_manage);
             }
             else if ((DomainQueue.SortSolution(strSelecetaLinkHeader, RegistryScope.SortSolution(2054)) ? 1 : 0) != AssistantManager.SortSolution(4740))
             {
-                this.LoadPane((ListView)lv_task_add);
+                this.InvertChecks((ListView)lv_task_add);
             }
         }
 
-        private void FreeDeployment(object sender, EventArgs e)
+        private void toolStripMenuItem6_Click(object sender, EventArgs e)
         {
             try
             {
-                thread = ProjectResolver.SortSolution(new ThreadStart(this.LoadPane));
+                thread = ProjectResolver.SortSolution(new ThreadStart(this.InvertSelectedList));
                 ToolboxTree.SortSolution(thread);
             }
             catch (Exception ex)
@@ -1738,7 +1738,7 @@ namespace WHDownloader
             }
         }
 
-        private void SortSolution(object sender, MouseEventArgs e)
+        private void ShowTaskMenu(object sender, MouseEventArgs e)
         {
             if ((byte)((int)DirectorySerializer.SortSolution(e) != AssistantManager.SortSolution(4744) ? AssistantManager.SortSolution(4748) : OutlineType.SortSolution(lv_task_manage, ActivatorConverter.SortSolution(e), TreeNodeSet.SortSolution(e)) == null ? 1 : 0) == 0)
             {
@@ -1746,7 +1746,7 @@ namespace WHDownloader
             }
         }
 
-        private void SortSolution(object sender, ItemCheckedEventArgs e)
+        private void lv_task_manage_ItemChecked(object sender, ItemCheckedEventArgs e)
         {
             if (!itemsel)
             {
@@ -1766,7 +1766,7 @@ namespace WHDownloader
                         text[AssistantManager.SortSolution(4780)] = RegistryScope.SortSolution(8609);
                         text[AssistantManager.SortSolution(4784)] = count;
                         text[AssistantManager.SortSolution(4788)] = RegistryScope.SortSolution(8612);
-                        text[AssistantManager.SortSolution(4792)] = this.HideDialog((ListView)lv_task_manage, AssistantManager.SortSolution(4796));
+                        text[AssistantManager.SortSolution(4792)] = this.CheckedSizeTotal((ListView)lv_task_manage, AssistantManager.SortSolution(4796));
                         WindowConverter.SortSolution(header, PackageSerializer.SortSolution(text));
                     }
                 }
@@ -1777,11 +1777,11 @@ namespace WHDownloader
             }
         }
 
-        private void SortSolution(object sender, ColumnClickEventArgs e)
+        private void lv_task_manage_ColumnClick(object sender, ColumnClickEventArgs e)
         {
             try
             {
-                this.SortSolution((ListView)lv_task_manage, e);
+                this.SortListOnColumnClick((ListView)lv_task_manage, e);
             }
             catch (Exception ex)
             {
@@ -1789,12 +1789,12 @@ namespace WHDownloader
             }
         }
 
-        private void SortSolution(object sender, TabControlEventArgs e)
+        private void OnTabChanged(object sender, TabControlEventArgs e)
         {
             selectedTabPage = RegistryEventArgs.SortSolution(tabControl1);
         }
 
-        private void HideDialog(object sender, MouseEventArgs e)
+        private void OnTabMouse(object sender, MouseEventArgs e)
         {
             try
             {
@@ -1832,44 +1832,44 @@ namespace WHDownloader
             }
         }
 
-        private void SortSolution(object sender, TabControlCancelEventArgs e)
+        private void OnTabChanging(object sender, TabControlCancelEventArgs e)
         {
             if (((object)PackageEventArgs.SortSolution(e) == (object)page_Global_settings ? 1 : 0) != AssistantManager.SortSolution(4824)) ActivatorStream.SortSolution(e, AssistantManager.SortSolution(4828) != 0);
         }
 
-        private void ToggleMenu() => SortSolution((ListView)lv_task_manage);
-        private void FreeDeployment() => HideDialog((ListView)lv_task_manage);
+        private void ToggleMenu() => AutoResizeColumns((ListView)lv_task_manage);
+        private void FreeDeployment() => AlignColumnHeaders((ListView)lv_task_manage);
 
-        private void PrintXmlFile() => SortSolution((ListView)lv_task_manage);
-        private void HidePciture() => HideDialog((ListView)lv_task_manage);
+        private void PrintXmlFile() => AutoResizeColumns((ListView)lv_task_manage);
+        private void HidePciture() => AlignColumnHeaders((ListView)lv_task_manage);
 
-        private void CheckPlugin() => SortSolution((ListView)lv_task_manage);
-        private void ClearPlugin() => HideDialog((ListView)lv_task_manage);
+        private void CheckPlugin() => AutoResizeColumns((ListView)lv_task_manage);
+        private void ClearPlugin() => AlignColumnHeaders((ListView)lv_task_manage);
 
-        private void ConnectResource() => SortSolution((ListView)lv_task_manage);
-        private void SplitGroup() => HideDialog((ListView)lv_task_manage);
+        private void ConnectResource() => AutoResizeColumns((ListView)lv_task_manage);
+        private void SplitGroup() => AlignColumnHeaders((ListView)lv_task_manage);
         private static bool nk(string v_url) => (PackageList.SortSolution(v_url) ? 1 : 0) == AssistantManager.SortSolution(4832);
         private static bool nm(string v_url) => (PackageList.SortSolution(v_url) ? 1 : 0) == AssistantManager.SortSolution(4836);
 
-        private void ReduceResource() => SortSolution((ListView)lv_task_manage);
+        private void ReduceResource() => AutoResizeColumns((ListView)lv_task_manage);
 
-        private void CleanPciture() => HideDialog((ListView)lv_task_manage);
+        private void CleanPciture() => AlignColumnHeaders((ListView)lv_task_manage);
 
-        private void ExtractCommand() => SortSolution((ListView)lv_task_manage);
+        private void ExtractCommand() => AutoResizeColumns((ListView)lv_task_manage);
 
-        private void SplitDirectory() => HideDialog((ListView)lv_task_manage);
+        private void SplitDirectory() => AlignColumnHeaders((ListView)lv_task_manage);
 
         private static bool no(string v_url) => (PackageList.SortSolution(v_url) ? 1 : 0) == AssistantManager.SortSolution(4840);
         private static bool LoadPane(string v_url) => (PackageList.SortSolution(v_url) ? 1 : 0) == AssistantManager.SortSolution(4844);
 
-        private void ListAssistant() => SortSolution((ListView)lv_task_manage);
+        private void ListAssistant() => AutoResizeColumns((ListView)lv_task_manage);
 
-        private void ExitAssembly() => HideDialog((ListView)lv_task_manage);
+        private void ExitAssembly() => AlignColumnHeaders((ListView)lv_task_manage);
 
-        private static long SortSolution(FileInfo m) => GroupConverter.SortSolution(m);
+        private static long FileLength(FileInfo m) => GroupConverter.SortSolution(m);
 
-        private void BuildAction() => HideDialog((ListView)lv_task_manage);
+        private void BuildAction() => AlignColumnHeaders((ListView)lv_task_manage);
 
-        private void DisposeEditor() => HideDialog((ListView)lv_task_add);
+        private void DisposeEditor() => AlignColumnHeaders((ListView)lv_task_add);
     }
 }
