@@ -614,29 +614,29 @@ namespace WHDownloader
             try
             {
                 provider = new PluginResolver();
-                provider.SortSolution = v_sourcepath;
-                provider.HideDialog = v_isauto;
+                provider.Description = v_sourcepath;
+                provider.ShowNewFolderButton = v_isauto;
 
                 if (!NodeSerializer.SortSolution(filename))
                 {
-                    provider.HideDialog = filename;
+                    provider.SelectedPath = filename;
                 }
                 else
                 {
                     if ((DiskCollection.SortSolution(strTask_Downloaded) ? 1 : 0) != AssistantManager.SortSolution(1008))
                     {
-                        provider.HideDialog = strTask_Downloaded;
+                        provider.SelectedPath = strTask_Downloaded;
                     }
                     else
                     {
-                        provider.HideDialog = strTask_Failed;
+                        provider.SelectedPath = strTask_Failed;
                     }
                 }
-                provider.ListActivator = v_autoshow;
+                provider.UseDescriptionForTitle = v_autoshow;
 
                 if ((int)RegistryQueue.SortSolution(provider) != AssistantManager.SortSolution(1012)) return "";
 
-                return provider.HideDialog;
+                return provider.SelectedPath;
             }
             catch (Exception)
             {
