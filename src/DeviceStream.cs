@@ -51,22 +51,22 @@ namespace WHDownloader
                         {
                             ilgenerator.Emit(OpCodes.Ldarg_0);
                         }
-                        
+
                         if (count > 1)
                         {
                             ilgenerator.Emit(OpCodes.Ldarg_1);
                         }
-                        
+
                         if (count > 2)
                         {
                             ilgenerator.Emit(OpCodes.Ldarg_2);
                         }
-                        
+
                         if (count > 3)
                         {
                             ilgenerator.Emit(OpCodes.Ldarg_3);
                         }
-                        
+
                         if (count > 4)
                         {
                             for (var j = 4; j < count; j++)
@@ -74,7 +74,7 @@ namespace WHDownloader
                                 ilgenerator.Emit(OpCodes.Ldarg_S, (byte)j);
                             }
                         }
-                        
+
                         // Call rather than Newobj runs the constructor as an ordinary instance
                         // call on the address held in argument 0.
                         ilgenerator.Emit(OpCodes.Call, constructorInfo);

@@ -189,7 +189,7 @@ namespace WHDownloader
             NetworkCollection.SortSolution(this, disposing);
         }
 
-        #region 
+        #region
         /// <summary>
         /// 设计器支持所需的方法 - 不要
         /// 使用代码编辑器修改此方法的内容。

@@ -50,22 +50,22 @@ namespace WHDownloader
                         {
                             ilgenerator.Emit(OpCodes.Ldarg_0);
                         }
-                        
+
                         if (count > 1)
                         {
                             ilgenerator.Emit(OpCodes.Ldarg_1);
                         }
-                        
+
                         if (count > 2)
                         {
                             ilgenerator.Emit(OpCodes.Ldarg_2);
                         }
-                        
+
                         if (count > 3)
                         {
                             ilgenerator.Emit(OpCodes.Ldarg_3);
                         }
-                        
+
                         if (count > 4)
                         {
                             for (var j = 4; j < count; j++)
@@ -73,7 +73,7 @@ namespace WHDownloader
                                 ilgenerator.Emit(OpCodes.Ldarg_S, (byte)j);
                             }
                         }
-                        
+
                         // Newobj allocates and runs the constructor with the pushed arguments,
                         // leaving the new object as the return value.
                         ilgenerator.Emit(OpCodes.Newobj, constructorInfo);

@@ -73,24 +73,24 @@ namespace WHDownloader
                             var dynamicMethod = new DynamicMethod(string.Empty, method.ReturnType, array, type, true);
                             var ilgenerator = dynamicMethod.GetILGenerator();
                             ilgenerator.Emit(OpCodes.Ldarg_0);
-                            
+
                             // Arguments are pushed in declaration order; Ldarg_S beyond the fourth
                             // takes a one-byte index.
                             if (count > 1)
                             {
                                 ilgenerator.Emit(OpCodes.Ldarg_1);
                             }
-                            
+
                             if (count > 2)
                             {
                                 ilgenerator.Emit(OpCodes.Ldarg_2);
                             }
-                            
+
                             if (count > 3)
                             {
                                 ilgenerator.Emit(OpCodes.Ldarg_3);
                             }
-                            
+
                             if (count > 4)
                             {
                                 for (var j = 4; j < count; j++)
@@ -98,7 +98,7 @@ namespace WHDownloader
                                     ilgenerator.Emit(OpCodes.Ldarg_S, (byte)j);
                                 }
                             }
-                            
+
                             ilgenerator.Emit(field.IsFamilyOrAssembly ? OpCodes.Callvirt : OpCodes.Call, method);
                             ilgenerator.Emit(OpCodes.Ret);
                             // The shim is wrapped with the resolved type itself as the delegate
