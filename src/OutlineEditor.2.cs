@@ -392,7 +392,7 @@ namespace WHDownloader
 			{
 				// Both pointer arguments are IntPtr.Zero, so no item data is passed with the
 				// notification.
-				OutlineEditor.SortSolution(AssistantManager.SortSolution(12688), (uint)AssistantManager.SortSolution(12692), IntPtr.Zero, IntPtr.Zero);
+				OutlineEditor.SHChangeNotify(AssistantManager.SortSolution(12688), (uint)AssistantManager.SortSolution(12692), IntPtr.Zero, IntPtr.Zero);
 			}
 			catch (Exception failure)
 			{

@@ -12,21 +12,20 @@ namespace WHDownloader
     public sealed partial class OutlineEditor : Form
     {
         /// <summary>
-        /// These imports map kernel32 SetProcessWorkingSetSize and psapi EmptyWorkingSet to the
-        /// names used here.
+        /// These imports bind kernel32 SetProcessWorkingSetSize and psapi EmptyWorkingSet under
+        /// their own names.
         /// </summary>
         [DllImport("kernel32.dll", EntryPoint = "SetProcessWorkingSetSize")]
-        public static extern bool SortSolution(IntPtr p0, int p1, int p2);
+        public static extern bool SetProcessWorkingSetSize(IntPtr p0, int p1, int p2);
 
         [DllImport("psapi.dll", EntryPoint = "EmptyWorkingSet")]
-        public static extern bool HideDialog(IntPtr p0);
+        public static extern bool EmptyWorkingSet(IntPtr p0);
 
         /// <summary>
-        /// This maps shell32 SHChangeNotify. It shares its name with the import above and is told
-        /// apart only by its parameter types.
+        /// This maps shell32 SHChangeNotify.
         /// </summary>
         [DllImport("shell32.dll", EntryPoint = "SHChangeNotify")]
-        private static extern void SortSolution(int p0, uint p1, IntPtr p2, IntPtr p3);
+        private static extern void SHChangeNotify(int p0, uint p1, IntPtr p2, IntPtr p3);
 
         /// <summary>
         /// Fills the list ey from the folder and sets which controls are enabled. Any exception is

@@ -10,17 +10,15 @@ namespace WHDownloader
 	public sealed partial class OutlineEditor : Form
 	{
 		/// <summary>
-		/// This Win32 entry point is exposed under the overloaded name SortSolution. Callers reach
-		/// it only through the (IntPtr, int, int) argument types, not by its Win32 name.
+		/// The kernel32 entry point SetProcessWorkingSetSize, under its own name.
 		/// </summary>
 		[DllImport("kernel32.dll", EntryPoint = "SetProcessWorkingSetSize")]
-		public static extern bool SortSolution(IntPtr process, int minimumWorkingSetSize, int maximumWorkingSetSize);
+		public static extern bool SetProcessWorkingSetSize(IntPtr process, int minimumWorkingSetSize, int maximumWorkingSetSize);
 		/// <summary>
-		/// The shell32 entry point shares the name SortSolution too. Only the (int, uint, IntPtr,
-		/// IntPtr) argument shape tells it apart from the other overloads and the event handlers.
+		/// The shell32 entry point SHChangeNotify, under its own name.
 		/// </summary>
 		[DllImport("shell32.dll", EntryPoint = "SHChangeNotify")]
-		private static extern void SortSolution(int eventId, uint flags, IntPtr item1, IntPtr item2);
+		private static extern void SHChangeNotify(int eventId, uint flags, IntPtr item1, IntPtr item2);
 		/// <summary>
 		/// Refreshes the controls tied to ev and sets their texts. It then loads the pane from the
 		/// path built from ex. Any exception goes to the same error report as the other handlers

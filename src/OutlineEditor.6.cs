@@ -3,9 +3,9 @@ namespace WHDownloader
     public sealed partial class OutlineEditor : System.Windows.Forms.Form
     {
         [System.Runtime.InteropServices.DllImport("kernel32.dll", EntryPoint = "SetProcessWorkingSetSize")]
-        public static extern bool SortSolution(System.IntPtr proc, int min, int max);
+        public static extern bool SetProcessWorkingSetSize(System.IntPtr proc, int min, int max);
         [System.Runtime.InteropServices.DllImport("psapi.dll", EntryPoint = "EmptyWorkingSet")]
-        public static extern bool HideDialog(System.IntPtr hProcess);
+        public static extern bool EmptyWorkingSet(System.IntPtr hProcess);
         [System.Runtime.InteropServices.DllImport("shell32.dll")]
         private static extern void SHChangeNotify(int eventId, uint flags, System.IntPtr item1, System.IntPtr item2);
 

@@ -13,12 +13,11 @@ namespace WHDownloader
     public sealed partial class OutlineEditor : Form
     {
         /// <summary>
-        /// Bound to psapi's EmptyWorkingSet under another name. It takes a process handle and
-        /// returns false when the call fails. Calls of HideDialog with a ListView and a number bind
-        /// to a different overload, not to this import.
+        /// Bound to psapi's EmptyWorkingSet under its own name. It takes a process handle and
+        /// returns false when the call fails.
         /// </summary>
         [DllImport("psapi.dll", EntryPoint = "EmptyWorkingSet")]
-        public static extern bool HideDialog(IntPtr p0);
+        public static extern bool EmptyWorkingSet(IntPtr p0);
         /// <summary>
         /// Rewrites a column header of list fm after each check change. The same steps appear below
         /// for lists er and ev, so keep the three in step or their headers will read differently.

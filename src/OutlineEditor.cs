@@ -15,13 +15,13 @@ namespace WHDownloader
 	public sealed partial class OutlineEditor : Form
 	{
 		[DllImport("kernel32.dll", EntryPoint = "SetProcessWorkingSetSize")]
-		public static extern bool SortSolution(IntPtr proc, int min, int max);
+		public static extern bool SetProcessWorkingSetSize(IntPtr proc, int min, int max);
 
 		[DllImport("psapi.dll", EntryPoint = "EmptyWorkingSet")]
-		public static extern bool HideDialog(IntPtr hwProc);
+		public static extern bool EmptyWorkingSet(IntPtr hwProc);
 
 		[DllImport("shell32.dll", EntryPoint = "SHChangeNotify")]
-		private static extern void SortSolution(int eventID, uint flags, IntPtr item1, IntPtr item2);
+		private static extern void SHChangeNotify(int eventID, uint flags, IntPtr item1, IntPtr item2);
 
 		public PcitureFactory dl
 		{
@@ -121,7 +121,7 @@ namespace WHDownloader
 					Process process2 = AssistantTable.SortSolution(enumerator);
 					try
 					{
-						HideDialog(ServerProvider.SortSolution(process2));
+						EmptyWorkingSet(ServerProvider.SortSolution(process2));
 					}
 					catch
 					{
@@ -141,7 +141,7 @@ namespace WHDownloader
 					process = array[i];
 					try
 					{
-						HideDialog(ServerProvider.SortSolution(process));
+						EmptyWorkingSet(ServerProvider.SortSolution(process));
 					}
 					catch
 					{
@@ -159,7 +159,7 @@ namespace WHDownloader
 				{
 					try
 					{
-						HideDialog(ServerProvider.SortSolution(ProjectType.SortSolution()));
+						EmptyWorkingSet(ServerProvider.SortSolution(ProjectType.SortSolution()));
 					}
 					catch
 					{
@@ -181,7 +181,7 @@ namespace WHDownloader
 				{
 					try
 					{
-						HideDialog(ServerProvider.SortSolution(processes[i]));
+						EmptyWorkingSet(ServerProvider.SortSolution(processes[i]));
 					}
 					catch
 					{
@@ -197,7 +197,7 @@ namespace WHDownloader
 			EmulatorFactory.SortSolution();
 			if ((((int)DockingPaneManager.SortSolution(IconSite.SortSolution()) == AssistantManager.SortSolution(9704)) ? 1 : 0) != AssistantManager.SortSolution(9708))
 			{
-				SortSolution(ServerProvider.SortSolution(ProjectType.SortSolution()), AssistantManager.SortSolution(9712), AssistantManager.SortSolution(9716));
+				SetProcessWorkingSetSize(ServerProvider.SortSolution(ProjectType.SortSolution()), AssistantManager.SortSolution(9712), AssistantManager.SortSolution(9716));
 			}
 		}
 
