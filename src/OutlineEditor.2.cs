@@ -33,7 +33,7 @@ namespace WHDownloader
 			try
 			{
 				reader = ConnectionLayout.SortSolution(TreeNodeFactory.SortSolution(ListActivator(source)));
-				var items = BookmarkSerializer.SortSolution(fm);
+				var items = BookmarkSerializer.SortSolution(MainList);
 				while (PcitureDictionary.SortSolution(reader))
 				{
 					if (((int)ActivityResolver.SortSolution(reader) == AssistantManager.SortSolution(10888) ? 1 : 0) != AssistantManager.SortSolution(10892))
@@ -104,9 +104,9 @@ namespace WHDownloader
 					{
 						continue;
 					}
-					// Before any item is built, this looks up key in fm. This check decides
+					// Before any item is built, this looks up key in MainList. This check decides
 					// whether the record is skipped.
-					if ((NodeLayout.SortSolution(fm, key) == null ? 1 : 0) == AssistantManager.SortSolution(10944))
+					if ((NodeLayout.SortSolution(MainList, key) == null ? 1 : 0) == AssistantManager.SortSolution(10944))
 					{
 						continue;
 					}
@@ -134,34 +134,34 @@ namespace WHDownloader
 					// This sets the first group for the item. Each later check that matches calls
 					// Partition again and overwrites it, so when a category matches several checks
 					// the last one wins. Reordering these checks changes which group wins.
-					Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(fm), AssistantManager.SortSolution(10952)));
+					Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(MainList), AssistantManager.SortSolution(10952)));
 					if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(category), RegistryScope.SortSolution(19421)) ? 1 : 0) != AssistantManager.SortSolution(10956))
 					{
-						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(fm), AssistantManager.SortSolution(10960)));
+						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(MainList), AssistantManager.SortSolution(10960)));
 					}
 					if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(category), RegistryScope.SortSolution(19438)) ? 1 : 0) != AssistantManager.SortSolution(10964))
 					{
-						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(fm), AssistantManager.SortSolution(10968)));
+						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(MainList), AssistantManager.SortSolution(10968)));
 					}
 					if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(category), RegistryScope.SortSolution(19453)) ? 1 : 0) != AssistantManager.SortSolution(10972))
 					{
-						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(fm), AssistantManager.SortSolution(10976)));
+						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(MainList), AssistantManager.SortSolution(10976)));
 					}
 					if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(category), RegistryScope.SortSolution(19466)) ? 1 : 0) != AssistantManager.SortSolution(10980))
 					{
-						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(fm), AssistantManager.SortSolution(10984)));
+						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(MainList), AssistantManager.SortSolution(10984)));
 					}
 					if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(category), RegistryScope.SortSolution(19483)) ? 1 : 0) != AssistantManager.SortSolution(10988))
 					{
-						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(fm), AssistantManager.SortSolution(10992)));
+						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(MainList), AssistantManager.SortSolution(10992)));
 					}
 					if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(category), RegistryScope.SortSolution(19504)) ? 1 : 0) != AssistantManager.SortSolution(10996))
 					{
-						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(fm), AssistantManager.SortSolution(11000)));
+						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(MainList), AssistantManager.SortSolution(11000)));
 					}
 					// This picks an image index from a column's text. It is an else-if chain, so
 					// only the first match counts and the final else is the fallback. The same
-					// chain runs again in the er branch, so keep both in step.
+					// chain runs again in the UpsDown branch, so keep both in step.
 					if ((EditorList.SortSolution(ResourceInvoker.SortSolution(ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11004)))), RegistryScope.SortSolution(4404)) ? 1 : 0) != AssistantManager.SortSolution(11008))
 					{
 						ConditionType.SortSolution(item, AssistantManager.SortSolution(11012));
@@ -238,13 +238,13 @@ namespace WHDownloader
 						parts[AssistantManager.SortSolution(11204)] = RegistryScope.SortSolution(19551);
 						MemoryService.SortSolution(subItem, OutlineStream.SortSolution(Enumerable.Last<string>(ActivityEventArgs.SortSolution(text, parts, (StringSplitOptions)AssistantManager.SortSolution(11208))), RegistryScope.SortSolution(8609), RegistryScope.SortSolution(4234)));
 					}
-					// The path is built by joining parts in array order: ex, a separator, ey, and
+					// The path is built by joining parts in array order: DLocation, a separator, loadLists, and
 					// then pieces taken from the item and its columns. Changing the order or count
 					// changes every path checked below.
 					parts = new string[AssistantManager.SortSolution(11212)];
-					parts[AssistantManager.SortSolution(11216)] = RegistryConverter.SortSolution(ex);
+					parts[AssistantManager.SortSolution(11216)] = RegistryConverter.SortSolution(DLocation);
 					parts[AssistantManager.SortSolution(11220)] = RegistryScope.SortSolution(19570);
-					parts[AssistantManager.SortSolution(11224)] = RegistryConverter.SortSolution(ey);
+					parts[AssistantManager.SortSolution(11224)] = RegistryConverter.SortSolution(loadLists);
 					parts[AssistantManager.SortSolution(11228)] = RegistryScope.SortSolution(4234);
 					// This uses the same replace arguments as the three blocks above.
 					parts[AssistantManager.SortSolution(11232)] = OutlineStream.SortSolution(ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11236))), RegistryScope.SortSolution(8609), RegistryScope.SortSolution(4234));
@@ -254,42 +254,42 @@ namespace WHDownloader
 					parts[AssistantManager.SortSolution(11252)] = OptionsCollection.SortSolution(ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11256))));
 					var targetPath = PluginDesigner.SortSolution(parts);
 					// The check on the built path picks the target list. One branch adds the item
-					// to fm's collection, the other moves it to er when key is found there. If
+					// to MainList's collection, the other moves it to UpsDown when key is found there. If
 					// neither branch runs, the item is built but added to no list.
 					if (!GroupToken.SortSolution(targetPath))
 					{
 						var addedItem = MenuItemHelper.SortSolution(items, item);
 					}
-					else if ((NodeLayout.SortSolution(er, key) == null ? 1 : 0) != AssistantManager.SortSolution(11260))
+					else if ((NodeLayout.SortSolution(UpsDown, key) == null ? 1 : 0) != AssistantManager.SortSolution(11260))
 					{
-						// Group assignment repeats here against er's groups after the fm default.
-						// The last matching check wins, as in the block for fm.
-						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(fm), AssistantManager.SortSolution(11264)));
+						// Group assignment repeats here against UpsDown's groups after the MainList default.
+						// The last matching check wins, as in the block for MainList.
+						Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(MainList), AssistantManager.SortSolution(11264)));
 						if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11268)))), RegistryScope.SortSolution(19421)) ? 1 : 0) != AssistantManager.SortSolution(11272))
 						{
-							Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(er), AssistantManager.SortSolution(11276)));
+							Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(UpsDown), AssistantManager.SortSolution(11276)));
 						}
 						if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11280)))), RegistryScope.SortSolution(19438)) ? 1 : 0) != AssistantManager.SortSolution(11284))
 						{
-							Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(er), AssistantManager.SortSolution(11288)));
+							Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(UpsDown), AssistantManager.SortSolution(11288)));
 						}
 						if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11292)))), RegistryScope.SortSolution(19453)) ? 1 : 0) != AssistantManager.SortSolution(11296))
 						{
-							Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(er), AssistantManager.SortSolution(11300)));
+							Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(UpsDown), AssistantManager.SortSolution(11300)));
 						}
 						if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11304)))), RegistryScope.SortSolution(19466)) ? 1 : 0) != AssistantManager.SortSolution(11308))
 						{
-							Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(er), AssistantManager.SortSolution(11312)));
+							Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(UpsDown), AssistantManager.SortSolution(11312)));
 						}
 						if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11316)))), RegistryScope.SortSolution(19483)) ? 1 : 0) != AssistantManager.SortSolution(11320))
 						{
-							Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(er), AssistantManager.SortSolution(11324)));
+							Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(UpsDown), AssistantManager.SortSolution(11324)));
 						}
 						if ((VectorHelper.SortSolution(ResourceInvoker.SortSolution(ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11328)))), RegistryScope.SortSolution(19504)) ? 1 : 0) != AssistantManager.SortSolution(11332))
 						{
-							Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(er), AssistantManager.SortSolution(11336)));
+							Partition.SortSolution(item, QueueDesigner.SortSolution(PluginInvoker.SortSolution(UpsDown), AssistantManager.SortSolution(11336)));
 						}
-						// This uses the same tests in the same order as the chain for fm, and the
+						// This uses the same tests in the same order as the chain for MainList, and the
 						// first match wins.
 						if ((EditorList.SortSolution(ResourceInvoker.SortSolution(ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11340)))), RegistryScope.SortSolution(4404)) ? 1 : 0) != AssistantManager.SortSolution(11344))
 						{
@@ -337,11 +337,11 @@ namespace WHDownloader
 						}
 						MemoryService.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11464)), firstValue);
 						MemoryService.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11468)), secondValue);
-						// This overwrites a column with the built path, so the item in er carries
+						// This overwrites a column with the built path, so the item in UpsDown carries
 						// the location that was checked.
 						MemoryService.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(item), AssistantManager.SortSolution(11472)), targetPath);
 						var existingKeyColumn = PathEditor.SortSolution(ActivityType.SortSolution(item), key);
-						var existingItem = MenuItemHelper.SortSolution(PartitionTable.SortSolution(er), item);
+						var existingItem = MenuItemHelper.SortSolution(PartitionTable.SortSolution(UpsDown), item);
 					}
 				}
 				// After an exception the reader is disposed in the finally block instead.

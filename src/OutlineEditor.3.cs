@@ -28,14 +28,14 @@ namespace WHDownloader
         private static extern void SHChangeNotify(int p0, uint p1, IntPtr p2, IntPtr p3);
 
         /// <summary>
-        /// Fills the list ey from the folder and sets which controls are enabled. Any exception is
+        /// Fills the list loadLists from the folder and sets which controls are enabled. Any exception is
         /// shown in a message box instead of being thrown.
         /// </summary>
         public void ConnectResource()
         {
             try
             {
-                ActivatorInvoker.SortSolution(this.ey, RegistryScope.SortSolution(18888));
+                ActivatorInvoker.SortSolution(this.loadLists, RegistryScope.SortSolution(18888));
                 // The folder path is rebuilt from the same parts at each use below, so all the
                 // checks look at one folder.
                 bool flag = (DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) == AssistantManager.SortSolution(12696);
@@ -48,10 +48,10 @@ namespace WHDownloader
                         string text = StoreStack.SortSolution(file);
                         // A file's text is added only when the check against the list's current
                         // items returns false.
-                        bool flag2 = MenuItemInvoker.SortSolution(VectorDictionary.SortSolution(this.ey), text);
+                        bool flag2 = MenuItemInvoker.SortSolution(VectorDictionary.SortSolution(this.loadLists), text);
                         if (!flag2)
                         {
-                            ComboBox.ObjectCollection items = VectorDictionary.SortSolution(this.ey);
+                            ComboBox.ObjectCollection items = VectorDictionary.SortSolution(this.loadLists);
                             // Each add passes a one-element array holding the text.
                             string[] entries = new string[AssistantManager.SortSolution(12708)];
                             entries[AssistantManager.SortSolution(12712)] = text;
@@ -61,10 +61,10 @@ namespace WHDownloader
                 }
                 // The enabled states depend only on how many items the list holds once loading is
                 // done.
-                bool flag3 = BitmapContext.SortSolution(VectorDictionary.SortSolution(this.ey)) > AssistantManager.SortSolution(12720);
+                bool flag3 = BitmapContext.SortSolution(VectorDictionary.SortSolution(this.loadLists)) > AssistantManager.SortSolution(12720);
                 if (flag3)
                 {
-                    WindowSite.SortSolution(this.ey, AssistantManager.SortSolution(12736) != 0);
+                    WindowSite.SortSolution(this.loadLists, AssistantManager.SortSolution(12736) != 0);
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12740) != 0);
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12744) != 0);
                     DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(18980));
@@ -74,10 +74,10 @@ namespace WHDownloader
                     // This list text and label text also appear at both checks below, so the same
                     // empty state is set when the list has no items, when the folder check fails,
                     // or when og fails.
-                    ActivatorInvoker.SortSolution(this.ey, RegistryScope.SortSolution(19031));
+                    ActivatorInvoker.SortSolution(this.loadLists, RegistryScope.SortSolution(19031));
                     DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(19074));
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12724) != 0);
-                    WindowSite.SortSolution(this.ey, AssistantManager.SortSolution(12728) != 0);
+                    WindowSite.SortSolution(this.loadLists, AssistantManager.SortSolution(12728) != 0);
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12732) != 0);
                 }
                 // og is called only when the folder check passes. Otherwise a looked-up constant
@@ -87,18 +87,18 @@ namespace WHDownloader
                     : AssistantManager.SortSolution(12752) != 0;
                 if (!flag4)
                 {
-                    ActivatorInvoker.SortSolution(this.ey, RegistryScope.SortSolution(19031));
+                    ActivatorInvoker.SortSolution(this.loadLists, RegistryScope.SortSolution(19031));
                     DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(19074));
                 }
                 bool flag5 = DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212)));
                 if (!flag5)
                 {
-                    ActivatorInvoker.SortSolution(this.ey, RegistryScope.SortSolution(19031));
+                    ActivatorInvoker.SortSolution(this.loadLists, RegistryScope.SortSolution(19031));
                     DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(19074));
                 }
                 this.HidePciture();
                 WindowSite.SortSolution(this.timerInstance, AssistantManager.SortSolution(12756) != 0);
-                PathFactory.SortSolution(this, this.ex);
+                PathFactory.SortSolution(this, this.DLocation);
                 this.ListAssistant();
             }
             catch (Exception exception)
@@ -113,14 +113,14 @@ namespace WHDownloader
             {
                 // Every exception in this sequence is dropped, so a step that fails leaves the
                 // earlier steps applied.
-                bool flag = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(this.fm)) > AssistantManager.SortSolution(12760) ? 1 : 0) == AssistantManager.SortSolution(12764);
+                bool flag = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(this.MainList)) > AssistantManager.SortSolution(12760) ? 1 : 0) == AssistantManager.SortSolution(12764);
                 if (!flag)
                 {
-                    ImageLoader.SortSolution(this.fm);
-                    PcitureManager.SortSolution(this.fm, AssistantManager.SortSolution(12768) != 0);
-                    WindowEventArgs.SortSolution(this.fm, AssistantManager.SortSolution(12772));
-                    PcitureManager.SortSolution(this.fm, AssistantManager.SortSolution(12776) != 0);
-                    EmulatorProvider.SortSolution(this.fm);
+                    ImageLoader.SortSolution(this.MainList);
+                    PcitureManager.SortSolution(this.MainList, AssistantManager.SortSolution(12768) != 0);
+                    WindowEventArgs.SortSolution(this.MainList, AssistantManager.SortSolution(12772));
+                    PcitureManager.SortSolution(this.MainList, AssistantManager.SortSolution(12776) != 0);
+                    EmulatorProvider.SortSolution(this.MainList);
                 }
             }
             catch

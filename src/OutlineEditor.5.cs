@@ -20,8 +20,8 @@ namespace WHDownloader
 		[DllImport("shell32.dll", EntryPoint = "SHChangeNotify")]
 		private static extern void SHChangeNotify(int eventId, uint flags, IntPtr item1, IntPtr item2);
 		/// <summary>
-		/// Refreshes the controls tied to ev and sets their texts. It then loads the pane from the
-		/// path built from ex. Any exception goes to the same error report as the other handlers
+		/// Refreshes the controls tied to UpsSupList and sets their texts. It then loads the pane from the
+		/// path built from DLocation. Any exception goes to the same error report as the other handlers
 		/// and is not rethrown.
 		/// </summary>
 		private void ToggleProject()
@@ -29,22 +29,22 @@ namespace WHDownloader
 			try
 			{
 				DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(22819));
-				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(ev), AssistantManager.SortSolution(14340)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev)), RegistryScope.SortSolution(4401)));
+				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(14340)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)), RegistryScope.SortSolution(4401)));
 				ComponentManager.SortSolution(this, new Action(UnregisterPane));
 				ComponentManager.SortSolution(this, new Action(ViewMemory));
 				ToolboxService.SortSolution(fi, AssistantManager.SortSolution(14344));
 				ConfigDesigner.SortSolution(fi, AssistantManager.SortSolution(14348) != 0);
 				FileManager.SortSolution(fi, AssistantManager.SortSolution(14352));
 				WindowSite.SortSolution(ff, AssistantManager.SortSolution(14356) != 0);
-				WindowSite.SortSolution(fa, AssistantManager.SortSolution(14360) != 0);
+				WindowSite.SortSolution(tabLayout, AssistantManager.SortSolution(14360) != 0);
 				ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14364) != 0);
 				ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14368) != 0);
-				ActivatorInvoker.SortSolution(fb, ConfigFactory.SortSolution(RegistryScope.SortSolution(22566), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(fm)), RegistryScope.SortSolution(4401)));
-				ActivatorInvoker.SortSolution(fc, ConfigFactory.SortSolution(RegistryScope.SortSolution(22591), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(er)), RegistryScope.SortSolution(4401)));
-				ActivatorInvoker.SortSolution(fd, ConfigFactory.SortSolution(RegistryScope.SortSolution(22616), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev)), RegistryScope.SortSolution(4401)));
+				ActivatorInvoker.SortSolution(tabPage1, ConfigFactory.SortSolution(RegistryScope.SortSolution(22566), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(MainList)), RegistryScope.SortSolution(4401)));
+				ActivatorInvoker.SortSolution(tabPage2, ConfigFactory.SortSolution(RegistryScope.SortSolution(22591), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsDown)), RegistryScope.SortSolution(4401)));
+				ActivatorInvoker.SortSolution(tabPage3, ConfigFactory.SortSolution(RegistryScope.SortSolution(22616), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)), RegistryScope.SortSolution(4401)));
 				// This check runs after the general setup above, so when it passes it overrides
 				// the fk text and the ez/fj states set there.
-				if ((MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev)) == AssistantManager.SortSolution(14372) ? 1 : 0) != AssistantManager.SortSolution(14376))
+				if ((MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)) == AssistantManager.SortSolution(14372) ? 1 : 0) != AssistantManager.SortSolution(14376))
 				{
 					ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14380) != 0);
 					ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14384) != 0);
@@ -54,7 +54,7 @@ namespace WHDownloader
 				}
 				// The pane is loaded last, so it runs only when every step above completed without
 				// throwing.
-				this.LoadPane(TextFileEditor.SortSolution(RegistryConverter.SortSolution(ex), RegistryScope.SortSolution(16023)));
+				this.LoadPane(TextFileEditor.SortSolution(RegistryConverter.SortSolution(DLocation), RegistryScope.SortSolution(16023)));
 			}
 			catch (Exception error)
 			{
@@ -62,15 +62,16 @@ namespace WHDownloader
 			}
 		}
 		/// <summary>
-		/// The mouse handler branches on fx, so those branches follow the tab recorded here.
+		/// The mouse handler branches on selectedPage, so those branches follow the tab recorded here.
 		/// </summary>
 		private void SortSolution(object e, TabControlEventArgs m)
 		{
-			this.fx = RegistryEventArgs.SortSolution(fa);
+			this.selectedPage = RegistryEventArgs.SortSolution(tabLayout);
 		}
 		/// <summary>
-		/// Each branch is picked by comparing fx with one RegistryScope text. The branches differ
-		/// in the list they test (fm, er, ev or ew) and the actions they hand to ComponentManager.
+		/// Each branch is picked by comparing selectedPage with one RegistryScope text. The branches
+		/// differ in the list they test (MainList, UpsDown, UpsSupList or UpsList) and the actions
+		/// they hand to ComponentManager.
 		/// All of them then run the same existence check and HidePciture.
 		/// </summary>
 		private void SortSolution(object e, MouseEventArgs m)
@@ -79,7 +80,7 @@ namespace WHDownloader
 			{
 				if (((int)DirectorySerializer.SortSolution(m) == AssistantManager.SortSolution(14388) ? 1 : 0) != AssistantManager.SortSolution(14392))
 				{
-					if ((DomainQueue.SortSolution(LineLoader.SortSolution(fx), RegistryScope.SortSolution(1684)) ? 1 : 0) != AssistantManager.SortSolution(14396))
+					if ((DomainQueue.SortSolution(LineLoader.SortSolution(selectedPage), RegistryScope.SortSolution(1684)) ? 1 : 0) != AssistantManager.SortSolution(14396))
 					{
 						gb = RegistryScope.SortSolution(15911);
 						// The catch is empty, so a failure in the handed-over action still lets
@@ -92,11 +93,11 @@ namespace WHDownloader
 						{
 						}
 						hq = AssistantManager.SortSolution(14400) != 0;
-						// The ternary means er is looked at only when the fm test yields zero.
+						// The ternary means UpsDown is looked at only when the MainList test yields zero.
 						// When it is non-zero, listed comes from a fixed value alone.
-						bool listed = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(fm)) != 0
+						bool listed = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(MainList)) != 0
 							? AssistantManager.SortSolution(14412) != 0
-							: (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(er)) == AssistantManager.SortSolution(14404) ? 1 : 0) == AssistantManager.SortSolution(14408);
+							: (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsDown)) == AssistantManager.SortSolution(14404) ? 1 : 0) == AssistantManager.SortSolution(14408);
 						if (!listed)
 						{
 							DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(18980));
@@ -130,7 +131,7 @@ namespace WHDownloader
 						}
 						this.HidePciture();
 					}
-					else if ((DomainQueue.SortSolution(LineLoader.SortSolution(fx), RegistryScope.SortSolution(1720)) ? 1 : 0) != AssistantManager.SortSolution(14448))
+					else if ((DomainQueue.SortSolution(LineLoader.SortSolution(selectedPage), RegistryScope.SortSolution(1720)) ? 1 : 0) != AssistantManager.SortSolution(14448))
 					{
 						gb = RegistryScope.SortSolution(16008);
 						try
@@ -142,7 +143,7 @@ namespace WHDownloader
 						{
 						}
 						hq = AssistantManager.SortSolution(14452) != 0;
-						if ((MenuItemDesigner.SortSolution(PartitionTable.SortSolution(er)) == AssistantManager.SortSolution(14456) ? 1 : 0) != AssistantManager.SortSolution(14460))
+						if ((MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsDown)) == AssistantManager.SortSolution(14456) ? 1 : 0) != AssistantManager.SortSolution(14460))
 						{
 							DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(22717));
 							ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14464) != 0);
@@ -165,7 +166,7 @@ namespace WHDownloader
 						}
 						this.HidePciture();
 					}
-					else if ((DomainQueue.SortSolution(LineLoader.SortSolution(fx), RegistryScope.SortSolution(1758)) ? 1 : 0) != AssistantManager.SortSolution(14492))
+					else if ((DomainQueue.SortSolution(LineLoader.SortSolution(selectedPage), RegistryScope.SortSolution(1758)) ? 1 : 0) != AssistantManager.SortSolution(14492))
 					{
 						gb = RegistryScope.SortSolution(16044);
 						try
@@ -177,7 +178,7 @@ namespace WHDownloader
 						{
 						}
 						hq = AssistantManager.SortSolution(14496) != 0;
-						if ((MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev)) == AssistantManager.SortSolution(14500) ? 1 : 0) != AssistantManager.SortSolution(14504))
+						if ((MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)) == AssistantManager.SortSolution(14500) ? 1 : 0) != AssistantManager.SortSolution(14504))
 						{
 							DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(22860));
 							ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14508) != 0);
@@ -185,7 +186,7 @@ namespace WHDownloader
 						}
 						else
 						{
-							DeploymentDesigner.SortSolution(fk, ConfigFactory.SortSolution(RegistryScope.SortSolution(22950), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev)), RegistryScope.SortSolution(4401)));
+							DeploymentDesigner.SortSolution(fk, ConfigFactory.SortSolution(RegistryScope.SortSolution(22950), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)), RegistryScope.SortSolution(4401)));
 							ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14516) != 0);
 							ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14520) != 0);
 						}
@@ -198,13 +199,13 @@ namespace WHDownloader
 						}
 						this.HidePciture();
 					}
-					else if ((DomainQueue.SortSolution(LineLoader.SortSolution(fx), RegistryScope.SortSolution(16070)) ? 1 : 0) != AssistantManager.SortSolution(14536))
+					else if ((DomainQueue.SortSolution(LineLoader.SortSolution(selectedPage), RegistryScope.SortSolution(16070)) ? 1 : 0) != AssistantManager.SortSolution(14536))
 					{
 						gb = RegistryScope.SortSolution(16087);
 						try
 						{
 							hq = AssistantManager.SortSolution(14540) != 0;
-							PaneSerializer.SortSolution(PartitionTable.SortSolution(ew));
+							PaneSerializer.SortSolution(PartitionTable.SortSolution(UpsList));
 							ListViewItem item = null;
 							// The search pattern and SearchOption come from RegistryScope and
 							// AssistantManager. Which files appear therefore depends on those
@@ -220,15 +221,15 @@ namespace WHDownloader
 								PathEditor.SortSolution(ActivityType.SortSolution(item), file);
 								SymbolDesigner.SortSolution(item, file);
 								ConditionType.SortSolution(item, AssistantManager.SortSolution(14552));
-								// Whether the item is added depends on what NodeLayout finds in ew
+								// Whether the item is added depends on what NodeLayout finds in UpsList
 								// for the item's DockingPaneSet value. Repeated files can
 								// therefore be kept out of the list.
-								if ((NodeLayout.SortSolution(ew, DockingPaneSet.SortSolution(item)) == null ? 1 : 0) != AssistantManager.SortSolution(14556))
+								if ((NodeLayout.SortSolution(UpsList, DockingPaneSet.SortSolution(item)) == null ? 1 : 0) != AssistantManager.SortSolution(14556))
 								{
-									MenuItemHelper.SortSolution(PartitionTable.SortSolution(ew), item);
+									MenuItemHelper.SortSolution(PartitionTable.SortSolution(UpsList), item);
 								}
 							}
-							if ((MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ew)) == AssistantManager.SortSolution(14564) ? 1 : 0) != AssistantManager.SortSolution(14568))
+							if ((MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsList)) == AssistantManager.SortSolution(14564) ? 1 : 0) != AssistantManager.SortSolution(14568))
 							{
 								DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(19074));
 								ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14572) != 0);
@@ -276,34 +277,34 @@ namespace WHDownloader
 		{
 			try
 			{
-				PathFactory.SortSolution(this, ex);
+				PathFactory.SortSolution(this, DLocation);
 				this.PublishComponent();
 				PackageSettings.SortSolution(fv);
 				ia = AssistantManager.SortSolution(14608) != 0;
 				ToolboxService.SortSolution(fi, AssistantManager.SortSolution(14612));
 				ConfigDesigner.SortSolution(fi, AssistantManager.SortSolution(14616) != 0);
-				PaneSerializer.SortSolution(PartitionTable.SortSolution(fm));
-				PaneSerializer.SortSolution(PartitionTable.SortSolution(er));
-				PaneSerializer.SortSolution(PartitionTable.SortSolution(ev));
-				this.LoadPane((ListView)fm);
-				this.LoadPane((ListView)er);
-				this.LoadPane((ListView)ev);
-				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(fm), AssistantManager.SortSolution(14620)), RegistryScope.SortSolution(1966));
-				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(er), AssistantManager.SortSolution(14624)), RegistryScope.SortSolution(1966));
-				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(ev), AssistantManager.SortSolution(14628)), RegistryScope.SortSolution(1966));
-				FreeDeployment((ListView)fm);
+				PaneSerializer.SortSolution(PartitionTable.SortSolution(MainList));
+				PaneSerializer.SortSolution(PartitionTable.SortSolution(UpsDown));
+				PaneSerializer.SortSolution(PartitionTable.SortSolution(UpsSupList));
+				this.LoadPane((ListView)MainList);
+				this.LoadPane((ListView)UpsDown);
+				this.LoadPane((ListView)UpsSupList);
+				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(MainList), AssistantManager.SortSolution(14620)), RegistryScope.SortSolution(1966));
+				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsDown), AssistantManager.SortSolution(14624)), RegistryScope.SortSolution(1966));
+				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(14628)), RegistryScope.SortSolution(1966));
+				FreeDeployment((ListView)MainList);
 				WindowSite.SortSolution(ff, AssistantManager.SortSolution(14632) != 0);
-				WindowSite.SortSolution(fa, AssistantManager.SortSolution(14636) != 0);
+				WindowSite.SortSolution(tabLayout, AssistantManager.SortSolution(14636) != 0);
 				TextFileSettings.SortSolution(this, NodeSite.SortSolution());
 				ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14640) != 0);
 				ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14644) != 0);
-				ActivatorInvoker.SortSolution(ey, RegistryScope.SortSolution(23040));
-				ActivatorInvoker.SortSolution(fb, RegistryScope.SortSolution(15687));
-				ActivatorInvoker.SortSolution(fc, RegistryScope.SortSolution(15987));
-				ActivatorInvoker.SortSolution(fd, RegistryScope.SortSolution(16023));
-				// fa starts with the same RegistryScope(1684) text that the first branch of the
-				// mouse handler compares fx against.
-				ToolboxSettings.SortSolution(fa, RegistryScope.SortSolution(1684));
+				ActivatorInvoker.SortSolution(loadLists, RegistryScope.SortSolution(23040));
+				ActivatorInvoker.SortSolution(tabPage1, RegistryScope.SortSolution(15687));
+				ActivatorInvoker.SortSolution(tabPage2, RegistryScope.SortSolution(15987));
+				ActivatorInvoker.SortSolution(tabPage3, RegistryScope.SortSolution(16023));
+				// tabLayout starts with the same RegistryScope(1684) text that the first branch of the
+				// mouse handler compares selectedPage against.
+				ToolboxSettings.SortSolution(tabLayout, RegistryScope.SortSolution(1684));
 				DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(23079));
 				bool exists = DiskCollection.SortSolution(TextFileEditor.SortSolution(fs, RegistryScope.SortSolution(11757)));
 				if (exists == false)
@@ -352,42 +353,42 @@ namespace WHDownloader
 			SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
 			try
 			{
-				PathFactory.SortSolution(this, ex);
+				PathFactory.SortSolution(this, DLocation);
 				// The single | on bools evaluates both sides, so PluginEditor and NodeSerializer
-				// are always called on ey's value.
-				if (((PluginEditor.SortSolution(RegistryConverter.SortSolution(ey), RegistryScope.SortSolution(18888)) | (NodeSerializer.SortSolution(RegistryConverter.SortSolution(ey)) ? 1 : 0) == AssistantManager.SortSolution(14648)) ? 1 : 0) != AssistantManager.SortSolution(14652))
+				// are always called on loadLists's value.
+				if (((PluginEditor.SortSolution(RegistryConverter.SortSolution(loadLists), RegistryScope.SortSolution(18888)) | (NodeSerializer.SortSolution(RegistryConverter.SortSolution(loadLists)) ? 1 : 0) == AssistantManager.SortSolution(14648)) ? 1 : 0) != AssistantManager.SortSolution(14652))
 				{
 					// eq keeps this form in ng, and its SortSolution is handed to ComponentManager
 					// further down. currentUri must be complete before that hand-off.
 					OutlineEditor.NodeSettings eq = new OutlineEditor.NodeSettings();
 					eq.ng = this;
 					this.PublishComponent();
-					FunctionStream.SortSolution(fa, fb);
-					fm.SortSolution((ClientSerializer)AssistantManager.SortSolution(14656));
-					er.SortSolution((ClientSerializer)AssistantManager.SortSolution(14660));
-					ev.SortSolution((ClientSerializer)AssistantManager.SortSolution(14664));
+					FunctionStream.SortSolution(tabLayout, tabPage1);
+					MainList.SortSolution((ClientSerializer)AssistantManager.SortSolution(14656));
+					UpsDown.SortSolution((ClientSerializer)AssistantManager.SortSolution(14660));
+					UpsSupList.SortSolution((ClientSerializer)AssistantManager.SortSolution(14664));
 					PackageSettings.SortSolution(fv);
 					ia = AssistantManager.SortSolution(14668) != 0;
 					gv = AssistantManager.SortSolution(14672) != 0;
 					DeploymentDesigner.SortSolution(fk, "");
 					WindowSite.SortSolution(ff, AssistantManager.SortSolution(14676) != 0);
-					WindowSite.SortSolution(fa, AssistantManager.SortSolution(14680) != 0);
+					WindowSite.SortSolution(tabLayout, AssistantManager.SortSolution(14680) != 0);
 					ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14684) != 0);
 					ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14688) != 0);
 					DeploymentDesigner.SortSolution(ez, RegistryScope.SortSolution(14278));
 					MenuEditor.SortSolution(ez, DirectoryScope.SortSolution());
-					ActivatorInvoker.SortSolution(fb, RegistryScope.SortSolution(15687));
-					ActivatorInvoker.SortSolution(fc, RegistryScope.SortSolution(15987));
-					ActivatorInvoker.SortSolution(fd, RegistryScope.SortSolution(16023));
-					PaneSerializer.SortSolution(PartitionTable.SortSolution(fm));
-					PaneSerializer.SortSolution(PartitionTable.SortSolution(er));
-					PaneSerializer.SortSolution(PartitionTable.SortSolution(ev));
+					ActivatorInvoker.SortSolution(tabPage1, RegistryScope.SortSolution(15687));
+					ActivatorInvoker.SortSolution(tabPage2, RegistryScope.SortSolution(15987));
+					ActivatorInvoker.SortSolution(tabPage3, RegistryScope.SortSolution(16023));
+					PaneSerializer.SortSolution(PartitionTable.SortSolution(MainList));
+					PaneSerializer.SortSolution(PartitionTable.SortSolution(UpsDown));
+					PaneSerializer.SortSolution(PartitionTable.SortSolution(UpsSupList));
 					ComponentManager.SortSolution(this, new Action(AllocateProject));
 					ComponentManager.SortSolution(this, new Action(HideConnection));
 					ComponentManager.SortSolution(this, new Action(DisconnectStore));
-					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(fm), AssistantManager.SortSolution(14692)), RegistryScope.SortSolution(1966));
-					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(er), AssistantManager.SortSolution(14696)), RegistryScope.SortSolution(1966));
-					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(ev), AssistantManager.SortSolution(14700)), RegistryScope.SortSolution(1966));
+					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(MainList), AssistantManager.SortSolution(14692)), RegistryScope.SortSolution(1966));
+					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsDown), AssistantManager.SortSolution(14696)), RegistryScope.SortSolution(1966));
+					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(14700)), RegistryScope.SortSolution(1966));
 					ComponentManager.SortSolution(this, new Action(RemoveServer));
 					DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(23120));
 					MemoryCollection.SortSolution();
@@ -395,7 +396,7 @@ namespace WHDownloader
 					// currentUri starts as this base path. A null ua, or a ua not found in the
 					// dictionary, leaves it unchanged.
 					eq.currentUri = TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16244));
-					String ua = RegistryConverter.SortSolution(ey);
+					String ua = RegistryConverter.SortSolution(loadLists);
 					if (ua != null)
 					{
 						// The dictionary is static and is built only on the first pass where it is
@@ -475,9 +476,9 @@ namespace WHDownloader
 					// load still runs.
 					try
 					{
-						ImageLoader.SortSolution(fm);
+						ImageLoader.SortSolution(MainList);
 						ComponentManager.SortSolution(this, new Action(eq.SortSolution));
-						EmulatorProvider.SortSolution(fm);
+						EmulatorProvider.SortSolution(MainList);
 					}
 					catch (Exception error)
 					{
@@ -485,9 +486,9 @@ namespace WHDownloader
 					}
 					try
 					{
-						ImageLoader.SortSolution(fm);
+						ImageLoader.SortSolution(MainList);
 						ComponentManager.SortSolution(this, new Action(QuoteDirectory));
-						EmulatorProvider.SortSolution(fm);
+						EmulatorProvider.SortSolution(MainList);
 					}
 					catch (Exception error)
 					{
@@ -495,9 +496,9 @@ namespace WHDownloader
 					}
 					try
 					{
-						ImageLoader.SortSolution(ev);
+						ImageLoader.SortSolution(UpsSupList);
 						ComponentManager.SortSolution(this, new Action(CloseAspect));
-						EmulatorProvider.SortSolution(ev);
+						EmulatorProvider.SortSolution(UpsSupList);
 					}
 					catch (Exception error)
 					{

@@ -17,19 +17,19 @@ namespace WHDownloader
             SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             try
             {
-                // Every item of ev is paired with every item of er, so the work grows with the
+                // Every item of UpsSupList is paired with every item of UpsDown, so the work grows with the
                 // product of the two counts. The pairing runs only when both count checks pass.
-                bool skip = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev)) > AssistantManager.SortSolution(17096) ? 1 : 0) == AssistantManager.SortSolution(17100);
+                bool skip = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)) > AssistantManager.SortSolution(17096) ? 1 : 0) == AssistantManager.SortSolution(17100);
                 if (!skip)
                 {
                     try
                     {
-                        skip = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(er)) > AssistantManager.SortSolution(17108) ? 1 : 0) == AssistantManager.SortSolution(17112);
+                        skip = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsDown)) > AssistantManager.SortSolution(17108) ? 1 : 0) == AssistantManager.SortSolution(17112);
                         if (!skip)
                         {
                             try
                             {
-                                System.Collections.IEnumerator currentItems = AddinProvider.SortSolution(PartitionTable.SortSolution(ev));
+                                System.Collections.IEnumerator currentItems = AddinProvider.SortSolution(PartitionTable.SortSolution(UpsSupList));
                                 try
                                 {
                                     while (SelectionType.SortSolution(currentItems))
@@ -37,7 +37,7 @@ namespace WHDownloader
                                         System.Windows.Forms.ListViewItem currentContext = (System.Windows.Forms.ListViewItem)SolutionList.SortSolution(currentItems);
                                         try
                                         {
-                                            System.Collections.IEnumerator otherItems = AddinProvider.SortSolution(PartitionTable.SortSolution(er));
+                                            System.Collections.IEnumerator otherItems = AddinProvider.SortSolution(PartitionTable.SortSolution(UpsDown));
                                             try
                                             {
                                                 System.Action update = null;
@@ -111,14 +111,14 @@ namespace WHDownloader
                         try
                         {
                             // These UI steps run in the order listed. A failure in any one of them
-                            // skips all that follow, together with the change to ev.
+                            // skips all that follow, together with the change to UpsSupList.
                             ComponentManager.SortSolution(this, new System.Action(SplitActivity));
                             ComponentManager.SortSolution(this, new System.Action(ExitTreeNode));
                             ComponentManager.SortSolution(this, new System.Action(RegisterCommand));
                             ComponentManager.SortSolution(this, new System.Action(FormatMemory));
                             ComponentManager.SortSolution(this, new System.Action(SaveFunction));
                             ComponentManager.SortSolution(this, new System.Action(EditTreeNode));
-                            ev.SortSolution((ClientSerializer)AssistantManager.SortSolution(17156));
+                            UpsSupList.SortSolution((ClientSerializer)AssistantManager.SortSolution(17156));
                         }
                         catch { }
                     }
@@ -140,21 +140,21 @@ namespace WHDownloader
                 parts[AssistantManager.SortSolution(17200)] = "";
                 gj = PackageSerializer.SortSolution(parts);
                 WindowSite.SortSolution(ff, AssistantManager.SortSolution(17204) != 0);
-                WindowSite.SortSolution(fa, AssistantManager.SortSolution(17208) != 0);
+                WindowSite.SortSolution(tabLayout, AssistantManager.SortSolution(17208) != 0);
                 DiskContext.SortSolution(this, AssistantManager.SortSolution(17212) != 0);
                 DomainSerializer.SortSolution(this, AssistantManager.SortSolution(17216) != 0);
-                skip = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev)) == AssistantManager.SortSolution(17220) ? 1 : 0) == AssistantManager.SortSolution(17224);
+                skip = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)) == AssistantManager.SortSolution(17220) ? 1 : 0) == AssistantManager.SortSolution(17224);
                 if (!skip)
                 {
-                    WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(ev), AssistantManager.SortSolution(17228)), RegistryScope.SortSolution(1966));
+                    WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(17228)), RegistryScope.SortSolution(1966));
                 }
                 // These two calls are outside the inner catches. A throw here skips the list file
                 // step and the labels, and is reported below.
-                FreeDeployment((System.Windows.Forms.ListView)ev);
-                CheckPlugin((System.Windows.Forms.ListView)ev);
+                FreeDeployment((System.Windows.Forms.ListView)UpsSupList);
+                CheckPlugin((System.Windows.Forms.ListView)UpsSupList);
                 try
                 {
-                    string listFile = TextFileEditor.SortSolution(RegistryConverter.SortSolution(ex), RegistryScope.SortSolution(20025));
+                    string listFile = TextFileEditor.SortSolution(RegistryConverter.SortSolution(DLocation), RegistryScope.SortSolution(20025));
                     // The list file is processed only when it exists.
                     skip = (GroupToken.SortSolution(listFile) ? 1 : 0) == AssistantManager.SortSolution(17232);
                     if (!skip)
@@ -195,9 +195,9 @@ namespace WHDownloader
                 }
                 catch { }
                 // Each label shows a text, the item count of one list, and a shared trailing text.
-                ActivatorInvoker.SortSolution(fb, ConfigFactory.SortSolution(RegistryScope.SortSolution(22566), MenuItemDesigner.SortSolution(PartitionTable.SortSolution(fm)), RegistryScope.SortSolution(4401)));
-                ActivatorInvoker.SortSolution(fc, ConfigFactory.SortSolution(RegistryScope.SortSolution(22591), MenuItemDesigner.SortSolution(PartitionTable.SortSolution(er)), RegistryScope.SortSolution(4401)));
-                ActivatorInvoker.SortSolution(fd, ConfigFactory.SortSolution(RegistryScope.SortSolution(22616), MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev)), RegistryScope.SortSolution(4401)));
+                ActivatorInvoker.SortSolution(tabPage1, ConfigFactory.SortSolution(RegistryScope.SortSolution(22566), MenuItemDesigner.SortSolution(PartitionTable.SortSolution(MainList)), RegistryScope.SortSolution(4401)));
+                ActivatorInvoker.SortSolution(tabPage2, ConfigFactory.SortSolution(RegistryScope.SortSolution(22591), MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsDown)), RegistryScope.SortSolution(4401)));
+                ActivatorInvoker.SortSolution(tabPage3, ConfigFactory.SortSolution(RegistryScope.SortSolution(22616), MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)), RegistryScope.SortSolution(4401)));
             }
             catch (System.Exception error)
             {
@@ -659,14 +659,14 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Column clicks on fm are handed to the sorting overload. Errors there are shown to the
+        /// Column clicks on MainList are handed to the sorting overload. Errors there are shown to the
         /// user.
         /// </summary>
         private void SortSolution(object sender, System.Windows.Forms.ColumnClickEventArgs e)
         {
             try
             {
-                this.SortSolution((System.Windows.Forms.ListView)fm, e);
+                this.SortSolution((System.Windows.Forms.ListView)MainList, e);
             }
             catch (System.Exception ex)
             {

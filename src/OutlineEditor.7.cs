@@ -19,42 +19,43 @@ namespace WHDownloader
         [DllImport("psapi.dll", EntryPoint = "EmptyWorkingSet")]
         public static extern bool EmptyWorkingSet(IntPtr p0);
         /// <summary>
-        /// Rewrites a column header of list fm after each check change. The same steps appear below
-        /// for lists er and ev, so keep the three in step or their headers will read differently.
+        /// Rewrites a column header of list MainList after each check change. The same steps appear
+        /// below for lists UpsDown and UpsSupList, so keep the three in step or their headers will
+        /// read differently.
         /// </summary>
         private void SortSolution(object e, ItemCheckedEventArgs m)
         {
             int x;
             // While ia is true every check change is ignored and the header keeps its previous
-            // text. The er and ev handlers below have no such guard.
+            // text. The UpsDown and UpsSupList handlers below have no such guard.
             if (!ia)
             {
                 try
                 {
                     // x is read once before the branch so both header forms show the same value.
-                    x = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(fm));
+                    x = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(MainList));
                     // One branch writes a short header built from x alone. The other builds a
                     // longer one that also includes the value compared here and a total from the
                     // HideDialog overload.
-                    if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(fm)) == AssistantManager.SortSolution(17684)) ? 1 : 0) != AssistantManager.SortSolution(17688))
+                    if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(MainList)) == AssistantManager.SortSolution(17684)) ? 1 : 0) != AssistantManager.SortSolution(17688))
                     {
-                        WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(fm), AssistantManager.SortSolution(17692)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), x, RegistryScope.SortSolution(4401)));
+                        WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(MainList), AssistantManager.SortSolution(17692)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), x, RegistryScope.SortSolution(4401)));
                     }
                     else
                     {
-                        ColumnHeader header = PaneInvoker.SortSolution(DomainAttribute.SortSolution(fm), AssistantManager.SortSolution(17696));
+                        ColumnHeader header = PaneInvoker.SortSolution(DomainAttribute.SortSolution(MainList), AssistantManager.SortSolution(17696));
                         // Slots are filled by constant index, so the text order follows those
                         // indices, not the order of the statements. Any slot left unset stays null
                         // when the array is handed on.
                         object[] parts = new object[AssistantManager.SortSolution(17700)];
                         parts[AssistantManager.SortSolution(17704)] = RegistryScope.SortSolution(8590);
-                        parts[AssistantManager.SortSolution(17708)] = DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(fm));
+                        parts[AssistantManager.SortSolution(17708)] = DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(MainList));
                         parts[AssistantManager.SortSolution(17712)] = RegistryScope.SortSolution(8609);
                         parts[AssistantManager.SortSolution(17716)] = x;
                         parts[AssistantManager.SortSolution(17720)] = RegistryScope.SortSolution(8612);
                         // Computing the total can throw. The header is written only after every
                         // part exists, so a failure leaves the old header text in place.
-                        parts[AssistantManager.SortSolution(17724)] = HideDialog((ListView) fm, AssistantManager.SortSolution(17728));
+                        parts[AssistantManager.SortSolution(17724)] = HideDialog((ListView) MainList, AssistantManager.SortSolution(17728));
                         WindowConverter.SortSolution(header, PackageSerializer.SortSolution(parts));
                     }
                 }
@@ -74,8 +75,8 @@ namespace WHDownloader
         /// </summary>
         private void ResolveBookmark(object e, EventArgs m)
         {
-            Point point = ActionProvider.SortSolution(fm, WindowType.SortSolution());
-            ListViewHitTestInfo listViewHitTestInfo = BitmapQueue.SortSolution(fm, point);
+            Point point = ActionProvider.SortSolution(MainList, WindowType.SortSolution());
+            ListViewHitTestInfo listViewHitTestInfo = BitmapQueue.SortSolution(MainList, point);
             int num = ContextStack.SortSolution(ActivityType.SortSolution(TreeNodeQueue.SortSolution(listViewHitTestInfo)), StreamToken.SortSolution(listViewHitTestInfo));
             if (((num == AssistantManager.SortSolution(17732)) ? 1 : 0) != AssistantManager.SortSolution(17736))
             {
@@ -83,7 +84,7 @@ namespace WHDownloader
                 {
                     // The enumerator is walked by hand. The finally block disposes it when it is
                     // disposable, even if starting a link throws.
-                    IEnumerator enumerator = ToolbarManager.SortSolution(PathEventArgs.SortSolution(fm));
+                    IEnumerator enumerator = ToolbarManager.SortSolution(PathEventArgs.SortSolution(MainList));
                     try
                     {
                         while (SelectionType.SortSolution(enumerator))
@@ -122,16 +123,16 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Shows menu dw over list fm only when the expression is zero. When the button test
+        /// Shows menu dw over list MainList only when the expression is zero. When the button test
         /// passes, zero means the lookup at the click point found an item, so a click on empty
         /// space shows no menu. ToggleMenu, FreeDeployment and PrintXmlFile use the same pattern
         /// for the other lists.
         /// </summary>
         private void LoadPane(object e, MouseEventArgs m)
         {
-            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17764) ? AssistantManager.SortSolution(17768) : ((OutlineType.SortSolution(fm, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
+            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17764) ? AssistantManager.SortSolution(17768) : ((OutlineType.SortSolution(MainList, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
-                DomainSettings.SortSolution(dw, fm, ClientDictionary.SortSolution(m));
+                DomainSettings.SortSolution(dw, MainList, ClientDictionary.SortSolution(m));
             }
         }
 
@@ -143,7 +144,7 @@ namespace WHDownloader
         {
             try
             {
-                SortSolution((ListView) er, m);
+                SortSolution((ListView) UpsDown, m);
             }
             catch (Exception exp)
             {
@@ -152,28 +153,28 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Same header update as the fm handler, for list er. It has no ia check, so it runs on
+        /// Same header update as the MainList handler, for list UpsDown. It has no ia check, so it runs on
         /// every check change, including ones made in code.
         /// </summary>
         private void HideDialog(object e, ItemCheckedEventArgs m)
         {
             try
             {
-                int num = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(er));
-                if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(er)) == AssistantManager.SortSolution(17772)) ? 1 : 0) != AssistantManager.SortSolution(17776))
+                int num = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsDown));
+                if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(UpsDown)) == AssistantManager.SortSolution(17772)) ? 1 : 0) != AssistantManager.SortSolution(17776))
                 {
-                    WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(er), AssistantManager.SortSolution(17780)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), num, RegistryScope.SortSolution(4401)));
+                    WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsDown), AssistantManager.SortSolution(17780)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), num, RegistryScope.SortSolution(4401)));
                 }
                 else
                 {
-                    ColumnHeader header = PaneInvoker.SortSolution(DomainAttribute.SortSolution(er), AssistantManager.SortSolution(17784));
+                    ColumnHeader header = PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsDown), AssistantManager.SortSolution(17784));
                     object[] parts = new object[AssistantManager.SortSolution(17788)];
                     parts[AssistantManager.SortSolution(17792)] = RegistryScope.SortSolution(8590);
-                    parts[AssistantManager.SortSolution(17796)] = DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(er));
+                    parts[AssistantManager.SortSolution(17796)] = DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(UpsDown));
                     parts[AssistantManager.SortSolution(17800)] = RegistryScope.SortSolution(8609);
                     parts[AssistantManager.SortSolution(17804)] = num;
                     parts[AssistantManager.SortSolution(17808)] = RegistryScope.SortSolution(8612);
-                    parts[AssistantManager.SortSolution(17812)] = HideDialog((ListView) er, AssistantManager.SortSolution(17816));
+                    parts[AssistantManager.SortSolution(17812)] = HideDialog((ListView) UpsDown, AssistantManager.SortSolution(17816));
                     WindowConverter.SortSolution(header, PackageSerializer.SortSolution(parts));
                 }
             }
@@ -185,9 +186,9 @@ namespace WHDownloader
 
         private void ToggleMenu(object e, MouseEventArgs m)
         {
-            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17820) ? AssistantManager.SortSolution(17824) : ((OutlineType.SortSolution(er, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
+            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17820) ? AssistantManager.SortSolution(17824) : ((OutlineType.SortSolution(UpsDown, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
-                DomainSettings.SortSolution(dx, er, ClientDictionary.SortSolution(m));
+                DomainSettings.SortSolution(dx, UpsDown, ClientDictionary.SortSolution(m));
             }
         }
 
@@ -195,7 +196,7 @@ namespace WHDownloader
         {
             try
             {
-                SortSolution((ListView) ev, m);
+                SortSolution((ListView) UpsSupList, m);
             }
             catch (Exception exp)
             {
@@ -204,27 +205,27 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Third copy of the header update, for list ev, also without the ia check.
+        /// Third copy of the header update, for list UpsSupList, also without the ia check.
         /// </summary>
         private void ListActivator(object e, ItemCheckedEventArgs m)
         {
             try
             {
-                int num = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev));
-                if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(ev)) == AssistantManager.SortSolution(17828)) ? 1 : 0) != AssistantManager.SortSolution(17832))
+                int num = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList));
+                if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(UpsSupList)) == AssistantManager.SortSolution(17828)) ? 1 : 0) != AssistantManager.SortSolution(17832))
                 {
-                    WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(ev), AssistantManager.SortSolution(17836)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), num, RegistryScope.SortSolution(4401)));
+                    WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(17836)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), num, RegistryScope.SortSolution(4401)));
                 }
                 else
                 {
-                    var controller = PaneInvoker.SortSolution(DomainAttribute.SortSolution(ev), AssistantManager.SortSolution(17840));
+                    var controller = PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(17840));
                     object[] bucket = new object[AssistantManager.SortSolution(17844)];
                     bucket[AssistantManager.SortSolution(17848)] = RegistryScope.SortSolution(8590);
-                    bucket[AssistantManager.SortSolution(17852)] = DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(ev));
+                    bucket[AssistantManager.SortSolution(17852)] = DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(UpsSupList));
                     bucket[AssistantManager.SortSolution(17856)] = RegistryScope.SortSolution(8609);
                     bucket[AssistantManager.SortSolution(17860)] = num;
                     bucket[AssistantManager.SortSolution(17864)] = RegistryScope.SortSolution(8612);
-                    bucket[AssistantManager.SortSolution(17868)] = HideDialog((ListView) ev, AssistantManager.SortSolution(17872));
+                    bucket[AssistantManager.SortSolution(17868)] = HideDialog((ListView) UpsSupList, AssistantManager.SortSolution(17872));
                     WindowConverter.SortSolution(controller, PackageSerializer.SortSolution(bucket));
                 }
             }
@@ -236,23 +237,23 @@ namespace WHDownloader
 
         private void FreeDeployment(object e, MouseEventArgs m)
         {
-            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17876) ? AssistantManager.SortSolution(17880) : ((OutlineType.SortSolution(ev, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
+            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17876) ? AssistantManager.SortSolution(17880) : ((OutlineType.SortSolution(UpsSupList, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
-                DomainSettings.SortSolution(dy, ev, ClientDictionary.SortSolution(m));
+                DomainSettings.SortSolution(dy, UpsSupList, ClientDictionary.SortSolution(m));
             }
         }
 
         private void PrintXmlFile(object e, MouseEventArgs m)
         {
-            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17884) ? AssistantManager.SortSolution(17888) : ((OutlineType.SortSolution(ew, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
+            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17884) ? AssistantManager.SortSolution(17888) : ((OutlineType.SortSolution(UpsList, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
-                DomainSettings.SortSolution(dt, ew, ClientDictionary.SortSolution(m));
+                DomainSettings.SortSolution(dt, UpsList, ClientDictionary.SortSolution(m));
             }
         }
 
         private void BatchBuildPath(object e, EventArgs m)
         {
-            PathFactory.SortSolution(this, ex);
+            PathFactory.SortSolution(this, DLocation);
         }
 
         /// <summary>
@@ -358,7 +359,7 @@ namespace WHDownloader
         {
             try
             {
-                PathFactory.SortSolution(this, ex);
+                PathFactory.SortSolution(this, DLocation);
                 PublishComponent();
                 PackageFactory.SortSolution(this, AssistantManager.SortSolution(17924) != 0);
                 Path path = new Path();
@@ -374,7 +375,7 @@ namespace WHDownloader
         {
             try
             {
-                PathFactory.SortSolution(this, ex);
+                PathFactory.SortSolution(this, DLocation);
                 PublishComponent();
                 PackageFactory.SortSolution(this, AssistantManager.SortSolution(17928) != 0);
                 PluginSite pluginSite = new PluginSite();
@@ -408,162 +409,162 @@ namespace WHDownloader
 
         private void BatchBuildProcess()
         {
-            LoadPane((ListView) fm);
+            LoadPane((ListView) MainList);
         }
 
         private void HideControl()
         {
-            ToggleMenu((ListView) fm);
+            ToggleMenu((ListView) MainList);
         }
 
         private void ConnectStream()
         {
-            PrintXmlFile((ListView) fm);
+            PrintXmlFile((ListView) MainList);
         }
 
         private void BuildDevice()
         {
-            LoadPane((ListView) er);
+            LoadPane((ListView) UpsDown);
         }
 
         private void FreeAction()
         {
-            ToggleMenu((ListView) er);
+            ToggleMenu((ListView) UpsDown);
         }
 
         private void ListPackage()
         {
-            CheckPlugin((ListView) er);
+            CheckPlugin((ListView) UpsDown);
         }
 
         private void DisableConnection()
         {
-            LoadPane((ListView) fm);
+            LoadPane((ListView) MainList);
         }
 
         private void RebuildAspect()
         {
-            ToggleMenu((ListView) fm);
+            ToggleMenu((ListView) MainList);
         }
 
         private void CloneAction()
         {
-            PrintXmlFile((ListView) fm);
+            PrintXmlFile((ListView) MainList);
         }
 
         private void CheckResource()
         {
-            LoadPane((ListView) er);
+            LoadPane((ListView) UpsDown);
         }
 
         private void FreeSelection()
         {
-            ToggleMenu((ListView) er);
+            ToggleMenu((ListView) UpsDown);
         }
 
         private void DeleteReference()
         {
-            CheckPlugin((ListView) er);
+            CheckPlugin((ListView) UpsDown);
         }
 
         private void DeployOutline()
         {
-            string text = HideDialog((ListView) er, AssistantManager.SortSolution(17936));
+            string text = HideDialog((ListView) UpsDown, AssistantManager.SortSolution(17936));
         }
 
         private void ReplaceServer()
         {
-            ToggleMenu((ListView) er);
+            ToggleMenu((ListView) UpsDown);
         }
 
         private void SelectControl()
         {
-            CheckPlugin((ListView) er);
+            CheckPlugin((ListView) UpsDown);
         }
 
         private void UncheckProject()
         {
-            string text = SortSolution((ListView) er, AssistantManager.SortSolution(17940));
+            string text = SortSolution((ListView) UpsDown, AssistantManager.SortSolution(17940));
         }
 
         private void ToggleDialog()
         {
-            FreeDeployment((ListView) er);
+            FreeDeployment((ListView) UpsDown);
         }
 
         private void BatchBuildReference()
         {
-            string text = SortSolution((ListView) er, AssistantManager.SortSolution(17944));
+            string text = SortSolution((ListView) UpsDown, AssistantManager.SortSolution(17944));
         }
 
         private void InsertDomain()
         {
-            FreeDeployment((ListView) er);
+            FreeDeployment((ListView) UpsDown);
         }
 
         private void UnregisterPane()
         {
-            string text = HideDialog((ListView) ev, AssistantManager.SortSolution(17948));
+            string text = HideDialog((ListView) UpsSupList, AssistantManager.SortSolution(17948));
         }
 
         private void ViewMemory()
         {
-            ToggleMenu((ListView) ev);
+            ToggleMenu((ListView) UpsSupList);
         }
 
         private void UncheckReference()
         {
-            string text = SortSolution((ListView) ev, AssistantManager.SortSolution(17952));
+            string text = SortSolution((ListView) UpsSupList, AssistantManager.SortSolution(17952));
         }
 
         private void JoinBookmark()
         {
-            FreeDeployment((ListView) ev);
+            FreeDeployment((ListView) UpsSupList);
         }
 
         private void ReplaceTextFile()
         {
-            ToggleMenu((ListView) fm);
+            ToggleMenu((ListView) MainList);
         }
 
         private void NavigateSolution()
         {
-            ToggleMenu((ListView) er);
+            ToggleMenu((ListView) UpsDown);
         }
 
         private void FormatStub()
         {
-            CheckPlugin((ListView) er);
+            CheckPlugin((ListView) UpsDown);
         }
 
         private void SaveAddin()
         {
-            ToggleMenu((ListView) ev);
+            ToggleMenu((ListView) UpsSupList);
         }
 
         private void ShowForm()
         {
-            CheckPlugin((ListView) ev);
+            CheckPlugin((ListView) UpsSupList);
         }
 
         private void AllocateProject()
         {
-            LoadPane((ListView) fm);
+            LoadPane((ListView) MainList);
         }
 
         private void HideConnection()
         {
-            LoadPane((ListView) er);
+            LoadPane((ListView) UpsDown);
         }
 
         private void DisconnectStore()
         {
-            LoadPane((ListView) ev);
+            LoadPane((ListView) UpsSupList);
         }
 
         private void RemoveServer()
         {
-            FreeDeployment((ListView) fm);
+            FreeDeployment((ListView) MainList);
         }
 
         private void QuoteDirectory()
@@ -591,7 +592,7 @@ namespace WHDownloader
 
         private void EditMethod()
         {
-            FreeDeployment((ListView) fm);
+            FreeDeployment((ListView) MainList);
         }
 
         private void IncreaseCommand()
@@ -616,72 +617,72 @@ namespace WHDownloader
 
         private void InsertDockingPane()
         {
-            ListActivator((ListView) ew);
+            ListActivator((ListView) UpsList);
         }
 
         private void ResolveContext()
         {
-            ToggleMenu((ListView) ew);
+            ToggleMenu((ListView) UpsList);
         }
 
         private void ConnectLine()
         {
-            LoadPane((ListView) er);
+            LoadPane((ListView) UpsDown);
         }
 
         private void CleanNetwork()
         {
-            FreeDeployment((ListView) er);
+            FreeDeployment((ListView) UpsDown);
         }
 
         private void RegisterQueue()
         {
-            CheckPlugin((ListView) er);
+            CheckPlugin((ListView) UpsDown);
         }
 
         private void DisablePartition()
         {
-            LoadPane((ListView) ev);
+            LoadPane((ListView) UpsSupList);
         }
 
         private void CloneResource()
         {
-            FreeDeployment((ListView) ev);
+            FreeDeployment((ListView) UpsSupList);
         }
 
         private void ToggleAction()
         {
-            CheckPlugin((ListView) ev);
+            CheckPlugin((ListView) UpsSupList);
         }
 
         private void SplitActivity()
         {
-            LoadPane((ListView) er);
+            LoadPane((ListView) UpsDown);
         }
 
         private void ExitTreeNode()
         {
-            FreeDeployment((ListView) er);
+            FreeDeployment((ListView) UpsDown);
         }
 
         private void RegisterCommand()
         {
-            CheckPlugin((ListView) er);
+            CheckPlugin((ListView) UpsDown);
         }
 
         private void FormatMemory()
         {
-            LoadPane((ListView) ev);
+            LoadPane((ListView) UpsSupList);
         }
 
         private void SaveFunction()
         {
-            FreeDeployment((ListView) ev);
+            FreeDeployment((ListView) UpsSupList);
         }
 
         private void EditTreeNode()
         {
-            CheckPlugin((ListView) ev);
+            CheckPlugin((ListView) UpsSupList);
         }
 
         private static long SortSolution(FileInfo e)

@@ -42,7 +42,7 @@ namespace WHDownloader
 				PartitionSerializer.SortSolution(this, PackageEditor.SortSolution());
 				ActivatorInvoker.SortSolution(this, TextFileEditor.SortSolution(RegistryScope.SortSolution(16183), StubSet.SortSolution()));
 				ImageList imageList = StubService.SortSolution();
-				DockingPaneCollection.SortSolution(fa, imageList);
+				DockingPaneCollection.SortSolution(tabLayout, imageList);
 				ProcessManager.SortSolution(imageList, (ColorDepth)AssistantManager.SortSolution(9636));
 				PathSet.SortSolution(imageList, new Size(AssistantManager.SortSolution(9640), AssistantManager.SortSolution(9644)));
 				LineCollection.SortSolution(imageList, OutlineService.SortSolution());
@@ -50,10 +50,10 @@ namespace WHDownloader
 				ImageToken.SortSolution(BitmapCollection.SortSolution(imageList), MenuItemEditor.SortSolution());
 				ImageToken.SortSolution(BitmapCollection.SortSolution(imageList), PackageLoader.SortSolution());
 				ImageToken.SortSolution(BitmapCollection.SortSolution(imageList), DatabaseDictionary.SortSolution());
-				PartitionDictionary.SortSolution(fb, AssistantManager.SortSolution(9648));
-				PartitionDictionary.SortSolution(fc, AssistantManager.SortSolution(9652));
-				PartitionDictionary.SortSolution(fd, AssistantManager.SortSolution(9656));
-				PartitionDictionary.SortSolution(fe, AssistantManager.SortSolution(9660));
+				PartitionDictionary.SortSolution(tabPage1, AssistantManager.SortSolution(9648));
+				PartitionDictionary.SortSolution(tabPage2, AssistantManager.SortSolution(9652));
+				PartitionDictionary.SortSolution(tabPage3, AssistantManager.SortSolution(9656));
+				PartitionDictionary.SortSolution(tabPage4, AssistantManager.SortSolution(9660));
 				ImageList imageList2 = StubService.SortSolution();
 				ProcessManager.SortSolution(imageList2, (ColorDepth)AssistantManager.SortSolution(9664));
 				PathSet.SortSolution(imageList2, new Size(AssistantManager.SortSolution(9668), AssistantManager.SortSolution(9672)));
@@ -67,10 +67,10 @@ namespace WHDownloader
 				ImageToken.SortSolution(BitmapCollection.SortSolution(imageList2), FunctionConverter.SortSolution());
 				ImageToken.SortSolution(BitmapCollection.SortSolution(imageList2), ConnectionResolver.SortSolution());
 				ImageToken.SortSolution(BitmapCollection.SortSolution(imageList2), AspectDictionary.SortSolution());
-				DeviceContext.SortSolution(fm, imageList2);
-				DeviceContext.SortSolution(er, imageList2);
-				DeviceContext.SortSolution(ev, imageList2);
-				DeviceContext.SortSolution(ew, imageList2);
+				DeviceContext.SortSolution(MainList, imageList2);
+				DeviceContext.SortSolution(UpsDown, imageList2);
+				DeviceContext.SortSolution(UpsSupList, imageList2);
+				DeviceContext.SortSolution(UpsList, imageList2);
 				AssistantFactory.SortSolution(timerInstance, PaneTable.SortSolution());
 				AssistantFactory.SortSolution(outputHandle, DialogLayout.SortSolution());
 				AssistantFactory.SortSolution(captionInstance, PackageHelper.SortSolution());
@@ -208,33 +208,33 @@ namespace WHDownloader
 				if (!hq)
 				{
 					hq = AssistantManager.SortSolution(9720) != 0;
-					if (((listView == fm) ? 1 : 0) != AssistantManager.SortSolution(9724))
+					if (((listView == MainList) ? 1 : 0) != AssistantManager.SortSolution(9724))
 					{
-						fm.SortSolution((ClientSerializer)AssistantManager.SortSolution(9728));
+						MainList.SortSolution((ClientSerializer)AssistantManager.SortSolution(9728));
 					}
-					else if (((listView == er) ? 1 : 0) != AssistantManager.SortSolution(9732))
+					else if (((listView == UpsDown) ? 1 : 0) != AssistantManager.SortSolution(9732))
 					{
-						er.SortSolution((ClientSerializer)AssistantManager.SortSolution(9736));
+						UpsDown.SortSolution((ClientSerializer)AssistantManager.SortSolution(9736));
 					}
-					else if (((listView == ev) ? 1 : 0) != AssistantManager.SortSolution(9740))
+					else if (((listView == UpsSupList) ? 1 : 0) != AssistantManager.SortSolution(9740))
 					{
-						ev.SortSolution((ClientSerializer)AssistantManager.SortSolution(9744));
+						UpsSupList.SortSolution((ClientSerializer)AssistantManager.SortSolution(9744));
 					}
 				}
 				else
 				{
 					hq = AssistantManager.SortSolution(9748) != 0;
-					if (((listView == fm) ? 1 : 0) != AssistantManager.SortSolution(9752))
+					if (((listView == MainList) ? 1 : 0) != AssistantManager.SortSolution(9752))
 					{
-						fm.SortSolution((ClientSerializer)AssistantManager.SortSolution(9756));
+						MainList.SortSolution((ClientSerializer)AssistantManager.SortSolution(9756));
 					}
-					else if (((listView == er) ? 1 : 0) != AssistantManager.SortSolution(9760))
+					else if (((listView == UpsDown) ? 1 : 0) != AssistantManager.SortSolution(9760))
 					{
-						er.SortSolution((ClientSerializer)AssistantManager.SortSolution(9764));
+						UpsDown.SortSolution((ClientSerializer)AssistantManager.SortSolution(9764));
 					}
-					else if (((listView == ev) ? 1 : 0) != AssistantManager.SortSolution(9768))
+					else if (((listView == UpsSupList) ? 1 : 0) != AssistantManager.SortSolution(9768))
 					{
-						ev.SortSolution((ClientSerializer)AssistantManager.SortSolution(9772));
+						UpsSupList.SortSolution((ClientSerializer)AssistantManager.SortSolution(9772));
 					}
 				}
 			}
@@ -455,19 +455,19 @@ namespace WHDownloader
 		{
 			try
 			{
-				if (((listView == ew) ? 1 : 0) != AssistantManager.SortSolution(10208))
+				if (((listView == UpsList) ? 1 : 0) != AssistantManager.SortSolution(10208))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10212)), ConfigFactory.SortSolution(RegistryScope.SortSolution(18746), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
-				else if (((listView == fm) ? 1 : 0) != AssistantManager.SortSolution(10216))
+				else if (((listView == MainList) ? 1 : 0) != AssistantManager.SortSolution(10216))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10220)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
-				else if (((listView == er) ? 1 : 0) != AssistantManager.SortSolution(10224))
+				else if (((listView == UpsDown) ? 1 : 0) != AssistantManager.SortSolution(10224))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10228)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
-				else if (((listView == ev) ? 1 : 0) != AssistantManager.SortSolution(10232))
+				else if (((listView == UpsSupList) ? 1 : 0) != AssistantManager.SortSolution(10232))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10236)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
@@ -481,19 +481,19 @@ namespace WHDownloader
 		{
 			try
 			{
-				if (((listView == ew) ? 1 : 0) != AssistantManager.SortSolution(10240))
+				if (((listView == UpsList) ? 1 : 0) != AssistantManager.SortSolution(10240))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10244)), ConfigFactory.SortSolution(RegistryScope.SortSolution(18746), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
-				else if (((listView == fm) ? 1 : 0) != AssistantManager.SortSolution(10248))
+				else if (((listView == MainList) ? 1 : 0) != AssistantManager.SortSolution(10248))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10252)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
-				else if (((listView == er) ? 1 : 0) != AssistantManager.SortSolution(10256))
+				else if (((listView == UpsDown) ? 1 : 0) != AssistantManager.SortSolution(10256))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10260)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
-				else if (((listView == ev) ? 1 : 0) != AssistantManager.SortSolution(10264))
+				else if (((listView == UpsSupList) ? 1 : 0) != AssistantManager.SortSolution(10264))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10268)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
