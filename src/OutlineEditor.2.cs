@@ -111,10 +111,10 @@ namespace WHDownloader
 						continue;
 					}
 					item = DirectoryDesigner.SortSolution();
-					// The item's name and the new entry in fv both come from title, so the two
+					// The item's name and the new entry in clone both come from title, so the two
 					// collections can be matched by it.
 					PluginCollection.SortSolution(item, StoreStack.SortSolution(title));
-					var entries = fv;
+					var entries = clone;
 					var entry = new StubInvoker();
 					ActionDictionary.SortSolution(entry, StoreStack.SortSolution(title));
 					Builder.SortSolution(entries, entry);

@@ -67,7 +67,7 @@ namespace WHDownloader
                     WindowSite.SortSolution(this.loadLists, AssistantManager.SortSolution(12736) != 0);
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12740) != 0);
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12744) != 0);
-                    DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(18980));
+                    DeploymentDesigner.SortSolution(this.worktext, RegistryScope.SortSolution(18980));
                 }
                 else
                 {
@@ -75,7 +75,7 @@ namespace WHDownloader
                     // empty state is set when the list has no items, when the folder check fails,
                     // or when og fails.
                     ActivatorInvoker.SortSolution(this.loadLists, RegistryScope.SortSolution(19031));
-                    DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(19074));
+                    DeploymentDesigner.SortSolution(this.worktext, RegistryScope.SortSolution(19074));
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12724) != 0);
                     WindowSite.SortSolution(this.loadLists, AssistantManager.SortSolution(12728) != 0);
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12732) != 0);
@@ -88,13 +88,13 @@ namespace WHDownloader
                 if (!flag4)
                 {
                     ActivatorInvoker.SortSolution(this.loadLists, RegistryScope.SortSolution(19031));
-                    DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(19074));
+                    DeploymentDesigner.SortSolution(this.worktext, RegistryScope.SortSolution(19074));
                 }
                 bool flag5 = DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212)));
                 if (!flag5)
                 {
                     ActivatorInvoker.SortSolution(this.loadLists, RegistryScope.SortSolution(19031));
-                    DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(19074));
+                    DeploymentDesigner.SortSolution(this.worktext, RegistryScope.SortSolution(19074));
                 }
                 this.HidePciture();
                 WindowSite.SortSolution(this.timerInstance, AssistantManager.SortSolution(12756) != 0);
@@ -167,24 +167,24 @@ namespace WHDownloader
 
         public void ReduceResource()
         {
-            // gz can be closed by either of its handlers, which both dispose it and set it to
+            // Notify can be closed by either of its handlers, which both dispose it and set it to
             // null.
             NotifyIcon notifyIcon = OptionsTree.SortSolution();
             ActivatorEventArgs.SortSolution(notifyIcon, MenuItemEditor.SortSolution());
             SolutionTree.SortSolution(notifyIcon, AssistantManager.SortSolution(12780) != 0);
-            this.gz = notifyIcon;
-            ComponentOptions.SortSolution(this.gz, RegistryScope.SortSolution(20461));
-            FileScope.SortSolution(this.gz, new EventHandler(this.LoadPane));
-            DialogSet.SortSolution(this.gz, new EventHandler(this.SortSolution));
-            // These two handlers act on ha, so they are attached to whatever ha holds when this
+            this.Notify = notifyIcon;
+            ComponentOptions.SortSolution(this.Notify, RegistryScope.SortSolution(20461));
+            FileScope.SortSolution(this.Notify, new EventHandler(this.LoadPane));
+            DialogSet.SortSolution(this.Notify, new EventHandler(this.SortSolution));
+            // These two handlers act on NotifyUp, so they are attached to whatever NotifyUp holds when this
             // method runs. CleanPciture attached them already, so they are taken off first and
-            // each runs once per click; with no ha there is nothing to attach them to.
-            if (this.ha != null)
+            // each runs once per click; with no NotifyUp there is nothing to attach them to.
+            if (this.NotifyUp != null)
             {
-                this.ha.BalloonTipClicked -= new EventHandler(this.ToggleMenu);
-                this.ha.Click -= new EventHandler(this.ListActivator);
-                FileScope.SortSolution(this.ha, new EventHandler(this.ToggleMenu));
-                DialogSet.SortSolution(this.ha, new EventHandler(this.ListActivator));
+                this.NotifyUp.BalloonTipClicked -= new EventHandler(this.ToggleMenu);
+                this.NotifyUp.Click -= new EventHandler(this.ListActivator);
+                FileScope.SortSolution(this.NotifyUp, new EventHandler(this.ToggleMenu));
+                DialogSet.SortSolution(this.NotifyUp, new EventHandler(this.ListActivator));
             }
         }
 
@@ -193,70 +193,70 @@ namespace WHDownloader
             NotifyIcon notifyIcon = OptionsTree.SortSolution();
             ActivatorEventArgs.SortSolution(notifyIcon, PackageEditor.SortSolution());
             SolutionTree.SortSolution(notifyIcon, AssistantManager.SortSolution(12784) != 0);
-            this.ha = notifyIcon;
-            ComponentOptions.SortSolution(this.ha, RegistryScope.SortSolution(20484));
-            FileScope.SortSolution(this.ha, new EventHandler(this.ToggleMenu));
-            DialogSet.SortSolution(this.ha, new EventHandler(this.ListActivator));
+            this.NotifyUp = notifyIcon;
+            ComponentOptions.SortSolution(this.NotifyUp, RegistryScope.SortSolution(20484));
+            FileScope.SortSolution(this.NotifyUp, new EventHandler(this.ToggleMenu));
+            DialogSet.SortSolution(this.NotifyUp, new EventHandler(this.ListActivator));
         }
 
         /// <summary>
-        /// hb has only a handler that closes it. Unlike gz and ha, it isn't closed through the ia
-        /// check.
+        /// NotifyList has only a handler that closes it. Unlike Notify and NotifyUp, it isn't closed
+        /// through the busy check.
         /// </summary>
         public void ExtractCommand()
         {
             NotifyIcon notifyIcon = OptionsTree.SortSolution();
             ActivatorEventArgs.SortSolution(notifyIcon, FunctionConverter.SortSolution());
             SolutionTree.SortSolution(notifyIcon, AssistantManager.SortSolution(12788) != 0);
-            this.hb = notifyIcon;
-            ComponentOptions.SortSolution(this.hb, RegistryScope.SortSolution(20484));
-            DialogSet.SortSolution(this.hb, new EventHandler(this.HideDialog));
+            this.NotifyList = notifyIcon;
+            ComponentOptions.SortSolution(this.NotifyList, RegistryScope.SortSolution(20484));
+            DialogSet.SortSolution(this.NotifyList, new EventHandler(this.HideDialog));
         }
 
         /// <summary>
-        /// Needs gz from ReduceResource first, since gz is used without a null check. The balloon
+        /// Needs Notify from ReduceResource first, since Notify is used without a null check. The balloon
         /// is shown only when global differs from the looked-up value. Otherwise only the title,
         /// text and icon change.
         /// </summary>
         public void SortSolution(string title, string text, bool global)
         {
-            CommandEventArgs.SortSolution(this.gz, title);
-            RegistrySettings.SortSolution(this.gz, text);
-            ConfigSerializer.SortSolution(this.gz, (ToolTipIcon)AssistantManager.SortSolution(12792));
+            CommandEventArgs.SortSolution(this.Notify, title);
+            RegistrySettings.SortSolution(this.Notify, text);
+            ConfigSerializer.SortSolution(this.Notify, (ToolTipIcon)AssistantManager.SortSolution(12792));
             bool flag = (global ? 1 : 0) != AssistantManager.SortSolution(12796);
             if (flag)
             {
-                VectorType.SortSolution(this.gz, AssistantManager.SortSolution(12800));
+                VectorType.SortSolution(this.Notify, AssistantManager.SortSolution(12800));
             }
         }
 
         /// <summary>
-        /// Same rule for hb, which ExtractCommand creates.
+        /// Same rule for NotifyList, which ExtractCommand creates.
         /// </summary>
         public void HideDialog(string title, string text, bool global)
         {
-            CommandEventArgs.SortSolution(this.hb, title);
-            RegistrySettings.SortSolution(this.hb, text);
-            ConfigSerializer.SortSolution(this.hb, (ToolTipIcon)AssistantManager.SortSolution(12804));
+            CommandEventArgs.SortSolution(this.NotifyList, title);
+            RegistrySettings.SortSolution(this.NotifyList, text);
+            ConfigSerializer.SortSolution(this.NotifyList, (ToolTipIcon)AssistantManager.SortSolution(12804));
             bool flag = (global ? 1 : 0) != AssistantManager.SortSolution(12808);
             if (flag)
             {
-                VectorType.SortSolution(this.hb, AssistantManager.SortSolution(12812));
+                VectorType.SortSolution(this.NotifyList, AssistantManager.SortSolution(12812));
             }
         }
 
         /// <summary>
-        /// Same rule for ha, which CleanPciture creates.
+        /// Same rule for NotifyUp, which CleanPciture creates.
         /// </summary>
         public void ListActivator(string title, string text, bool global)
         {
-            CommandEventArgs.SortSolution(this.ha, title);
-            RegistrySettings.SortSolution(this.ha, text);
-            ConfigSerializer.SortSolution(this.ha, (ToolTipIcon)AssistantManager.SortSolution(12816));
+            CommandEventArgs.SortSolution(this.NotifyUp, title);
+            RegistrySettings.SortSolution(this.NotifyUp, text);
+            ConfigSerializer.SortSolution(this.NotifyUp, (ToolTipIcon)AssistantManager.SortSolution(12816));
             bool flag = (global ? 1 : 0) != AssistantManager.SortSolution(12820);
             if (flag)
             {
-                VectorType.SortSolution(this.ha, AssistantManager.SortSolution(12824));
+                VectorType.SortSolution(this.NotifyUp, AssistantManager.SortSolution(12824));
             }
         }
 
@@ -264,19 +264,19 @@ namespace WHDownloader
         {
             try
             {
-                // While ia is set the icon is kept. The icon is hidden and cleared before it is
+                // While busy is set the icon is kept. The icon is hidden and cleared before it is
                 // disposed, and the field is set to null so a second click finds nothing left to
                 // dispose.
-                bool flag = !this.ia;
+                bool flag = !this.busy;
                 if (flag)
                 {
-                    bool flag2 = this.gz != null;
+                    bool flag2 = this.Notify != null;
                     if (flag2)
                     {
-                        SolutionTree.SortSolution(this.gz, AssistantManager.SortSolution(12828) != 0);
-                        ActivatorEventArgs.SortSolution(this.gz, null);
-                        PageContext.SortSolution(this.gz);
-                        this.gz = null;
+                        SolutionTree.SortSolution(this.Notify, AssistantManager.SortSolution(12828) != 0);
+                        ActivatorEventArgs.SortSolution(this.Notify, null);
+                        PageContext.SortSolution(this.Notify);
+                        this.Notify = null;
                     }
                 }
             }
@@ -289,14 +289,14 @@ namespace WHDownloader
         {
             try
             {
-                // Unlike the other handlers, this one does not check ia.
-                bool flag = this.hb != null;
+                // Unlike the other handlers, this one does not check busy.
+                bool flag = this.NotifyList != null;
                 if (flag)
                 {
-                    SolutionTree.SortSolution(this.hb, AssistantManager.SortSolution(12832) != 0);
-                    ActivatorEventArgs.SortSolution(this.hb, null);
-                    PageContext.SortSolution(this.hb);
-                    this.hb = null;
+                    SolutionTree.SortSolution(this.NotifyList, AssistantManager.SortSolution(12832) != 0);
+                    ActivatorEventArgs.SortSolution(this.NotifyList, null);
+                    PageContext.SortSolution(this.NotifyList);
+                    this.NotifyList = null;
                 }
             }
             catch
@@ -308,16 +308,16 @@ namespace WHDownloader
         {
             try
             {
-                bool flag = !this.ia;
+                bool flag = !this.busy;
                 if (flag)
                 {
-                    bool flag2 = this.ha != null;
+                    bool flag2 = this.NotifyUp != null;
                     if (flag2)
                     {
-                        SolutionTree.SortSolution(this.ha, AssistantManager.SortSolution(12836) != 0);
-                        ActivatorEventArgs.SortSolution(this.ha, null);
-                        PageContext.SortSolution(this.ha);
-                        this.ha = null;
+                        SolutionTree.SortSolution(this.NotifyUp, AssistantManager.SortSolution(12836) != 0);
+                        ActivatorEventArgs.SortSolution(this.NotifyUp, null);
+                        PageContext.SortSolution(this.NotifyUp);
+                        this.NotifyUp = null;
                     }
                 }
             }
@@ -330,16 +330,16 @@ namespace WHDownloader
         {
             try
             {
-                bool flag = !this.ia;
+                bool flag = !this.busy;
                 if (flag)
                 {
-                    bool flag2 = this.gz != null;
+                    bool flag2 = this.Notify != null;
                     if (flag2)
                     {
-                        SolutionTree.SortSolution(this.gz, AssistantManager.SortSolution(12840) != 0);
-                        ActivatorEventArgs.SortSolution(this.gz, null);
-                        PageContext.SortSolution(this.gz);
-                        this.gz = null;
+                        SolutionTree.SortSolution(this.Notify, AssistantManager.SortSolution(12840) != 0);
+                        ActivatorEventArgs.SortSolution(this.Notify, null);
+                        PageContext.SortSolution(this.Notify);
+                        this.Notify = null;
                     }
                 }
             }
@@ -352,28 +352,28 @@ namespace WHDownloader
         {
             try
             {
-                bool flag = !this.ia;
+                bool flag = !this.busy;
                 if (flag)
                 {
-                    bool flag2 = this.ha != null;
+                    bool flag2 = this.NotifyUp != null;
                     if (flag2)
                     {
-                        SolutionTree.SortSolution(this.ha, AssistantManager.SortSolution(12844) != 0);
-                        ActivatorEventArgs.SortSolution(this.ha, null);
-                        PageContext.SortSolution(this.ha);
-                        this.ha = null;
+                        SolutionTree.SortSolution(this.NotifyUp, AssistantManager.SortSolution(12844) != 0);
+                        ActivatorEventArgs.SortSolution(this.NotifyUp, null);
+                        PageContext.SortSolution(this.NotifyUp);
+                        this.NotifyUp = null;
                     }
-                    // Each icon gets its own try, so a failure on hb still lets the process start
-                    // below.
+                    // Each icon gets its own try, so a failure on NotifyList still lets the process
+                    // start below.
                     try
                     {
-                        bool flag3 = this.hb != null;
+                        bool flag3 = this.NotifyList != null;
                         if (flag3)
                         {
-                            SolutionTree.SortSolution(this.hb, AssistantManager.SortSolution(12848) != 0);
-                            ActivatorEventArgs.SortSolution(this.hb, null);
-                            PageContext.SortSolution(this.hb);
-                            this.hb = null;
+                            SolutionTree.SortSolution(this.NotifyList, AssistantManager.SortSolution(12848) != 0);
+                            ActivatorEventArgs.SortSolution(this.NotifyList, null);
+                            PageContext.SortSolution(this.NotifyList);
+                            this.NotifyList = null;
                         }
                     }
                     catch
@@ -417,7 +417,7 @@ namespace WHDownloader
                 string text4 = this.SortSolution(text, AssistantManager.SortSolution(12860));
                 int num = ToolbarOptions.SortSolution(text3);
                 int num2 = ToolbarOptions.SortSolution(text2);
-                // The newer-version notice on ha is raised only when this check returns false.
+                // The newer-version notice on NotifyUp is raised only when this check returns false.
                 bool flag = DialogAttribute.SortSolution(ref num2, num);
                 if (!flag)
                 {

@@ -28,27 +28,27 @@ namespace WHDownloader
 		{
 			try
 			{
-				DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(22819));
+				DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(22819));
 				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(14340)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)), RegistryScope.SortSolution(4401)));
 				ComponentManager.SortSolution(this, new Action(UnregisterPane));
 				ComponentManager.SortSolution(this, new Action(ViewMemory));
-				ToolboxService.SortSolution(fi, AssistantManager.SortSolution(14344));
-				ConfigDesigner.SortSolution(fi, AssistantManager.SortSolution(14348) != 0);
-				FileManager.SortSolution(fi, AssistantManager.SortSolution(14352));
-				WindowSite.SortSolution(ff, AssistantManager.SortSolution(14356) != 0);
+				ToolboxService.SortSolution(ProgressBar, AssistantManager.SortSolution(14344));
+				ConfigDesigner.SortSolution(ProgressBar, AssistantManager.SortSolution(14348) != 0);
+				FileManager.SortSolution(ProgressBar, AssistantManager.SortSolution(14352));
+				WindowSite.SortSolution(info, AssistantManager.SortSolution(14356) != 0);
 				WindowSite.SortSolution(tabLayout, AssistantManager.SortSolution(14360) != 0);
-				ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14364) != 0);
-				ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14368) != 0);
+				ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14364) != 0);
+				ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14368) != 0);
 				ActivatorInvoker.SortSolution(tabPage1, ConfigFactory.SortSolution(RegistryScope.SortSolution(22566), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(MainList)), RegistryScope.SortSolution(4401)));
 				ActivatorInvoker.SortSolution(tabPage2, ConfigFactory.SortSolution(RegistryScope.SortSolution(22591), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsDown)), RegistryScope.SortSolution(4401)));
 				ActivatorInvoker.SortSolution(tabPage3, ConfigFactory.SortSolution(RegistryScope.SortSolution(22616), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)), RegistryScope.SortSolution(4401)));
 				// This check runs after the general setup above, so when it passes it overrides
-				// the fk text and the ez/fj states set there.
+				// the worktext text and the btnWork/seperator states set there.
 				if ((MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)) == AssistantManager.SortSolution(14372) ? 1 : 0) != AssistantManager.SortSolution(14376))
 				{
-					ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14380) != 0);
-					ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14384) != 0);
-					DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(22860));
+					ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14380) != 0);
+					ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14384) != 0);
+					DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(22860));
 					ComponentManager.SortSolution(this, new Action(UncheckReference));
 					ComponentManager.SortSolution(this, new Action(JoinBookmark));
 				}
@@ -82,7 +82,7 @@ namespace WHDownloader
 				{
 					if ((DomainQueue.SortSolution(LineLoader.SortSolution(selectedPage), RegistryScope.SortSolution(1684)) ? 1 : 0) != AssistantManager.SortSolution(14396))
 					{
-						gb = RegistryScope.SortSolution(15911);
+						TabP = RegistryScope.SortSolution(15911);
 						// The catch is empty, so a failure in the handed-over action still lets
 						// the status and button updates below run.
 						try
@@ -92,7 +92,7 @@ namespace WHDownloader
 						catch
 						{
 						}
-						hq = AssistantManager.SortSolution(14400) != 0;
+						expand = AssistantManager.SortSolution(14400) != 0;
 						// The ternary means UpsDown is looked at only when the MainList test yields zero.
 						// When it is non-zero, listed comes from a fixed value alone.
 						bool listed = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(MainList)) != 0
@@ -100,24 +100,24 @@ namespace WHDownloader
 							: (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsDown)) == AssistantManager.SortSolution(14404) ? 1 : 0) == AssistantManager.SortSolution(14408);
 						if (!listed)
 						{
-							DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(18980));
-							ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14416) != 0);
-							ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14420) != 0);
+							DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(18980));
+							ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14416) != 0);
+							ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14420) != 0);
 						}
 						else
 						{
-							DeploymentDesigner.SortSolution(fk, "");
-							ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14424) != 0);
-							ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14428) != 0);
-							DeploymentDesigner.SortSolution(ez, RegistryScope.SortSolution(14278));
-							MenuEditor.SortSolution(ez, DirectoryScope.SortSolution());
-							DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(18923));
+							DeploymentDesigner.SortSolution(worktext, "");
+							ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14424) != 0);
+							ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14428) != 0);
+							DeploymentDesigner.SortSolution(btnWork, RegistryScope.SortSolution(14278));
+							MenuEditor.SortSolution(btnWork, DirectoryScope.SortSolution());
+							DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(18923));
 						}
-						// This runs after both branches above, so when gq passes, its text
-						// replaces whatever fk was just given.
-						if ((gq ? 1 : 0) != AssistantManager.SortSolution(14432))
+						// This runs after both branches above, so when isDown passes, its text
+						// replaces whatever worktext was just given.
+						if ((isDown ? 1 : 0) != AssistantManager.SortSolution(14432))
 						{
-							DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(22907));
+							DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(22907));
 						}
 						// DatabaseSerializer is reached only when both the DiskCollection check
 						// and og pass on the same path. The path is rebuilt from ControlType on
@@ -133,7 +133,7 @@ namespace WHDownloader
 					}
 					else if ((DomainQueue.SortSolution(LineLoader.SortSolution(selectedPage), RegistryScope.SortSolution(1720)) ? 1 : 0) != AssistantManager.SortSolution(14448))
 					{
-						gb = RegistryScope.SortSolution(16008);
+						TabP = RegistryScope.SortSolution(16008);
 						try
 						{
 							ComponentManager.SortSolution(this, new Action(NavigateSolution));
@@ -142,20 +142,20 @@ namespace WHDownloader
 						catch
 						{
 						}
-						hq = AssistantManager.SortSolution(14452) != 0;
+						expand = AssistantManager.SortSolution(14452) != 0;
 						if ((MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsDown)) == AssistantManager.SortSolution(14456) ? 1 : 0) != AssistantManager.SortSolution(14460))
 						{
-							DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(22717));
-							ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14464) != 0);
-							ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14468) != 0);
+							DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(22717));
+							ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14464) != 0);
+							ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14468) != 0);
 						}
 						else
 						{
-							ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14472) != 0);
-							ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14476) != 0);
-							DeploymentDesigner.SortSolution(ez, RegistryScope.SortSolution(20129));
-							MenuEditor.SortSolution(ez, XmlFileLayout.SortSolution());
-							DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(22764));
+							ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14472) != 0);
+							ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14476) != 0);
+							DeploymentDesigner.SortSolution(btnWork, RegistryScope.SortSolution(20129));
+							MenuEditor.SortSolution(btnWork, XmlFileLayout.SortSolution());
+							DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(22764));
 						}
 						if ((DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14480))
 						{
@@ -168,7 +168,7 @@ namespace WHDownloader
 					}
 					else if ((DomainQueue.SortSolution(LineLoader.SortSolution(selectedPage), RegistryScope.SortSolution(1758)) ? 1 : 0) != AssistantManager.SortSolution(14492))
 					{
-						gb = RegistryScope.SortSolution(16044);
+						TabP = RegistryScope.SortSolution(16044);
 						try
 						{
 							ComponentManager.SortSolution(this, new Action(SaveAddin));
@@ -177,18 +177,18 @@ namespace WHDownloader
 						catch
 						{
 						}
-						hq = AssistantManager.SortSolution(14496) != 0;
+						expand = AssistantManager.SortSolution(14496) != 0;
 						if ((MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)) == AssistantManager.SortSolution(14500) ? 1 : 0) != AssistantManager.SortSolution(14504))
 						{
-							DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(22860));
-							ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14508) != 0);
-							ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14512) != 0);
+							DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(22860));
+							ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14508) != 0);
+							ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14512) != 0);
 						}
 						else
 						{
-							DeploymentDesigner.SortSolution(fk, ConfigFactory.SortSolution(RegistryScope.SortSolution(22950), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)), RegistryScope.SortSolution(4401)));
-							ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14516) != 0);
-							ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14520) != 0);
+							DeploymentDesigner.SortSolution(worktext, ConfigFactory.SortSolution(RegistryScope.SortSolution(22950), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)), RegistryScope.SortSolution(4401)));
+							ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14516) != 0);
+							ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14520) != 0);
 						}
 						if ((DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14524))
 						{
@@ -201,10 +201,10 @@ namespace WHDownloader
 					}
 					else if ((DomainQueue.SortSolution(LineLoader.SortSolution(selectedPage), RegistryScope.SortSolution(16070)) ? 1 : 0) != AssistantManager.SortSolution(14536))
 					{
-						gb = RegistryScope.SortSolution(16087);
+						TabP = RegistryScope.SortSolution(16087);
 						try
 						{
-							hq = AssistantManager.SortSolution(14540) != 0;
+							expand = AssistantManager.SortSolution(14540) != 0;
 							PaneSerializer.SortSolution(PartitionTable.SortSolution(UpsList));
 							ListViewItem item = null;
 							// The search pattern and SearchOption come from RegistryScope and
@@ -231,27 +231,27 @@ namespace WHDownloader
 							}
 							if ((MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsList)) == AssistantManager.SortSolution(14564) ? 1 : 0) != AssistantManager.SortSolution(14568))
 							{
-								DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(19074));
-								ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14572) != 0);
-								ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14576) != 0);
+								DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(19074));
+								ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14572) != 0);
+								ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14576) != 0);
 							}
 							else
 							{
-								DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(22995));
-								ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14580) != 0);
-								ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14584) != 0);
+								DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(22995));
+								ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14580) != 0);
+								ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14584) != 0);
 							}
 						}
 						catch
 						{
 						}
 						// This runs even when the try above threw. A missing path therefore
-						// overrides the fk text and ez/fj states chosen there.
+						// overrides the worktext text and btnWork/seperator states chosen there.
 						if (!DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))))
 						{
-							DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(19074));
-							ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14588) != 0);
-							ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14592) != 0);
+							DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(19074));
+							ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14588) != 0);
+							ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14592) != 0);
 						}
 						if ((DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14596))
 						{
@@ -279,10 +279,10 @@ namespace WHDownloader
 			{
 				PathFactory.SortSolution(this, DLocation);
 				this.PublishComponent();
-				PackageSettings.SortSolution(fv);
-				ia = AssistantManager.SortSolution(14608) != 0;
-				ToolboxService.SortSolution(fi, AssistantManager.SortSolution(14612));
-				ConfigDesigner.SortSolution(fi, AssistantManager.SortSolution(14616) != 0);
+				PackageSettings.SortSolution(clone);
+				busy = AssistantManager.SortSolution(14608) != 0;
+				ToolboxService.SortSolution(ProgressBar, AssistantManager.SortSolution(14612));
+				ConfigDesigner.SortSolution(ProgressBar, AssistantManager.SortSolution(14616) != 0);
 				PaneSerializer.SortSolution(PartitionTable.SortSolution(MainList));
 				PaneSerializer.SortSolution(PartitionTable.SortSolution(UpsDown));
 				PaneSerializer.SortSolution(PartitionTable.SortSolution(UpsSupList));
@@ -293,11 +293,11 @@ namespace WHDownloader
 				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsDown), AssistantManager.SortSolution(14624)), RegistryScope.SortSolution(1966));
 				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(14628)), RegistryScope.SortSolution(1966));
 				FreeDeployment((ListView)MainList);
-				WindowSite.SortSolution(ff, AssistantManager.SortSolution(14632) != 0);
+				WindowSite.SortSolution(info, AssistantManager.SortSolution(14632) != 0);
 				WindowSite.SortSolution(tabLayout, AssistantManager.SortSolution(14636) != 0);
 				TextFileSettings.SortSolution(this, NodeSite.SortSolution());
-				ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14640) != 0);
-				ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14644) != 0);
+				ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14640) != 0);
+				ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14644) != 0);
 				ActivatorInvoker.SortSolution(loadLists, RegistryScope.SortSolution(23040));
 				ActivatorInvoker.SortSolution(tabPage1, RegistryScope.SortSolution(15687));
 				ActivatorInvoker.SortSolution(tabPage2, RegistryScope.SortSolution(15987));
@@ -305,41 +305,41 @@ namespace WHDownloader
 				// tabLayout starts with the same RegistryScope(1684) text that the first branch of the
 				// mouse handler compares selectedPage against.
 				ToolboxSettings.SortSolution(tabLayout, RegistryScope.SortSolution(1684));
-				DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(23079));
-				bool exists = DiskCollection.SortSolution(TextFileEditor.SortSolution(fs, RegistryScope.SortSolution(11757)));
+				DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(23079));
+				bool exists = DiskCollection.SortSolution(TextFileEditor.SortSolution(Temp, RegistryScope.SortSolution(11757)));
 				if (exists == false)
 				{
 					// Creates the folder at this path when the check finds it missing. The files
-					// below are placed under the same fs root.
-					DirectoryInfo created = EditorTree.SortSolution(TextFileEditor.SortSolution(fs, RegistryScope.SortSolution(11757)));
+					// below are placed under the same Temp root.
+					DirectoryInfo created = EditorTree.SortSolution(TextFileEditor.SortSolution(Temp, RegistryScope.SortSolution(11757)));
 				}
-				exists = GroupToken.SortSolution(TextFileEditor.SortSolution(fs, RegistryScope.SortSolution(11766)));
+				exists = GroupToken.SortSolution(TextFileEditor.SortSolution(Temp, RegistryScope.SortSolution(11766)));
 				if (exists == false)
 				{
 					// A missing file is created with the content from BuilderType. An existing
 					// file is left as it is.
-					QueueDictionary.SortSolution(TextFileEditor.SortSolution(fs, RegistryScope.SortSolution(11766)), BuilderType.SortSolution());
+					QueueDictionary.SortSolution(TextFileEditor.SortSolution(Temp, RegistryScope.SortSolution(11766)), BuilderType.SortSolution());
 				}
-				exists = GroupToken.SortSolution(TextFileEditor.SortSolution(fs, RegistryScope.SortSolution(11789)));
+				exists = GroupToken.SortSolution(TextFileEditor.SortSolution(Temp, RegistryScope.SortSolution(11789)));
 				if (exists == false)
 				{
-					QueueDictionary.SortSolution(TextFileEditor.SortSolution(fs, RegistryScope.SortSolution(11789)), ViewDictionary.SortSolution());
+					QueueDictionary.SortSolution(TextFileEditor.SortSolution(Temp, RegistryScope.SortSolution(11789)), ViewDictionary.SortSolution());
 				}
-				// ga holds the same path as the file written just above. The check below shows
+				// SzPath holds the same path as the file written just above. The check below shows
 				// whether that write took effect.
-				ga = TextFileEditor.SortSolution(fs, RegistryScope.SortSolution(11789));
-				exists = GroupToken.SortSolution(ga);
+				SzPath = TextFileEditor.SortSolution(Temp, RegistryScope.SortSolution(11789));
+				exists = GroupToken.SortSolution(SzPath);
 				if (exists == false)
 				{
 					// When the file still does not exist, the error is shown and the method
 					// returns. PrintXmlFile is then never started.
-					EmulatorConverter.SortSolution(this, StreamCollection.SortSolution(ViewOptions.SortSolution(ga), RegistryScope.SortSolution(11812), fs, RegistryScope.SortSolution(11905)), TextFileEditor.SortSolution(RegistryScope.SortSolution(11936), ViewOptions.SortSolution(ga)));
+					EmulatorConverter.SortSolution(this, StreamCollection.SortSolution(ViewOptions.SortSolution(SzPath), RegistryScope.SortSolution(11812), Temp, RegistryScope.SortSolution(11905)), TextFileEditor.SortSolution(RegistryScope.SortSolution(11936), ViewOptions.SortSolution(SzPath)));
 					return;
 				}
 				// PrintXmlFile is wrapped in a ThreadStart here and handed to ToolboxTree. Startup
 				// therefore returns without waiting for the lists to fill.
-				hz = ProjectResolver.SortSolution(new ThreadStart(this.PrintXmlFile));
-				ToolboxTree.SortSolution(hz);
+				thrDownload = ProjectResolver.SortSolution(new ThreadStart(this.PrintXmlFile));
+				ToolboxTree.SortSolution(thrDownload);
 			}
 			catch (Exception error)
 			{
@@ -367,16 +367,16 @@ namespace WHDownloader
 					MainList.SortSolution((ClientSerializer)AssistantManager.SortSolution(14656));
 					UpsDown.SortSolution((ClientSerializer)AssistantManager.SortSolution(14660));
 					UpsSupList.SortSolution((ClientSerializer)AssistantManager.SortSolution(14664));
-					PackageSettings.SortSolution(fv);
-					ia = AssistantManager.SortSolution(14668) != 0;
-					gv = AssistantManager.SortSolution(14672) != 0;
-					DeploymentDesigner.SortSolution(fk, "");
-					WindowSite.SortSolution(ff, AssistantManager.SortSolution(14676) != 0);
+					PackageSettings.SortSolution(clone);
+					busy = AssistantManager.SortSolution(14668) != 0;
+					SSLoad = AssistantManager.SortSolution(14672) != 0;
+					DeploymentDesigner.SortSolution(worktext, "");
+					WindowSite.SortSolution(info, AssistantManager.SortSolution(14676) != 0);
 					WindowSite.SortSolution(tabLayout, AssistantManager.SortSolution(14680) != 0);
-					ConfigDesigner.SortSolution(ez, AssistantManager.SortSolution(14684) != 0);
-					ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(14688) != 0);
-					DeploymentDesigner.SortSolution(ez, RegistryScope.SortSolution(14278));
-					MenuEditor.SortSolution(ez, DirectoryScope.SortSolution());
+					ConfigDesigner.SortSolution(btnWork, AssistantManager.SortSolution(14684) != 0);
+					ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(14688) != 0);
+					DeploymentDesigner.SortSolution(btnWork, RegistryScope.SortSolution(14278));
+					MenuEditor.SortSolution(btnWork, DirectoryScope.SortSolution());
 					ActivatorInvoker.SortSolution(tabPage1, RegistryScope.SortSolution(15687));
 					ActivatorInvoker.SortSolution(tabPage2, RegistryScope.SortSolution(15987));
 					ActivatorInvoker.SortSolution(tabPage3, RegistryScope.SortSolution(16023));
@@ -390,7 +390,7 @@ namespace WHDownloader
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsDown), AssistantManager.SortSolution(14696)), RegistryScope.SortSolution(1966));
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(14700)), RegistryScope.SortSolution(1966));
 					ComponentManager.SortSolution(this, new Action(RemoveServer));
-					DeploymentDesigner.SortSolution(fk, RegistryScope.SortSolution(23120));
+					DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(23120));
 					MemoryCollection.SortSolution();
 					this.LoadPane();
 					// currentUri starts as this base path. A null ua, or a ua not found in the

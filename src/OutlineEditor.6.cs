@@ -124,22 +124,22 @@ namespace WHDownloader
                     }
                     catch { }
                 }
-                ia = AssistantManager.SortSolution(17160) != 0;
-                hq = AssistantManager.SortSolution(17164) != 0;
-                ToolboxService.SortSolution(fi, ComponentFactory.SortSolution(fi));
+                busy = AssistantManager.SortSolution(17160) != 0;
+                expand = AssistantManager.SortSolution(17164) != 0;
+                ToolboxService.SortSolution(ProgressBar, ComponentFactory.SortSolution(ProgressBar));
                 Package.SortSolution(EditorSerializer.SortSolution(this), (FileSettings)AssistantManager.SortSolution(17168));
-                ConfigDesigner.SortSolution(fi, AssistantManager.SortSolution(17172) != 0);
+                ConfigDesigner.SortSolution(ProgressBar, AssistantManager.SortSolution(17172) != 0);
                 MemoryCollection.SortSolution();
-                NodeAttribute.SortSolution(ez, AssistantManager.SortSolution(17176) != 0);
-                ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(17180) != 0);
-                ia = AssistantManager.SortSolution(17184) != 0;
+                NodeAttribute.SortSolution(btnWork, AssistantManager.SortSolution(17176) != 0);
+                ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(17180) != 0);
+                busy = AssistantManager.SortSolution(17184) != 0;
                 object[] parts = new object[AssistantManager.SortSolution(17188)];
                 parts[AssistantManager.SortSolution(17192)] = "";
-                gi = PackageSerializer.SortSolution(parts);
+                Dstatus = PackageSerializer.SortSolution(parts);
                 parts = new object[AssistantManager.SortSolution(17196)];
                 parts[AssistantManager.SortSolution(17200)] = "";
-                gj = PackageSerializer.SortSolution(parts);
-                WindowSite.SortSolution(ff, AssistantManager.SortSolution(17204) != 0);
+                Fstatus = PackageSerializer.SortSolution(parts);
+                WindowSite.SortSolution(info, AssistantManager.SortSolution(17204) != 0);
                 WindowSite.SortSolution(tabLayout, AssistantManager.SortSolution(17208) != 0);
                 DiskContext.SortSolution(this, AssistantManager.SortSolution(17212) != 0);
                 DomainSerializer.SortSolution(this, AssistantManager.SortSolution(17216) != 0);
@@ -162,7 +162,7 @@ namespace WHDownloader
                         try
                         {
                             // A failure here is ignored so the list file is still checked.
-                            NetworkStream.SortSolution(hg);
+                            NetworkStream.SortSolution(LogWriter);
                         }
                         catch { }
                         // Depending on the value GroupConverter.HideDialog gives for the file, the
@@ -218,7 +218,7 @@ namespace WHDownloader
 
         private void DeleteNetwork(object sender, System.EventArgs e)
         {
-            TreeNodeManager.SortSolution(ds, captionInstance, TextFileEditor.SortSolution(RegistryScope.SortSolution(28897), fu));
+            TreeNodeManager.SortSolution(toolTip, actionButton, TextFileEditor.SortSolution(RegistryScope.SortSolution(28897), DPath));
         }
 
         /// <summary>
@@ -561,23 +561,23 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Each of gz, hb and ha is hidden, cleared and disposed, then nulled, so a second call
-        /// does nothing. Each has its own try: a failure on one does not stop the others, but it
-        /// leaves that field set, so the next call tries it again.
+        /// Each of Notify, NotifyList and NotifyUp is hidden, cleared and disposed, then nulled, so a
+        /// second call does nothing. Each has its own try: a failure on one does not stop the
+        /// others, but it leaves that field set, so the next call tries it again.
         /// </summary>
         public void PublishComponent()
         {
-            if (gz != null)
+            if (Notify != null)
             {
-                try { SolutionTree.SortSolution(gz, AssistantManager.SortSolution(17636) != 0); ActivatorEventArgs.SortSolution(gz, null); PageContext.SortSolution(gz); gz = null; } catch { }
+                try { SolutionTree.SortSolution(Notify, AssistantManager.SortSolution(17636) != 0); ActivatorEventArgs.SortSolution(Notify, null); PageContext.SortSolution(Notify); Notify = null; } catch { }
             }
-            if (hb != null)
+            if (NotifyList != null)
             {
-                try { SolutionTree.SortSolution(hb, AssistantManager.SortSolution(17640) != 0); ActivatorEventArgs.SortSolution(hb, null); PageContext.SortSolution(hb); hb = null; } catch { }
+                try { SolutionTree.SortSolution(NotifyList, AssistantManager.SortSolution(17640) != 0); ActivatorEventArgs.SortSolution(NotifyList, null); PageContext.SortSolution(NotifyList); NotifyList = null; } catch { }
             }
-            if (ha != null)
+            if (NotifyUp != null)
             {
-                try { SolutionTree.SortSolution(ha, AssistantManager.SortSolution(17644) != 0); ActivatorEventArgs.SortSolution(ha, null); PageContext.SortSolution(ha); ha = null; } catch { }
+                try { SolutionTree.SortSolution(NotifyUp, AssistantManager.SortSolution(17644) != 0); ActivatorEventArgs.SortSolution(NotifyUp, null); PageContext.SortSolution(NotifyUp); NotifyUp = null; } catch { }
             }
         }
 

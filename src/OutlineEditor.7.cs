@@ -26,9 +26,9 @@ namespace WHDownloader
         private void SortSolution(object e, ItemCheckedEventArgs m)
         {
             int x;
-            // While ia is true every check change is ignored and the header keeps its previous
+            // While busy is true every check change is ignored and the header keeps its previous
             // text. The UpsDown and UpsSupList handlers below have no such guard.
-            if (!ia)
+            if (!busy)
             {
                 try
                 {
@@ -123,7 +123,7 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Shows menu dw over list MainList only when the expression is zero. When the button test
+        /// Shows menu downloadContextMenu over list MainList only when the expression is zero. When the button test
         /// passes, zero means the lookup at the click point found an item, so a click on empty
         /// space shows no menu. ToggleMenu, FreeDeployment and PrintXmlFile use the same pattern
         /// for the other lists.
@@ -132,7 +132,7 @@ namespace WHDownloader
         {
             if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17764) ? AssistantManager.SortSolution(17768) : ((OutlineType.SortSolution(MainList, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
-                DomainSettings.SortSolution(dw, MainList, ClientDictionary.SortSolution(m));
+                DomainSettings.SortSolution(downloadContextMenu, MainList, ClientDictionary.SortSolution(m));
             }
         }
 
@@ -153,8 +153,8 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Same header update as the MainList handler, for list UpsDown. It has no ia check, so it runs on
-        /// every check change, including ones made in code.
+        /// Same header update as the MainList handler, for list UpsDown. It has no busy check, so it
+        /// runs on every check change, including ones made in code.
         /// </summary>
         private void HideDialog(object e, ItemCheckedEventArgs m)
         {
@@ -188,7 +188,7 @@ namespace WHDownloader
         {
             if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17820) ? AssistantManager.SortSolution(17824) : ((OutlineType.SortSolution(UpsDown, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
-                DomainSettings.SortSolution(dx, UpsDown, ClientDictionary.SortSolution(m));
+                DomainSettings.SortSolution(cancelContextMenu, UpsDown, ClientDictionary.SortSolution(m));
             }
         }
 
@@ -205,7 +205,7 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Third copy of the header update, for list UpsSupList, also without the ia check.
+        /// Third copy of the header update, for list UpsSupList, also without the busy check.
         /// </summary>
         private void ListActivator(object e, ItemCheckedEventArgs m)
         {
@@ -239,7 +239,7 @@ namespace WHDownloader
         {
             if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17876) ? AssistantManager.SortSolution(17880) : ((OutlineType.SortSolution(UpsSupList, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
-                DomainSettings.SortSolution(dy, UpsSupList, ClientDictionary.SortSolution(m));
+                DomainSettings.SortSolution(selectContextMenu, UpsSupList, ClientDictionary.SortSolution(m));
             }
         }
 
@@ -247,7 +247,7 @@ namespace WHDownloader
         {
             if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17884) ? AssistantManager.SortSolution(17888) : ((OutlineType.SortSolution(UpsList, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
-                DomainSettings.SortSolution(dt, UpsList, ClientDictionary.SortSolution(m));
+                DomainSettings.SortSolution(supersededContextMenu, UpsList, ClientDictionary.SortSolution(m));
             }
         }
 
@@ -273,7 +273,7 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Asks for a number and stores it both in field fy and in one line of a settings file.
+        /// Asks for a number and stores it both in field tmout and in one line of a settings file.
         /// </summary>
         private void RemoveBitmap(object e, EventArgs m)
         {
@@ -288,7 +288,7 @@ namespace WHDownloader
                     return;
                 }
 
-                // Rejected input shows a message and returns before fy or the file is touched.
+                // Rejected input shows a message and returns before tmout or the file is touched.
                 if (((VectorHelper.SortSolution(text, RegistryScope.SortSolution(3467)) | DomainQueue.SortSolution(text, "") | ((flag ? 1 : 0) == AssistantManager.SortSolution(17904))) ? 1 : 0) != AssistantManager.SortSolution(17908))
                 {
                     EmulatorConverter.SortSolution(this, RegistryScope.SortSolution(29256), RegistryScope.SortSolution(28096));
@@ -296,15 +296,15 @@ namespace WHDownloader
                 }
 
                 // If this call parses the text, all-digit input can still fail on range. That
-                // failure goes to the catch with fy unchanged. fy is set before the file is read,
-                // so a failed read or write leaves fy new and the file old.
-                fy = ToolbarOptions.SortSolution(text);
+                // failure goes to the catch with tmout unchanged. tmout is set before the file is read,
+                // so a failed read or write leaves tmout new and the file old.
+                tmout = ToolbarOptions.SortSolution(text);
                 string val = TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(23894));
                 // The file is read whole and written back whole to the same path, so only the line
                 // at the fixed index changes. The file must already reach that index, or the
                 // assignment throws and nothing is written.
                 string[] array = DeviceTable.SortSolution(val);
-                array[AssistantManager.SortSolution(17912)] = PluginLayout.SortSolution(RegistryScope.SortSolution(24216), fy);
+                array[AssistantManager.SortSolution(17912)] = PluginLayout.SortSolution(RegistryScope.SortSolution(24216), tmout);
                 BitmapEventArgs.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(23894)), array);
             }
             catch (Exception exp)
@@ -338,11 +338,11 @@ namespace WHDownloader
             {
                 if ((((int) DirectorySerializer.SortSolution(m) == AssistantManager.SortSolution(17916)) ? 1 : 0) != AssistantManager.SortSolution(17920))
                 {
-                    DomainSettings.SortSolution(fl, fp, ClientDictionary.SortSolution(m));
+                    DomainSettings.SortSolution(colex, statusLabel, ClientDictionary.SortSolution(m));
                 }
                 else
                 {
-                    Directory.SortSolution(fl);
+                    Directory.SortSolution(colex);
                 }
             }
             catch (Exception exp)

@@ -73,10 +73,10 @@ namespace WHDownloader
 				DeviceContext.SortSolution(UpsList, imageList2);
 				AssistantFactory.SortSolution(timerInstance, PaneTable.SortSolution());
 				AssistantFactory.SortSolution(outputHandle, DialogLayout.SortSolution());
-				AssistantFactory.SortSolution(captionInstance, PackageHelper.SortSolution());
+				AssistantFactory.SortSolution(actionButton, PackageHelper.SortSolution());
 				AssistantFactory.SortSolution(dm, ConnectionStack.SortSolution());
 				AssistantFactory.SortSolution(dk, FormResolver.SortSolution());
-				MenuEditor.SortSolution(ez, DirectoryScope.SortSolution());
+				MenuEditor.SortSolution(btnWork, DirectoryScope.SortSolution());
 				MenuEditor.SortSolution(dp, ReferenceStream.SortSolution());
 				MenuEditor.SortSolution(dq, XmlFileStack.SortSolution());
 				MenuEditor.SortSolution(fo, XmlFileStack.SortSolution());
@@ -205,9 +205,9 @@ namespace WHDownloader
 		{
 			try
 			{
-				if (!hq)
+				if (!expand)
 				{
-					hq = AssistantManager.SortSolution(9720) != 0;
+					expand = AssistantManager.SortSolution(9720) != 0;
 					if (((listView == MainList) ? 1 : 0) != AssistantManager.SortSolution(9724))
 					{
 						MainList.SortSolution((ClientSerializer)AssistantManager.SortSolution(9728));
@@ -223,7 +223,7 @@ namespace WHDownloader
 				}
 				else
 				{
-					hq = AssistantManager.SortSolution(9748) != 0;
+					expand = AssistantManager.SortSolution(9748) != 0;
 					if (((listView == MainList) ? 1 : 0) != AssistantManager.SortSolution(9752))
 					{
 						MainList.SortSolution((ClientSerializer)AssistantManager.SortSolution(9756));
@@ -334,27 +334,27 @@ namespace WHDownloader
 				}
 				if (skip == 0)
 				{
-					int hasSorter = (ResourceList.SortSolution(listView) == null) ? AssistantManager.SortSolution(9968) : ((((gy == null) ? 1 : 0) == AssistantManager.SortSolution(9964)) ? 1 : 0);
+					int hasSorter = (ResourceList.SortSolution(listView) == null) ? AssistantManager.SortSolution(9968) : ((((sizer == null) ? 1 : 0) == AssistantManager.SortSolution(9964)) ? 1 : 0);
 					if (hasSorter == 0)
 					{
-						gy = new DeviceDictionary();
-						StubStack.SortSolution(listView, gy);
+						sizer = new DeviceDictionary();
+						StubStack.SortSolution(listView, sizer);
 					}
-					if (((PaneOptions.SortSolution(args) == gy.get_SortSolution()) ? 1 : 0) != AssistantManager.SortSolution(9972))
+					if (((PaneOptions.SortSolution(args) == sizer.get_SortSolution()) ? 1 : 0) != AssistantManager.SortSolution(9972))
 					{
-						if ((((int)gy.SortSolution() == AssistantManager.SortSolution(9976)) ? 1 : 0) != AssistantManager.SortSolution(9980))
+						if ((((int)sizer.SortSolution() == AssistantManager.SortSolution(9976)) ? 1 : 0) != AssistantManager.SortSolution(9980))
 						{
-							gy.set_SortSolution((SortOrder)AssistantManager.SortSolution(9984));
+							sizer.set_SortSolution((SortOrder)AssistantManager.SortSolution(9984));
 						}
 						else
 						{
-							gy.set_SortSolution((SortOrder)AssistantManager.SortSolution(9988));
+							sizer.set_SortSolution((SortOrder)AssistantManager.SortSolution(9988));
 						}
 					}
 					else
 					{
-						gy.set_SortSolution(PaneOptions.SortSolution(args));
-						gy.set_SortSolution((SortOrder)AssistantManager.SortSolution(9992));
+						sizer.set_SortSolution(PaneOptions.SortSolution(args));
+						sizer.set_SortSolution((SortOrder)AssistantManager.SortSolution(9992));
 					}
 					DialogLoader.SortSolution(listView);
 				}
