@@ -73,17 +73,17 @@ namespace WHDownloader
                 {
                     // This list text and label text also appear at both checks below, so the same
                     // empty state is set when the list has no items, when the folder check fails,
-                    // or when og fails.
+                    // or when IsDirectoryEmpty fails.
                     ActivatorInvoker.SortSolution(this.loadLists, RegistryScope.SortSolution(19031));
                     DeploymentDesigner.SortSolution(this.worktext, RegistryScope.SortSolution(19074));
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12724) != 0);
                     WindowSite.SortSolution(this.loadLists, AssistantManager.SortSolution(12728) != 0);
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12732) != 0);
                 }
-                // og is called only when the folder check passes. Otherwise a looked-up constant
-                // decides.
+                // IsDirectoryEmpty is called only when the folder check passes. Otherwise a looked-up
+                // constant decides.
                 bool flag4 = DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212)))
-                    ? (og(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) == AssistantManager.SortSolution(12748)
+                    ? (IsDirectoryEmpty(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) == AssistantManager.SortSolution(12748)
                     : AssistantManager.SortSolution(12752) != 0;
                 if (!flag4)
                 {

@@ -120,11 +120,11 @@ namespace WHDownloader
 							DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(22907));
 						}
 						// DatabaseSerializer is reached only when both the DiskCollection check
-						// and og pass on the same path. The path is rebuilt from ControlType on
-						// each call.
+						// and IsDirectoryEmpty pass on the same path. The path is rebuilt from
+						// ControlType on each call.
 						if ((DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14436))
 						{
-							if ((og(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14440))
+							if ((IsDirectoryEmpty(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14440))
 							{
 								DatabaseSerializer.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212)), AssistantManager.SortSolution(14444) != 0);
 							}
@@ -159,7 +159,7 @@ namespace WHDownloader
 						}
 						if ((DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14480))
 						{
-							if ((og(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14484))
+							if ((IsDirectoryEmpty(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14484))
 							{
 								DatabaseSerializer.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212)), AssistantManager.SortSolution(14488) != 0);
 							}
@@ -192,7 +192,7 @@ namespace WHDownloader
 						}
 						if ((DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14524))
 						{
-							if ((og(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14528))
+							if ((IsDirectoryEmpty(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14528))
 							{
 								DatabaseSerializer.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212)), AssistantManager.SortSolution(14532) != 0);
 							}
@@ -255,7 +255,7 @@ namespace WHDownloader
 						}
 						if ((DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14596))
 						{
-							if ((og(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14600))
+							if ((IsDirectoryEmpty(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) != AssistantManager.SortSolution(14600))
 							{
 								DatabaseSerializer.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212)), AssistantManager.SortSolution(14604) != 0);
 							}
@@ -286,13 +286,13 @@ namespace WHDownloader
 				PaneSerializer.SortSolution(PartitionTable.SortSolution(MainList));
 				PaneSerializer.SortSolution(PartitionTable.SortSolution(UpsDown));
 				PaneSerializer.SortSolution(PartitionTable.SortSolution(UpsSupList));
-				this.LoadPane((ListView)MainList);
-				this.LoadPane((ListView)UpsDown);
-				this.LoadPane((ListView)UpsSupList);
+				this.UpdateColumnDisplay((ListView)MainList);
+				this.UpdateColumnDisplay((ListView)UpsDown);
+				this.UpdateColumnDisplay((ListView)UpsSupList);
 				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(MainList), AssistantManager.SortSolution(14620)), RegistryScope.SortSolution(1966));
 				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsDown), AssistantManager.SortSolution(14624)), RegistryScope.SortSolution(1966));
 				WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(14628)), RegistryScope.SortSolution(1966));
-				FreeDeployment((ListView)MainList);
+				AutoResizeColumns((ListView)MainList);
 				WindowSite.SortSolution(info, AssistantManager.SortSolution(14632) != 0);
 				WindowSite.SortSolution(tabLayout, AssistantManager.SortSolution(14636) != 0);
 				TextFileSettings.SortSolution(this, NodeSite.SortSolution());
@@ -392,7 +392,7 @@ namespace WHDownloader
 					ComponentManager.SortSolution(this, new Action(RemoveServer));
 					DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(23120));
 					MemoryCollection.SortSolution();
-					this.LoadPane();
+					this.TrimWorkingSet();
 					// currentUri starts as this base path. A null ua, or a ua not found in the
 					// dictionary, leaves it unchanged.
 					eq.currentUri = TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16244));

@@ -150,8 +150,8 @@ namespace WHDownloader
                 }
                 // These two calls are outside the inner catches. A throw here skips the list file
                 // step and the labels, and is reported below.
-                FreeDeployment((System.Windows.Forms.ListView)UpsSupList);
-                CheckPlugin((System.Windows.Forms.ListView)UpsSupList);
+                AutoResizeColumns((System.Windows.Forms.ListView)UpsSupList);
+                FitListColumns((System.Windows.Forms.ListView)UpsSupList);
                 try
                 {
                     string listFile = TextFileEditor.SortSolution(RegistryConverter.SortSolution(DLocation), RegistryScope.SortSolution(20025));
@@ -211,7 +211,7 @@ namespace WHDownloader
         /// The index is the item count minus a constant, so lv must hold enough items for that
         /// index to exist. Otherwise the indexer throws to the caller.
         /// </summary>
-        private void CheckPlugin(System.Windows.Forms.ListView lv)
+        private void FitListColumns(System.Windows.Forms.ListView lv)
         {
             DialogHelper.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(lv), FunctionList.SortSolution(DomainAttribute.SortSolution(lv)) - AssistantManager.SortSolution(17244)), AssistantManager.SortSolution(17248));
         }
@@ -377,7 +377,7 @@ namespace WHDownloader
                 }
             }
             finally { System.IDisposable Model = EditorTree as System.IDisposable; if (Model != null) Image.SortSolution(Model); }
-            return SortSolution(ConnectionCollection.SortSolution(Key));
+            return ToSizeString(ConnectionCollection.SortSolution(Key));
         }
 
         /// <summary>
@@ -400,7 +400,7 @@ namespace WHDownloader
                 }
             }
             finally { System.IDisposable Model = EditorTree as System.IDisposable; if (Model != null) Image.SortSolution(Model); }
-            return SortSolution(ConnectionCollection.SortSolution(Key));
+            return ToSizeString(ConnectionCollection.SortSolution(Key));
         }
 
         public long GetFile(string Path)
@@ -666,7 +666,7 @@ namespace WHDownloader
         {
             try
             {
-                this.SortSolution((System.Windows.Forms.ListView)MainList, e);
+                this.SortListOnColumnClick((System.Windows.Forms.ListView)MainList, e);
             }
             catch (System.Exception ex)
             {

@@ -144,7 +144,7 @@ namespace WHDownloader
         {
             try
             {
-                SortSolution((ListView) UpsDown, m);
+                SortListOnColumnClick((ListView) UpsDown, m);
             }
             catch (Exception exp)
             {
@@ -196,7 +196,7 @@ namespace WHDownloader
         {
             try
             {
-                SortSolution((ListView) UpsSupList, m);
+                SortListOnColumnClick((ListView) UpsSupList, m);
             }
             catch (Exception exp)
             {
@@ -409,62 +409,62 @@ namespace WHDownloader
 
         private void BatchBuildProcess()
         {
-            LoadPane((ListView) MainList);
+            UpdateColumnDisplay((ListView) MainList);
         }
 
         private void HideControl()
         {
-            ToggleMenu((ListView) MainList);
+            AlignColumnHeaders((ListView) MainList);
         }
 
         private void ConnectStream()
         {
-            PrintXmlFile((ListView) MainList);
+            CollectGroupRows((ListView) MainList);
         }
 
         private void BuildDevice()
         {
-            LoadPane((ListView) UpsDown);
+            UpdateColumnDisplay((ListView) UpsDown);
         }
 
         private void FreeAction()
         {
-            ToggleMenu((ListView) UpsDown);
+            AlignColumnHeaders((ListView) UpsDown);
         }
 
         private void ListPackage()
         {
-            CheckPlugin((ListView) UpsDown);
+            FitListColumns((ListView) UpsDown);
         }
 
         private void DisableConnection()
         {
-            LoadPane((ListView) MainList);
+            UpdateColumnDisplay((ListView) MainList);
         }
 
         private void RebuildAspect()
         {
-            ToggleMenu((ListView) MainList);
+            AlignColumnHeaders((ListView) MainList);
         }
 
         private void CloneAction()
         {
-            PrintXmlFile((ListView) MainList);
+            CollectGroupRows((ListView) MainList);
         }
 
         private void CheckResource()
         {
-            LoadPane((ListView) UpsDown);
+            UpdateColumnDisplay((ListView) UpsDown);
         }
 
         private void FreeSelection()
         {
-            ToggleMenu((ListView) UpsDown);
+            AlignColumnHeaders((ListView) UpsDown);
         }
 
         private void DeleteReference()
         {
-            CheckPlugin((ListView) UpsDown);
+            FitListColumns((ListView) UpsDown);
         }
 
         private void DeployOutline()
@@ -474,12 +474,12 @@ namespace WHDownloader
 
         private void ReplaceServer()
         {
-            ToggleMenu((ListView) UpsDown);
+            AlignColumnHeaders((ListView) UpsDown);
         }
 
         private void SelectControl()
         {
-            CheckPlugin((ListView) UpsDown);
+            FitListColumns((ListView) UpsDown);
         }
 
         private void UncheckProject()
@@ -489,7 +489,7 @@ namespace WHDownloader
 
         private void ToggleDialog()
         {
-            FreeDeployment((ListView) UpsDown);
+            AutoResizeColumns((ListView) UpsDown);
         }
 
         private void BatchBuildReference()
@@ -499,7 +499,7 @@ namespace WHDownloader
 
         private void InsertDomain()
         {
-            FreeDeployment((ListView) UpsDown);
+            AutoResizeColumns((ListView) UpsDown);
         }
 
         private void UnregisterPane()
@@ -509,7 +509,7 @@ namespace WHDownloader
 
         private void ViewMemory()
         {
-            ToggleMenu((ListView) UpsSupList);
+            AlignColumnHeaders((ListView) UpsSupList);
         }
 
         private void UncheckReference()
@@ -519,52 +519,52 @@ namespace WHDownloader
 
         private void JoinBookmark()
         {
-            FreeDeployment((ListView) UpsSupList);
+            AutoResizeColumns((ListView) UpsSupList);
         }
 
         private void ReplaceTextFile()
         {
-            ToggleMenu((ListView) MainList);
+            AlignColumnHeaders((ListView) MainList);
         }
 
         private void NavigateSolution()
         {
-            ToggleMenu((ListView) UpsDown);
+            AlignColumnHeaders((ListView) UpsDown);
         }
 
         private void FormatStub()
         {
-            CheckPlugin((ListView) UpsDown);
+            FitListColumns((ListView) UpsDown);
         }
 
         private void SaveAddin()
         {
-            ToggleMenu((ListView) UpsSupList);
+            AlignColumnHeaders((ListView) UpsSupList);
         }
 
         private void ShowForm()
         {
-            CheckPlugin((ListView) UpsSupList);
+            FitListColumns((ListView) UpsSupList);
         }
 
         private void AllocateProject()
         {
-            LoadPane((ListView) MainList);
+            UpdateColumnDisplay((ListView) MainList);
         }
 
         private void HideConnection()
         {
-            LoadPane((ListView) UpsDown);
+            UpdateColumnDisplay((ListView) UpsDown);
         }
 
         private void DisconnectStore()
         {
-            LoadPane((ListView) UpsSupList);
+            UpdateColumnDisplay((ListView) UpsSupList);
         }
 
         private void RemoveServer()
         {
-            FreeDeployment((ListView) MainList);
+            AutoResizeColumns((ListView) MainList);
         }
 
         private void QuoteDirectory()
@@ -592,7 +592,7 @@ namespace WHDownloader
 
         private void EditMethod()
         {
-            FreeDeployment((ListView) MainList);
+            AutoResizeColumns((ListView) MainList);
         }
 
         private void IncreaseCommand()
@@ -617,72 +617,72 @@ namespace WHDownloader
 
         private void InsertDockingPane()
         {
-            ListActivator((ListView) UpsList);
+            UpdateColumn((ListView) UpsList);
         }
 
         private void ResolveContext()
         {
-            ToggleMenu((ListView) UpsList);
+            AlignColumnHeaders((ListView) UpsList);
         }
 
         private void ConnectLine()
         {
-            LoadPane((ListView) UpsDown);
+            UpdateColumnDisplay((ListView) UpsDown);
         }
 
         private void CleanNetwork()
         {
-            FreeDeployment((ListView) UpsDown);
+            AutoResizeColumns((ListView) UpsDown);
         }
 
         private void RegisterQueue()
         {
-            CheckPlugin((ListView) UpsDown);
+            FitListColumns((ListView) UpsDown);
         }
 
         private void DisablePartition()
         {
-            LoadPane((ListView) UpsSupList);
+            UpdateColumnDisplay((ListView) UpsSupList);
         }
 
         private void CloneResource()
         {
-            FreeDeployment((ListView) UpsSupList);
+            AutoResizeColumns((ListView) UpsSupList);
         }
 
         private void ToggleAction()
         {
-            CheckPlugin((ListView) UpsSupList);
+            FitListColumns((ListView) UpsSupList);
         }
 
         private void SplitActivity()
         {
-            LoadPane((ListView) UpsDown);
+            UpdateColumnDisplay((ListView) UpsDown);
         }
 
         private void ExitTreeNode()
         {
-            FreeDeployment((ListView) UpsDown);
+            AutoResizeColumns((ListView) UpsDown);
         }
 
         private void RegisterCommand()
         {
-            CheckPlugin((ListView) UpsDown);
+            FitListColumns((ListView) UpsDown);
         }
 
         private void FormatMemory()
         {
-            LoadPane((ListView) UpsSupList);
+            UpdateColumnDisplay((ListView) UpsSupList);
         }
 
         private void SaveFunction()
         {
-            FreeDeployment((ListView) UpsSupList);
+            AutoResizeColumns((ListView) UpsSupList);
         }
 
         private void EditTreeNode()
         {
-            CheckPlugin((ListView) UpsSupList);
+            FitListColumns((ListView) UpsSupList);
         }
 
         private static long SortSolution(FileInfo e)

@@ -35,7 +35,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void HideDialog()
+		private void InitializeInterface()
 		{
 			try
 			{
@@ -130,7 +130,7 @@ namespace WHDownloader
 			}
 		}
 
-		public static void SortSolution(string processName)
+		public static void TrimWorkingSets(string processName)
 		{
 			checked
 			{
@@ -150,7 +150,7 @@ namespace WHDownloader
 			}
 		}
 
-		public void LoadPane()
+		public void TrimWorkingSet()
 		{
 			try
 			{
@@ -171,7 +171,7 @@ namespace WHDownloader
 			}
 		}
 
-		public static void ToggleMenu()
+		public static void TrimWorkingSets()
 		{
 			checked
 			{
@@ -191,7 +191,7 @@ namespace WHDownloader
 			}
 		}
 
-		public void FreeDeployment()
+		public void ReleaseMemory()
 		{
 			PartitionList.SortSolution();
 			EmulatorFactory.SortSolution();
@@ -201,7 +201,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void SortSolution(ListView listView)
+		private void UpdateGroupCollapse(ListView listView)
 		{
 			try
 			{
@@ -243,7 +243,7 @@ namespace WHDownloader
 			}
 		}
 
-		public static string SortSolution(double size)
+		public static string ToSizeString(double size)
 		{
 			CultureInfo culture = QueueManager.SortSolution();
 			if (((size < AssistantManager.nv(9776)) ? 1 : 0) != AssistantManager.SortSolution(9784))
@@ -319,7 +319,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void SortSolution(ListView listView, ColumnClickEventArgs args)
+		private void SortListOnColumnClick(ListView listView, ColumnClickEventArgs args)
 		{
 			try
 			{
@@ -364,12 +364,12 @@ namespace WHDownloader
 			}
 		}
 
-		public bool og(string path)
+		public bool IsDirectoryEmpty(string path)
 		{
 			return (Enumerable.Any(AssistantSerializer.SortSolution(path)) ? 1 : 0) == AssistantManager.SortSolution(10168);
 		}
 
-		private string HideDialog(string path)
+		private string GetLastSegment(string path)
 		{
 			string text = path;
 			string[] separators = new string[AssistantManager.SortSolution(10172)];
@@ -377,7 +377,7 @@ namespace WHDownloader
 			return Enumerable.Last(ActivityEventArgs.SortSolution(text, separators, (StringSplitOptions)AssistantManager.SortSolution(10180)));
 		}
 
-		private void SortSolution(ListView listView, string searchText)
+		private void FilterListItems(ListView listView, string searchText)
 		{
 			try
 			{
@@ -412,7 +412,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void HideDialog(ListView listView)
+		private void RefreshItemCheckStates(ListView listView)
 		{
 			try
 			{
@@ -451,7 +451,7 @@ namespace WHDownloader
 			}
 		}
 
-		public void ListActivator(ListView listView)
+		public void UpdateColumn(ListView listView)
 		{
 			try
 			{
@@ -477,7 +477,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void LoadPane(ListView listView)
+		private void UpdateColumnDisplay(ListView listView)
 		{
 			try
 			{
@@ -503,7 +503,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void ToggleMenu(ListView listView)
+		private void AlignColumnHeaders(ListView listView)
 		{
 			try
 			{
@@ -530,7 +530,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void FreeDeployment(ListView listView)
+		private void AutoResizeColumns(ListView listView)
 		{
 			try
 			{
@@ -557,7 +557,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void PrintXmlFile(ListView listView)
+		private void CollectGroupRows(ListView listView)
 		{
 			checked
 			{
