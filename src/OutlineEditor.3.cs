@@ -165,7 +165,7 @@ namespace WHDownloader
             }
         }
 
-        public void ReduceResource()
+        public void LoadNotifyIcon()
         {
             // Notify can be closed by either of its handlers, which both dispose it and set it to
             // null.
@@ -174,51 +174,51 @@ namespace WHDownloader
             SolutionTree.SortSolution(notifyIcon, AssistantManager.SortSolution(12780) != 0);
             this.Notify = notifyIcon;
             ComponentOptions.SortSolution(this.Notify, RegistryScope.SortSolution(20461));
-            FileScope.SortSolution(this.Notify, new EventHandler(this.LoadPane));
-            DialogSet.SortSolution(this.Notify, new EventHandler(this.SortSolution));
-            // These two handlers act on NotifyUp, so they are attached to whatever NotifyUp holds when this
-            // method runs. CleanPciture attached them already, so they are taken off first and
-            // each runs once per click; with no NotifyUp there is nothing to attach them to.
+            FileScope.SortSolution(this.Notify, new EventHandler(this.BalloonClicked));
+            DialogSet.SortSolution(this.Notify, new EventHandler(this.NotifyClick));
+            // These two handlers act on NotifyUp, so they are attached to whatever NotifyUp holds
+            // when this method runs. LoadNotifyIconUp attached them already, so they are taken off
+            // first and each runs once per click; with no NotifyUp there is nothing to attach them to.
             if (this.NotifyUp != null)
             {
-                this.NotifyUp.BalloonTipClicked -= new EventHandler(this.ToggleMenu);
-                this.NotifyUp.Click -= new EventHandler(this.ListActivator);
-                FileScope.SortSolution(this.NotifyUp, new EventHandler(this.ToggleMenu));
-                DialogSet.SortSolution(this.NotifyUp, new EventHandler(this.ListActivator));
+                this.NotifyUp.BalloonTipClicked -= new EventHandler(this.BalloonClickedUp);
+                this.NotifyUp.Click -= new EventHandler(this.NotifyClickUp);
+                FileScope.SortSolution(this.NotifyUp, new EventHandler(this.BalloonClickedUp));
+                DialogSet.SortSolution(this.NotifyUp, new EventHandler(this.NotifyClickUp));
             }
         }
 
-        public void CleanPciture()
+        public void LoadNotifyIconUp()
         {
             NotifyIcon notifyIcon = OptionsTree.SortSolution();
             ActivatorEventArgs.SortSolution(notifyIcon, PackageEditor.SortSolution());
             SolutionTree.SortSolution(notifyIcon, AssistantManager.SortSolution(12784) != 0);
             this.NotifyUp = notifyIcon;
             ComponentOptions.SortSolution(this.NotifyUp, RegistryScope.SortSolution(20484));
-            FileScope.SortSolution(this.NotifyUp, new EventHandler(this.ToggleMenu));
-            DialogSet.SortSolution(this.NotifyUp, new EventHandler(this.ListActivator));
+            FileScope.SortSolution(this.NotifyUp, new EventHandler(this.BalloonClickedUp));
+            DialogSet.SortSolution(this.NotifyUp, new EventHandler(this.NotifyClickUp));
         }
 
         /// <summary>
         /// NotifyList has only a handler that closes it. Unlike Notify and NotifyUp, it isn't closed
         /// through the busy check.
         /// </summary>
-        public void ExtractCommand()
+        public void LoadNotifyIconList()
         {
             NotifyIcon notifyIcon = OptionsTree.SortSolution();
             ActivatorEventArgs.SortSolution(notifyIcon, FunctionConverter.SortSolution());
             SolutionTree.SortSolution(notifyIcon, AssistantManager.SortSolution(12788) != 0);
             this.NotifyList = notifyIcon;
             ComponentOptions.SortSolution(this.NotifyList, RegistryScope.SortSolution(20484));
-            DialogSet.SortSolution(this.NotifyList, new EventHandler(this.HideDialog));
+            DialogSet.SortSolution(this.NotifyList, new EventHandler(this.NotifyClickList));
         }
 
         /// <summary>
-        /// Needs Notify from ReduceResource first, since Notify is used without a null check. The balloon
-        /// is shown only when global differs from the looked-up value. Otherwise only the title,
-        /// text and icon change.
+        /// Needs Notify from LoadNotifyIcon first, since Notify is used without a null check. The
+        /// balloon is shown only when global differs from the looked-up value. Otherwise only the
+        /// title, text and icon change.
         /// </summary>
-        public void SortSolution(string title, string text, bool global)
+        public void NotifyMessage(string title, string text, bool global)
         {
             CommandEventArgs.SortSolution(this.Notify, title);
             RegistrySettings.SortSolution(this.Notify, text);
@@ -231,9 +231,9 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Same rule for NotifyList, which ExtractCommand creates.
+        /// Same rule for NotifyList, which LoadNotifyIconList creates.
         /// </summary>
-        public void HideDialog(string title, string text, bool global)
+        public void NotifyMessageList(string title, string text, bool global)
         {
             CommandEventArgs.SortSolution(this.NotifyList, title);
             RegistrySettings.SortSolution(this.NotifyList, text);
@@ -246,9 +246,9 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Same rule for NotifyUp, which CleanPciture creates.
+        /// Same rule for NotifyUp, which LoadNotifyIconUp creates.
         /// </summary>
-        public void ListActivator(string title, string text, bool global)
+        public void NotifyMessageUp(string title, string text, bool global)
         {
             CommandEventArgs.SortSolution(this.NotifyUp, title);
             RegistrySettings.SortSolution(this.NotifyUp, text);
@@ -260,7 +260,7 @@ namespace WHDownloader
             }
         }
 
-        public void SortSolution(object sender, EventArgs e)
+        public void NotifyClick(object sender, EventArgs e)
         {
             try
             {
@@ -285,7 +285,7 @@ namespace WHDownloader
             }
         }
 
-        public void HideDialog(object sender, EventArgs e)
+        public void NotifyClickList(object sender, EventArgs e)
         {
             try
             {
@@ -304,7 +304,7 @@ namespace WHDownloader
             }
         }
 
-        public void ListActivator(object sender, EventArgs e)
+        public void NotifyClickUp(object sender, EventArgs e)
         {
             try
             {
@@ -326,7 +326,7 @@ namespace WHDownloader
             }
         }
 
-        public void LoadPane(object sender, EventArgs e)
+        public void BalloonClicked(object sender, EventArgs e)
         {
             try
             {
@@ -348,7 +348,7 @@ namespace WHDownloader
             }
         }
 
-        public void ToggleMenu(object sender, EventArgs e)
+        public void BalloonClickedUp(object sender, EventArgs e)
         {
             try
             {
@@ -421,7 +421,7 @@ namespace WHDownloader
                 bool flag = DialogAttribute.SortSolution(ref num2, num);
                 if (!flag)
                 {
-                    this.ListActivator(TextFileEditor.SortSolution(RegistryScope.SortSolution(20719), text4), RegistryScope.SortSolution(20766), AssistantManager.SortSolution(12864) != 0);
+                    this.NotifyMessageUp(TextFileEditor.SortSolution(RegistryScope.SortSolution(20719), text4), RegistryScope.SortSolution(20766), AssistantManager.SortSolution(12864) != 0);
                 }
             }
             catch

@@ -278,7 +278,7 @@ namespace WHDownloader
 			try
 			{
 				PathFactory.SortSolution(this, DLocation);
-				this.PublishComponent();
+				this.DisposeTrayIcons();
 				PackageSettings.SortSolution(clone);
 				busy = AssistantManager.SortSolution(14608) != 0;
 				ToolboxService.SortSolution(ProgressBar, AssistantManager.SortSolution(14612));
@@ -362,7 +362,7 @@ namespace WHDownloader
 					// further down. currentUri must be complete before that hand-off.
 					OutlineEditor.NodeSettings eq = new OutlineEditor.NodeSettings();
 					eq.ng = this;
-					this.PublishComponent();
+					this.DisposeTrayIcons();
 					FunctionStream.SortSolution(tabLayout, tabPage1);
 					MainList.SortSolution((ClientSerializer)AssistantManager.SortSolution(14656));
 					UpsDown.SortSolution((ClientSerializer)AssistantManager.SortSolution(14660));

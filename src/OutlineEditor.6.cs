@@ -565,7 +565,7 @@ namespace WHDownloader
         /// second call does nothing. Each has its own try: a failure on one does not stop the
         /// others, but it leaves that field set, so the next call tries it again.
         /// </summary>
-        public void PublishComponent()
+        public void DisposeTrayIcons()
         {
             if (Notify != null)
             {
@@ -631,7 +631,7 @@ namespace WHDownloader
             try
             {
                 // The tray items are cleared before the form changes and the dialog opens.
-                this.PublishComponent();
+                this.DisposeTrayIcons();
                 PackageFactory.SortSolution(this, AssistantManager.SortSolution(17676) != 0);
                 ProcessEditor f = new ProcessEditor();
                 DiskType.SortSolution(f);
@@ -647,7 +647,7 @@ namespace WHDownloader
             try
             {
                 // The tray items are cleared before the form changes and the dialog opens.
-                this.PublishComponent();
+                this.DisposeTrayIcons();
                 PackageFactory.SortSolution(this, AssistantManager.SortSolution(17680) != 0);
                 WindowList f = new WindowList();
                 DiskType.SortSolution(f);

@@ -360,7 +360,7 @@ namespace WHDownloader
             try
             {
                 PathFactory.SortSolution(this, DLocation);
-                PublishComponent();
+                DisposeTrayIcons();
                 PackageFactory.SortSolution(this, AssistantManager.SortSolution(17924) != 0);
                 Path path = new Path();
                 var result = DiskType.SortSolution(path);
@@ -376,7 +376,7 @@ namespace WHDownloader
             try
             {
                 PathFactory.SortSolution(this, DLocation);
-                PublishComponent();
+                DisposeTrayIcons();
                 PackageFactory.SortSolution(this, AssistantManager.SortSolution(17928) != 0);
                 PluginSite pluginSite = new PluginSite();
                 var result = DiskType.SortSolution(pluginSite);
@@ -587,7 +587,7 @@ namespace WHDownloader
 
         private void DeletePlugin()
         {
-            ReduceResource();
+            LoadNotifyIcon();
         }
 
         private void EditMethod()
@@ -597,12 +597,12 @@ namespace WHDownloader
 
         private void IncreaseCommand()
         {
-            ExtractCommand();
+            LoadNotifyIconList();
         }
 
         private void RemoveNetwork()
         {
-            CleanPciture();
+            LoadNotifyIconUp();
         }
 
         private void ClearMethod()
