@@ -12,7 +12,7 @@ namespace WHDownloader
 		/// and an image index. Any exception ends the parse and is shown, and items added before it
 		/// stay in the lists.
 		/// </summary>
-		void ol(string source)
+		void LoadCatalog(string source)
 		{
 			// These locals are declared outside the read loop and never reset. A record that lacks
 			// an element keeps the value from the record before it, and the first record falls
@@ -29,7 +29,7 @@ namespace WHDownloader
 			string secondValue = "";
 			string tag = "";
 			System.Xml.XmlReader reader = null;
-			OutlineEditor.SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+			OutlineEditor.DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
 			try
 			{
 				reader = ConnectionLayout.SortSolution(TreeNodeFactory.SortSolution(ListActivator(source)));
@@ -362,7 +362,7 @@ namespace WHDownloader
 		/// This writes two values under HKEY_CLASSES_ROOT: one on the key named first, and one on a
 		/// subkey whose name starts with the same key name. Afterwards it notifies the shell.
 		/// </summary>
-		public void ClearPlugin()
+		public void Register_WH()
 		{
 			string keyName;
 			RegistryKey registryKey;

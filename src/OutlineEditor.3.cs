@@ -31,7 +31,7 @@ namespace WHDownloader
         /// Fills the list loadLists from the folder and sets which controls are enabled. Any exception is
         /// shown in a message box instead of being thrown.
         /// </summary>
-        public void ConnectResource()
+        public void RefreshListChooser()
         {
             try
             {
@@ -99,7 +99,7 @@ namespace WHDownloader
                 this.HidePciture();
                 WindowSite.SortSolution(this.timerInstance, AssistantManager.SortSolution(12756) != 0);
                 PathFactory.SortSolution(this, this.DLocation);
-                this.ListAssistant();
+                this.DisplayStartupNotice();
             }
             catch (Exception exception)
             {
@@ -107,7 +107,7 @@ namespace WHDownloader
             }
         }
 
-        public void SplitGroup()
+        public void ScrollMainListToTop()
         {
             try
             {
@@ -132,7 +132,7 @@ namespace WHDownloader
         /// Removes empty folders under path. Subfolders are handled first, so a folder that held
         /// only empty subfolders is empty by the time its own check runs.
         /// </summary>
-        private static void LoadPane(string path)
+        private static void DeleteDirectoryRecursive(string path)
         {
             bool flag = NodeSerializer.SortSolution(path);
             if (!flag)
@@ -141,7 +141,7 @@ namespace WHDownloader
                 {
                     foreach (string text in PartitionHelper.SortSolution(path))
                     {
-                        OutlineEditor.LoadPane(text);
+                        OutlineEditor.DeleteDirectoryRecursive(text);
                     }
                     // The inner catch lets one folder that can't be removed be skipped without
                     // stopping the rest. The outer catch also covers a listing that fails part
@@ -400,15 +400,15 @@ namespace WHDownloader
             }
         }
 
-        private void SplitDirectory()
+        private void CheckForUpdates()
         {
-            this.SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            this.DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             try
             {
                 MemoryCollection.SortSolution();
                 // Any failure to download, split or parse the remote text is swallowed by the
                 // catch below, so the check simply ends with no notice.
-                string text = OutlineEditor.om(RegistryScope.SortSolution(20592));
+                string text = OutlineEditor.DownloadString(RegistryScope.SortSolution(20592));
                 // The local and remote version texts both lose every occurrence of the same
                 // looked-up string before being read as int. Only the digits left over are
                 // compared.
@@ -433,7 +433,7 @@ namespace WHDownloader
         /// Fetches the text at address in one call. Any failure is thrown to the caller, and the
         /// caller shown here catches it.
         /// </summary>
-        public static string om(string address)
+        public static string DownloadString(string address)
         {
             using (WebClient webClient = StreamLayout.SortSolution())
             {

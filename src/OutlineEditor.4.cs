@@ -12,16 +12,16 @@ namespace WHDownloader
 		/// empty. Any exception ends the method quietly, with no notice and without reaching
 		/// ExitAssembly.
 		/// </summary>
-		private void ListAssistant()
+		private void DisplayStartupNotice()
 		{
 			// This call runs before the try, so an exception from it is not swallowed by the empty
 			// catch below and reaches the caller.
-			SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+			DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
 			try
 			{
 				// The fetched info is read once here. Every per-list lookup below slices its lines
 				// out of this same string.
-				string info = om(RegistryScope.SortSolution(20839));
+				string info = DownloadString(RegistryScope.SortSolution(20839));
 				// All fourteen list paths share one directory and differ only in file name. Each
 				// file feeds exactly one flag below. The numbering of these variables is not the
 				// order in which the notice shows them.

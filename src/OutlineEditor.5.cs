@@ -24,7 +24,7 @@ namespace WHDownloader
 		/// path built from DLocation. Any exception goes to the same error report as the other handlers
 		/// and is not rethrown.
 		/// </summary>
-		private void ToggleProject()
+		private void UpdateUiState()
 		{
 			try
 			{
@@ -54,7 +54,7 @@ namespace WHDownloader
 				}
 				// The pane is loaded last, so it runs only when every step above completed without
 				// throwing.
-				this.LoadPane(TextFileEditor.SortSolution(RegistryConverter.SortSolution(DLocation), RegistryScope.SortSolution(16023)));
+				this.DeleteDirectoryRecursive(TextFileEditor.SortSolution(RegistryConverter.SortSolution(DLocation), RegistryScope.SortSolution(16023)));
 			}
 			catch (Exception error)
 			{
@@ -271,7 +271,7 @@ namespace WHDownloader
 		}
 		/// <summary>
 		/// Startup clears and reloads the three lists, resets the controls and makes sure the
-		/// working folder and two settings files exist. Only then does it start PrintXmlFile.
+		/// working folder and two settings files exist. Only then does it start InitializeWorkspace.
 		/// </summary>
 		private void FreeDeployment(object e, EventArgs m)
 		{
@@ -332,13 +332,13 @@ namespace WHDownloader
 				if (exists == false)
 				{
 					// When the file still does not exist, the error is shown and the method
-					// returns. PrintXmlFile is then never started.
+					// returns. InitializeWorkspace is then never started.
 					EmulatorConverter.SortSolution(this, StreamCollection.SortSolution(ViewOptions.SortSolution(SzPath), RegistryScope.SortSolution(11812), Temp, RegistryScope.SortSolution(11905)), TextFileEditor.SortSolution(RegistryScope.SortSolution(11936), ViewOptions.SortSolution(SzPath)));
 					return;
 				}
-				// PrintXmlFile is wrapped in a ThreadStart here and handed to ToolboxTree. Startup
-				// therefore returns without waiting for the lists to fill.
-				thrDownload = ProjectResolver.SortSolution(new ThreadStart(this.PrintXmlFile));
+				// InitializeWorkspace is wrapped in a ThreadStart here and handed to ToolboxTree.
+				// Startup therefore returns without waiting for the lists to fill.
+				thrDownload = ProjectResolver.SortSolution(new ThreadStart(this.InitializeWorkspace));
 				ToolboxTree.SortSolution(thrDownload);
 			}
 			catch (Exception error)
@@ -346,11 +346,11 @@ namespace WHDownloader
 				EmulatorConverter.SortSolution(this, EditorFactory.SortSolution(error), RegistryScope.SortSolution(2821));
 			}
 		}
-		private void PrintXmlFile()
+		private void InitializeWorkspace()
 		{
 			// This call sits outside the try. An exception here is not reported through
 			// EmulatorConverter and leaves the method.
-			SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+			DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
 			try
 			{
 				PathFactory.SortSolution(this, DLocation);

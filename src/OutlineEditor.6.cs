@@ -11,10 +11,10 @@ namespace WHDownloader
 
         private void DeleteNetwork()
         {
-            // Calls the Thread overload below, which sets culture on the thread ImageResolver
-            // returns, before any sizes are parsed or formatted. The same first step opens most
+            // Calls DLang below, which sets culture on the thread ImageResolver returns, before
+            // any sizes are parsed or formatted. The same first step opens most
             // methods here.
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             try
             {
                 // Every item of UpsSupList is paired with every item of UpsDown, so the work grows with the
@@ -228,7 +228,7 @@ namespace WHDownloader
         /// </summary>
         public static void ModifyLanguage(string Path, int Row)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             bool valid = Path == null
                 ? AssistantManager.SortSolution(17260) != 0
                 : (DatabaseSettings.SortSolution(Path) == AssistantManager.SortSolution(17252) ? 1 : 0) == AssistantManager.SortSolution(17256);
@@ -316,7 +316,7 @@ namespace WHDownloader
         /// </summary>
         public void NavigateReference(string Source, string Client)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             try
             {
                 if (!DiskCollection.SortSolution(Client))
@@ -332,16 +332,16 @@ namespace WHDownloader
                     if (!XmlFileSite.SortSolution(ResourceInvoker.SortSolution(context), RegistryScope.SortSolution(13060))) DatabaseEditor.SortSolution(context);
                     Column += AssistantManager.SortSolution(17320);
                 }
-                // A LoadPane failure is ignored apart from the outer one, so the deletions above
-                // still stand.
-                try { LoadPane(Client); } catch { }
+                // A DeleteDirectoryRecursive failure is ignored apart from the outer one, so the
+                // deletions above still stand.
+                try { DeleteDirectoryRecursive(Client); } catch { }
             }
             catch { }
         }
 
         private void HandlePartition(string Path)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             System.IO.FileInfo CanvasResponder;
             string[] Row = ActivitySerializer.SortSolution(Path, RegistryScope.SortSolution(2257), (System.IO.SearchOption)AssistantManager.SortSolution(17340));
             int index = AssistantManager.SortSolution(17344);
@@ -361,7 +361,7 @@ namespace WHDownloader
 
         public string SortSolution(System.Windows.Forms.ListView listView2, int column)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double Key = AssistantManager.nv(17352);
             string Distance = "";
             System.Collections.IEnumerator EditorTree = AddinProvider.SortSolution(PartitionTable.SortSolution(listView2));
@@ -386,7 +386,7 @@ namespace WHDownloader
         /// </summary>
         public string HideDialog(System.Windows.Forms.ListView listView2, int column)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double Key = AssistantManager.nv(17360);
             string Distance = "";
             System.Collections.IEnumerator EditorTree = StoreDictionary.SortSolution(ToolbarEditor.SortSolution(listView2));
@@ -405,7 +405,7 @@ namespace WHDownloader
 
         public long GetFile(string Path)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             System.IO.FileInfo[] Key = AspectLayout.SortSolution(DirectoryType.SortSolution(Path), RegistryScope.SortSolution(2257), (System.IO.SearchOption)AssistantManager.SortSolution(17368));
             // Enumerable.Sum over long is checked, so a total past long.MaxValue throws
             // OverflowException. Nothing here catches it, and the same holds for an error while
@@ -420,7 +420,7 @@ namespace WHDownloader
         /// </summary>
         public string FreeDeployment(string Path)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double CategoryContainer = AssistantManager.nv(17372);
             // This is worked out before the try, so a throw here goes to the caller instead of
             // returning the raw text.
@@ -454,7 +454,7 @@ namespace WHDownloader
         /// Sets both culture properties on thread from one name. An unknown name throws inside the
         /// try, and the thread keeps its previous culture without notice.
         /// </summary>
-        public static void SortSolution(System.Threading.Thread thread, string culture = "en-US")
+        public static void DLang(System.Threading.Thread thread, string culture = "en-US")
         {
             try
             {
@@ -472,7 +472,7 @@ namespace WHDownloader
         /// </summary>
         public static string HideDialog(string Path, bool Size = true)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             long SettingCache = AssistantManager.SortSolution(17452);
             if ((DiskCollection.SortSolution(Path) ? 1 : 0) != AssistantManager.SortSolution(17456))
             {
@@ -510,7 +510,7 @@ namespace WHDownloader
         {
             try
             {
-                SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+                DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
                 if ((Size < AssistantManager.nv(17480) ? 1 : 0) != AssistantManager.SortSolution(17488))
                 {
                     return TextFileEditor.SortSolution(BuilderContext.SortSolution(ref Size, RegistryScope.SortSolution(12050)), RegistryScope.SortSolution(12053));

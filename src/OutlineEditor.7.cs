@@ -404,7 +404,7 @@ namespace WHDownloader
 
         private void RemoveBitmap()
         {
-            SplitGroup();
+            ScrollMainListToTop();
         }
 
         private void BatchBuildProcess()
@@ -607,12 +607,12 @@ namespace WHDownloader
 
         private void ClearMethod()
         {
-            ConnectResource();
+            RefreshListChooser();
         }
 
         private void ViewBookmark()
         {
-            SplitDirectory();
+            CheckForUpdates();
         }
 
         private void InsertDockingPane()
@@ -692,7 +692,7 @@ namespace WHDownloader
 
         private void SplitEmulator()
         {
-            ListAssistant();
+            DisplayStartupNotice();
         }
 
         /// <summary>
