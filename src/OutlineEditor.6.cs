@@ -166,8 +166,8 @@ namespace WHDownloader
                         }
                         catch { }
                         // Depending on the value GroupConverter.HideDialog gives for the file, the
-                        // file is either deleted or rewritten by ModifyLanguage, with its own line
-                        // count from FilterArray as Row.
+                        // file is either deleted or rewritten by ClearEmptyLines, with its own line
+                        // count from CountLines as Row.
                         skip = (GroupConverter.HideDialog(ControlSerializer.SortSolution(listFile)) == AssistantManager.SortSolution(17236) ? 1 : 0) == AssistantManager.SortSolution(17240);
                         if (!skip)
                         {
@@ -177,7 +177,7 @@ namespace WHDownloader
                         {
                             try
                             {
-                                ModifyLanguage(listFile, FilterArray(listFile));
+                                ClearEmptyLines(listFile, CountLines(listFile));
                             }
                             catch { }
                         }
@@ -226,7 +226,7 @@ namespace WHDownloader
         /// check throws, and so does a missing file. The file at Path is replaced, not edited in
         /// place.
         /// </summary>
-        public static void ModifyLanguage(string Path, int Row)
+        public static void ClearEmptyLines(string Path, int Row)
         {
             DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             bool valid = Path == null
@@ -260,7 +260,7 @@ namespace WHDownloader
                             // EndpointCache counts every line read, blank ones too, because it
                             // grows before the empty check. While it is below Row one writer call
                             // is used; from Row on the other is used. Row should therefore be the
-                            // file's full line count, as FilterArray gives, or that switch never
+                            // file's full line count, as CountLines gives, or that switch never
                             // happens where the file ends.
                             bool plain = EndpointCache < Row
                                 ? AssistantManager.SortSolution(17276) != 0
@@ -281,9 +281,9 @@ namespace WHDownloader
 
         /// <summary>
         /// Returns the start value plus one step per line read. Blank lines are counted as well,
-        /// which keeps the total in step with the counter in ModifyLanguage.
+        /// which keeps the total in step with the counter in ClearEmptyLines.
         /// </summary>
-        private static int FilterArray(string Key)
+        private static int CountLines(string Key)
         {
             int Source = AssistantManager.SortSolution(17284);
             System.IO.StreamReader surface = ConditionProvider.SortSolution(Key);
@@ -299,7 +299,7 @@ namespace WHDownloader
         /// Copies reader to writer and writes each line only the first time it is seen. Memory
         /// grows with the number of distinct lines.
         /// </summary>
-        private static void SortSolution(System.IO.TextReader reader, System.IO.TextWriter writer)
+        private static void WriteUniqueLines(System.IO.TextReader reader, System.IO.TextWriter writer)
         {
             string Middleware;
             System.Collections.Generic.HashSet<string> CreateModal = DomainManager.SortSolution();
@@ -314,7 +314,7 @@ namespace WHDownloader
         /// every file under Client that fails the XmlFileSite test. All failures are swallowed, so
         /// the caller gets no signal.
         /// </summary>
-        public void NavigateReference(string Source, string Client)
+        public void ExtractMSP(string Source, string Client)
         {
             DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             try
@@ -339,7 +339,7 @@ namespace WHDownloader
             catch { }
         }
 
-        private void HandlePartition(string Path)
+        private void DeleteFilesMatching(string Path)
         {
             DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             System.IO.FileInfo CanvasResponder;
@@ -359,7 +359,7 @@ namespace WHDownloader
             }
         }
 
-        public string SortSolution(System.Windows.Forms.ListView listView2, int column)
+        public string SizeTotal(System.Windows.Forms.ListView listView2, int column)
         {
             DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double Key = AssistantManager.nv(17352);
@@ -371,9 +371,9 @@ namespace WHDownloader
                 {
                     System.Windows.Forms.ListViewItem Row = (System.Windows.Forms.ListViewItem)SolutionList.SortSolution(EditorTree);
                     Distance = ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(Row), column));
-                    // There is no catch here. A cell that FreeDeployment cannot turn into a number
+                    // There is no catch here. A cell that SizeToBytes cannot turn into a number
                     // makes the parse throw to the caller, after the enumerator is disposed.
-                    Key += ActionInfo.SortSolution(FreeDeployment(Distance), ClientAttribute.SortSolution());
+                    Key += ActionInfo.SortSolution(SizeToBytes(Distance), ClientAttribute.SortSolution());
                 }
             }
             finally { System.IDisposable Model = EditorTree as System.IDisposable; if (Model != null) Image.SortSolution(Model); }
@@ -381,10 +381,10 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Same totalling as the overload above, but over the collection ToolbarEditor gives for
+        /// Same totalling as SizeTotal above, but over the collection ToolbarEditor gives for
         /// listView2, not over PartitionTable.
         /// </summary>
-        public string HideDialog(System.Windows.Forms.ListView listView2, int column)
+        public string CheckedSizeTotal(System.Windows.Forms.ListView listView2, int column)
         {
             DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double Key = AssistantManager.nv(17360);
@@ -396,7 +396,7 @@ namespace WHDownloader
                 {
                     System.Windows.Forms.ListViewItem Row = (System.Windows.Forms.ListViewItem)SolutionList.SortSolution(EditorTree);
                     Distance = ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(Row), column));
-                    Key += ActionInfo.SortSolution(FreeDeployment(Distance), ClientAttribute.SortSolution());
+                    Key += ActionInfo.SortSolution(SizeToBytes(Distance), ClientAttribute.SortSolution());
                 }
             }
             finally { System.IDisposable Model = EditorTree as System.IDisposable; if (Model != null) Image.SortSolution(Model); }
@@ -410,7 +410,7 @@ namespace WHDownloader
             // Enumerable.Sum over long is checked, so a total past long.MaxValue throws
             // OverflowException. Nothing here catches it, and the same holds for an error while
             // listing the files.
-            return System.Linq.Enumerable.Sum<System.IO.FileInfo>(Key, new System.Func<System.IO.FileInfo, long>(OutlineEditor.SortSolution));
+            return System.Linq.Enumerable.Sum<System.IO.FileInfo>(Key, new System.Func<System.IO.FileInfo, long>(OutlineEditor.FileLength));
         }
 
         /// <summary>
@@ -418,7 +418,7 @@ namespace WHDownloader
         /// more factor: with factor f, the second unit gives n·f, the third n·f·f and the fourth
         /// n·f·f·f. Text with an unknown unit comes back as its numeric part, unscaled.
         /// </summary>
-        public string FreeDeployment(string Path)
+        public string SizeToBytes(string Path)
         {
             DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double CategoryContainer = AssistantManager.nv(17372);
@@ -502,7 +502,7 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Mirrors FreeDeployment in the other direction: each larger tier divides by one more
+        /// Mirrors SizeToBytes in the other direction: each larger tier divides by one more
         /// factor. A value that fits no tier reaches the last return. Any exception returns a fixed
         /// fallback text.
         /// </summary>

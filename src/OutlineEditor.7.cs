@@ -35,8 +35,8 @@ namespace WHDownloader
                     // x is read once before the branch so both header forms show the same value.
                     x = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(MainList));
                     // One branch writes a short header built from x alone. The other builds a
-                    // longer one that also includes the value compared here and a total from the
-                    // HideDialog overload.
+                    // longer one that also includes the value compared here and a total from
+                    // CheckedSizeTotal.
                     if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(MainList)) == AssistantManager.SortSolution(17684)) ? 1 : 0) != AssistantManager.SortSolution(17688))
                     {
                         WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(MainList), AssistantManager.SortSolution(17692)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), x, RegistryScope.SortSolution(4401)));
@@ -55,7 +55,7 @@ namespace WHDownloader
                         parts[AssistantManager.SortSolution(17720)] = RegistryScope.SortSolution(8612);
                         // Computing the total can throw. The header is written only after every
                         // part exists, so a failure leaves the old header text in place.
-                        parts[AssistantManager.SortSolution(17724)] = HideDialog((ListView) MainList, AssistantManager.SortSolution(17728));
+                        parts[AssistantManager.SortSolution(17724)] = CheckedSizeTotal((ListView) MainList, AssistantManager.SortSolution(17728));
                         WindowConverter.SortSolution(header, PackageSerializer.SortSolution(parts));
                     }
                 }
@@ -174,7 +174,7 @@ namespace WHDownloader
                     parts[AssistantManager.SortSolution(17800)] = RegistryScope.SortSolution(8609);
                     parts[AssistantManager.SortSolution(17804)] = num;
                     parts[AssistantManager.SortSolution(17808)] = RegistryScope.SortSolution(8612);
-                    parts[AssistantManager.SortSolution(17812)] = HideDialog((ListView) UpsDown, AssistantManager.SortSolution(17816));
+                    parts[AssistantManager.SortSolution(17812)] = CheckedSizeTotal((ListView) UpsDown, AssistantManager.SortSolution(17816));
                     WindowConverter.SortSolution(header, PackageSerializer.SortSolution(parts));
                 }
             }
@@ -225,7 +225,7 @@ namespace WHDownloader
                     bucket[AssistantManager.SortSolution(17856)] = RegistryScope.SortSolution(8609);
                     bucket[AssistantManager.SortSolution(17860)] = num;
                     bucket[AssistantManager.SortSolution(17864)] = RegistryScope.SortSolution(8612);
-                    bucket[AssistantManager.SortSolution(17868)] = HideDialog((ListView) UpsSupList, AssistantManager.SortSolution(17872));
+                    bucket[AssistantManager.SortSolution(17868)] = CheckedSizeTotal((ListView) UpsSupList, AssistantManager.SortSolution(17872));
                     WindowConverter.SortSolution(controller, PackageSerializer.SortSolution(bucket));
                 }
             }
@@ -469,7 +469,7 @@ namespace WHDownloader
 
         private void DeployOutline()
         {
-            string text = HideDialog((ListView) UpsDown, AssistantManager.SortSolution(17936));
+            string text = CheckedSizeTotal((ListView) UpsDown, AssistantManager.SortSolution(17936));
         }
 
         private void ReplaceServer()
@@ -484,7 +484,7 @@ namespace WHDownloader
 
         private void UncheckProject()
         {
-            string text = SortSolution((ListView) UpsDown, AssistantManager.SortSolution(17940));
+            string text = SizeTotal((ListView) UpsDown, AssistantManager.SortSolution(17940));
         }
 
         private void ToggleDialog()
@@ -494,7 +494,7 @@ namespace WHDownloader
 
         private void BatchBuildReference()
         {
-            string text = SortSolution((ListView) UpsDown, AssistantManager.SortSolution(17944));
+            string text = SizeTotal((ListView) UpsDown, AssistantManager.SortSolution(17944));
         }
 
         private void InsertDomain()
@@ -504,7 +504,7 @@ namespace WHDownloader
 
         private void UnregisterPane()
         {
-            string text = HideDialog((ListView) UpsSupList, AssistantManager.SortSolution(17948));
+            string text = CheckedSizeTotal((ListView) UpsSupList, AssistantManager.SortSolution(17948));
         }
 
         private void ViewMemory()
@@ -514,7 +514,7 @@ namespace WHDownloader
 
         private void UncheckReference()
         {
-            string text = SortSolution((ListView) UpsSupList, AssistantManager.SortSolution(17952));
+            string text = SizeTotal((ListView) UpsSupList, AssistantManager.SortSolution(17952));
         }
 
         private void JoinBookmark()
@@ -685,7 +685,7 @@ namespace WHDownloader
             FitListColumns((ListView) UpsSupList);
         }
 
-        private static long SortSolution(FileInfo e)
+        private static long FileLength(FileInfo e)
         {
             return GroupConverter.SortSolution(e);
         }
