@@ -64,7 +64,7 @@ namespace WHDownloader
 		/// <summary>
 		/// The mouse handler branches on selectedPage, so those branches follow the tab recorded here.
 		/// </summary>
-		private void SortSolution(object e, TabControlEventArgs m)
+		private void OnTabChanged(object e, TabControlEventArgs m)
 		{
 			this.selectedPage = RegistryEventArgs.SortSolution(tabLayout);
 		}
@@ -74,7 +74,7 @@ namespace WHDownloader
 		/// they hand to ComponentManager.
 		/// All of them then run the same existence check and HidePciture.
 		/// </summary>
-		private void SortSolution(object e, MouseEventArgs m)
+		private void HandleMouseClick(object e, MouseEventArgs m)
 		{
 			try
 			{
@@ -273,7 +273,7 @@ namespace WHDownloader
 		/// Startup clears and reloads the three lists, resets the controls and makes sure the
 		/// working folder and two settings files exist. Only then does it start InitializeWorkspace.
 		/// </summary>
-		private void FreeDeployment(object e, EventArgs m)
+		private void StartDownload2(object e, EventArgs m)
 		{
 			try
 			{

@@ -216,7 +216,7 @@ namespace WHDownloader
             DialogHelper.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(lv), FunctionList.SortSolution(DomainAttribute.SortSolution(lv)) - AssistantManager.SortSolution(17244)), AssistantManager.SortSolution(17248));
         }
 
-        private void DeleteNetwork(object sender, System.EventArgs e)
+        private void SetButtonToolTip(object sender, System.EventArgs e)
         {
             TreeNodeManager.SortSolution(toolTip, actionButton, TextFileEditor.SortSolution(RegistryScope.SortSolution(28897), DPath));
         }
@@ -662,7 +662,7 @@ namespace WHDownloader
         /// Column clicks on MainList are handed to the sorting overload. Errors there are shown to the
         /// user.
         /// </summary>
-        private void SortSolution(object sender, System.Windows.Forms.ColumnClickEventArgs e)
+        private void OnMainListColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e)
         {
             try
             {

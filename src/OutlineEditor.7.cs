@@ -23,7 +23,7 @@ namespace WHDownloader
         /// below for lists UpsDown and UpsSupList, so keep the three in step or their headers will
         /// read differently.
         /// </summary>
-        private void SortSolution(object e, ItemCheckedEventArgs m)
+        private void OnMainListItemChecked(object e, ItemCheckedEventArgs m)
         {
             int x;
             // While busy is true every check change is ignored and the header keeps its previous
@@ -73,7 +73,7 @@ namespace WHDownloader
         /// Opens the link of each list item whose text holds a fixed marker. This runs only when
         /// the hit test at the computed point passes the check below.
         /// </summary>
-        private void ResolveBookmark(object e, EventArgs m)
+        private void OnMainListDoubleClick(object e, EventArgs m)
         {
             Point point = ActionProvider.SortSolution(MainList, WindowType.SortSolution());
             ListViewHitTestInfo listViewHitTestInfo = BitmapQueue.SortSolution(MainList, point);
@@ -123,12 +123,12 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Shows menu downloadContextMenu over list MainList only when the expression is zero. When the button test
-        /// passes, zero means the lookup at the click point found an item, so a click on empty
-        /// space shows no menu. ToggleMenu, FreeDeployment and PrintXmlFile use the same pattern
-        /// for the other lists.
+        /// Shows menu downloadContextMenu over list MainList only when the expression is zero. When
+        /// the button test passes, zero means the lookup at the click point found an item, so a
+        /// click on empty space shows no menu. OnUpsDownMouseUp, OnUpsSupMouseUp and
+        /// OnUpsListMouseUp use the same pattern for the other lists.
         /// </summary>
-        private void LoadPane(object e, MouseEventArgs m)
+        private void OnMainListMouseUp(object e, MouseEventArgs m)
         {
             if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17764) ? AssistantManager.SortSolution(17768) : ((OutlineType.SortSolution(MainList, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
@@ -140,7 +140,7 @@ namespace WHDownloader
         /// A cast failure or an exception from the sort goes to the shared report call instead of
         /// out of the handler.
         /// </summary>
-        private void HideDialog(object e, ColumnClickEventArgs m)
+        private void OnUpsDownColumnClick(object e, ColumnClickEventArgs m)
         {
             try
             {
@@ -156,7 +156,7 @@ namespace WHDownloader
         /// Same header update as the MainList handler, for list UpsDown. It has no busy check, so it
         /// runs on every check change, including ones made in code.
         /// </summary>
-        private void HideDialog(object e, ItemCheckedEventArgs m)
+        private void OnUpsDownItemChecked(object e, ItemCheckedEventArgs m)
         {
             try
             {
@@ -184,7 +184,7 @@ namespace WHDownloader
             }
         }
 
-        private void ToggleMenu(object e, MouseEventArgs m)
+        private void OnUpsDownMouseUp(object e, MouseEventArgs m)
         {
             if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17820) ? AssistantManager.SortSolution(17824) : ((OutlineType.SortSolution(UpsDown, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
@@ -192,7 +192,7 @@ namespace WHDownloader
             }
         }
 
-        private void ListActivator(object e, ColumnClickEventArgs m)
+        private void OnUpsSupColumnClick(object e, ColumnClickEventArgs m)
         {
             try
             {
@@ -207,7 +207,7 @@ namespace WHDownloader
         /// <summary>
         /// Third copy of the header update, for list UpsSupList, also without the busy check.
         /// </summary>
-        private void ListActivator(object e, ItemCheckedEventArgs m)
+        private void OnUpsSupItemChecked(object e, ItemCheckedEventArgs m)
         {
             try
             {
@@ -235,7 +235,7 @@ namespace WHDownloader
             }
         }
 
-        private void FreeDeployment(object e, MouseEventArgs m)
+        private void OnUpsSupMouseUp(object e, MouseEventArgs m)
         {
             if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17876) ? AssistantManager.SortSolution(17880) : ((OutlineType.SortSolution(UpsSupList, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
@@ -243,7 +243,7 @@ namespace WHDownloader
             }
         }
 
-        private void PrintXmlFile(object e, MouseEventArgs m)
+        private void OnUpsListMouseUp(object e, MouseEventArgs m)
         {
             if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17884) ? AssistantManager.SortSolution(17888) : ((OutlineType.SortSolution(UpsList, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
@@ -260,7 +260,7 @@ namespace WHDownloader
         /// ComponentManager receives SplitEmulator as an Action. Any exception from either is
         /// shown to the user, as in the other handlers.
         /// </summary>
-        private void UpdateSolution(object e, EventArgs m)
+        private void OnFormLoad(object e, EventArgs m)
         {
             try
             {
@@ -332,7 +332,7 @@ namespace WHDownloader
         /// Unlike the list handlers, no hit test is made, so the menu appears wherever the click
         /// lands.
         /// </summary>
-        private void HidePciture(object e, MouseEventArgs m)
+        private void ToggleOptionsMenu(object e, MouseEventArgs m)
         {
             try
             {
