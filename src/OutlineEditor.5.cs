@@ -358,10 +358,10 @@ namespace WHDownloader
 				// are always called on loadLists's value.
 				if (((PluginEditor.SortSolution(RegistryConverter.SortSolution(loadLists), RegistryScope.SortSolution(18888)) | (NodeSerializer.SortSolution(RegistryConverter.SortSolution(loadLists)) ? 1 : 0) == AssistantManager.SortSolution(14648)) ? 1 : 0) != AssistantManager.SortSolution(14652))
 				{
-					// eq keeps this form in ng, and its SortSolution is handed to ComponentManager
+					// context keeps this form in ng, and its SortSolution is handed to ComponentManager
 					// further down. currentUri must be complete before that hand-off.
-					OutlineEditor.NodeSettings eq = new OutlineEditor.NodeSettings();
-					eq.ng = this;
+					OutlineEditor.NodeSettings context = new OutlineEditor.NodeSettings();
+					context.ng = this;
 					this.DisposeTrayIcons();
 					FunctionStream.SortSolution(tabLayout, tabPage1);
 					MainList.SortSolution((ClientSerializer)AssistantManager.SortSolution(14656));
@@ -393,81 +393,81 @@ namespace WHDownloader
 					DeploymentDesigner.SortSolution(worktext, RegistryScope.SortSolution(23120));
 					MemoryCollection.SortSolution();
 					this.TrimWorkingSet();
-					// currentUri starts as this base path. A null ua, or a ua not found in the
-					// dictionary, leaves it unchanged.
-					eq.currentUri = TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16244));
-					String ua = RegistryConverter.SortSolution(loadLists);
-					if (ua != null)
+					// currentUri starts as this base path. A null listName, or a listName not found in
+					// the dictionary, leaves it unchanged.
+					context.currentUri = TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16244));
+					String listName = RegistryConverter.SortSolution(loadLists);
+					if (listName != null)
 					{
 						// The dictionary is static and is built only on the first pass where it is
 						// still null. Later runs reuse it as stored.
 						if (ActionAttribute.uriPosition == null)
 						{
-							Dictionary<String, int> yv = TextFileService.SortSolution(AssistantManager.SortSolution(14704));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(17621), AssistantManager.SortSolution(14708));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(17792), AssistantManager.SortSolution(14712));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(17279), AssistantManager.SortSolution(14716));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(17450), AssistantManager.SortSolution(14720));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(16937), AssistantManager.SortSolution(14724));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(17108), AssistantManager.SortSolution(14728));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(16269), AssistantManager.SortSolution(14732));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(16432), AssistantManager.SortSolution(14736));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(16595), AssistantManager.SortSolution(14740));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(16766), AssistantManager.SortSolution(14744));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(17963), AssistantManager.SortSolution(14748));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(18166), AssistantManager.SortSolution(14752));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(18369), AssistantManager.SortSolution(14756));
-							ActionSet.SortSolution(yv, RegistryScope.SortSolution(18536), AssistantManager.SortSolution(14760));
-							ActionAttribute.uriPosition = yv;
+							Dictionary<String, int> listMap = TextFileService.SortSolution(AssistantManager.SortSolution(14704));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(17621), AssistantManager.SortSolution(14708));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(17792), AssistantManager.SortSolution(14712));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(17279), AssistantManager.SortSolution(14716));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(17450), AssistantManager.SortSolution(14720));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(16937), AssistantManager.SortSolution(14724));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(17108), AssistantManager.SortSolution(14728));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(16269), AssistantManager.SortSolution(14732));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(16432), AssistantManager.SortSolution(14736));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(16595), AssistantManager.SortSolution(14740));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(16766), AssistantManager.SortSolution(14744));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(17963), AssistantManager.SortSolution(14748));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(18166), AssistantManager.SortSolution(14752));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(18369), AssistantManager.SortSolution(14756));
+							ActionSet.SortSolution(listMap, RegistryScope.SortSolution(18536), AssistantManager.SortSolution(14760));
+							ActionAttribute.uriPosition = listMap;
 						}
-						int ai = 0;
-						// ai is filled by the lookup and picks one of the suffixes below. A value
+						int listIndex = 0;
+						// listIndex is filled by the lookup and picks one of the suffixes below. A value
 						// outside 0 to 13 matches no case and adds nothing.
-						if (ConnectionList.SortSolution(ActionAttribute.uriPosition, ua, ref ai))
+						if (ConnectionList.SortSolution(ActionAttribute.uriPosition, listName, ref listIndex))
 						{
-							switch (ai)
+							switch (listIndex)
 							{
 							case 0:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23213));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23213));
 								break;
 							case 1:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23248));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23248));
 								break;
 							case 2:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23283));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23283));
 								break;
 							case 3:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23318));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23318));
 								break;
 							case 4:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23353));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23353));
 								break;
 							case 5:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23388));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23388));
 								break;
 							case 6:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23423));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23423));
 								break;
 							case 7:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23454));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23454));
 								break;
 							case 8:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23485));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23485));
 								break;
 							case 9:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23520));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23520));
 								break;
 							case 10:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23555));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23555));
 								break;
 							case 11:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23606));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23606));
 								break;
 							case 12:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23657));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23657));
 								break;
 							case 13:
-								eq.currentUri = TextFileEditor.SortSolution(eq.currentUri, RegistryScope.SortSolution(23690));
+								context.currentUri = TextFileEditor.SortSolution(context.currentUri, RegistryScope.SortSolution(23690));
 								break;
 							}
 						}
@@ -477,7 +477,7 @@ namespace WHDownloader
 					try
 					{
 						ImageLoader.SortSolution(MainList);
-						ComponentManager.SortSolution(this, new Action(eq.SortSolution));
+						ComponentManager.SortSolution(this, new Action(context.SortSolution));
 						EmulatorProvider.SortSolution(MainList);
 					}
 					catch (Exception error)
