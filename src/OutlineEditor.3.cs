@@ -12,31 +12,30 @@ namespace WHDownloader
     public sealed partial class OutlineEditor : Form
     {
         /// <summary>
-        /// These imports map kernel32 SetProcessWorkingSetSize and psapi EmptyWorkingSet to the
-        /// names used here.
+        /// These imports bind kernel32 SetProcessWorkingSetSize and psapi EmptyWorkingSet under
+        /// their own names.
         /// </summary>
         [DllImport("kernel32.dll", EntryPoint = "SetProcessWorkingSetSize")]
-        public static extern bool SortSolution(IntPtr p0, int p1, int p2);
+        public static extern bool SetProcessWorkingSetSize(IntPtr p0, int p1, int p2);
 
         [DllImport("psapi.dll", EntryPoint = "EmptyWorkingSet")]
-        public static extern bool HideDialog(IntPtr p0);
+        public static extern bool EmptyWorkingSet(IntPtr p0);
 
         /// <summary>
-        /// This maps shell32 SHChangeNotify. It shares its name with the import above and is told
-        /// apart only by its parameter types.
+        /// This maps shell32 SHChangeNotify.
         /// </summary>
         [DllImport("shell32.dll", EntryPoint = "SHChangeNotify")]
-        private static extern void SortSolution(int p0, uint p1, IntPtr p2, IntPtr p3);
+        private static extern void SHChangeNotify(int p0, uint p1, IntPtr p2, IntPtr p3);
 
         /// <summary>
-        /// Fills the list ey from the folder and sets which controls are enabled. Any exception is
+        /// Fills the list loadLists from the folder and sets which controls are enabled. Any exception is
         /// shown in a message box instead of being thrown.
         /// </summary>
-        public void ConnectResource()
+        public void RefreshListChooser()
         {
             try
             {
-                ActivatorInvoker.SortSolution(this.ey, RegistryScope.SortSolution(18888));
+                ActivatorInvoker.SortSolution(this.loadLists, RegistryScope.SortSolution(18888));
                 // The folder path is rebuilt from the same parts at each use below, so all the
                 // checks look at one folder.
                 bool flag = (DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) == AssistantManager.SortSolution(12696);
@@ -49,10 +48,10 @@ namespace WHDownloader
                         string text = StoreStack.SortSolution(file);
                         // A file's text is added only when the check against the list's current
                         // items returns false.
-                        bool flag2 = MenuItemInvoker.SortSolution(VectorDictionary.SortSolution(this.ey), text);
+                        bool flag2 = MenuItemInvoker.SortSolution(VectorDictionary.SortSolution(this.loadLists), text);
                         if (!flag2)
                         {
-                            ComboBox.ObjectCollection items = VectorDictionary.SortSolution(this.ey);
+                            ComboBox.ObjectCollection items = VectorDictionary.SortSolution(this.loadLists);
                             // Each add passes a one-element array holding the text.
                             string[] entries = new string[AssistantManager.SortSolution(12708)];
                             entries[AssistantManager.SortSolution(12712)] = text;
@@ -62,45 +61,45 @@ namespace WHDownloader
                 }
                 // The enabled states depend only on how many items the list holds once loading is
                 // done.
-                bool flag3 = BitmapContext.SortSolution(VectorDictionary.SortSolution(this.ey)) > AssistantManager.SortSolution(12720);
+                bool flag3 = BitmapContext.SortSolution(VectorDictionary.SortSolution(this.loadLists)) > AssistantManager.SortSolution(12720);
                 if (flag3)
                 {
-                    WindowSite.SortSolution(this.ey, AssistantManager.SortSolution(12736) != 0);
+                    WindowSite.SortSolution(this.loadLists, AssistantManager.SortSolution(12736) != 0);
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12740) != 0);
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12744) != 0);
-                    DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(18980));
+                    DeploymentDesigner.SortSolution(this.worktext, RegistryScope.SortSolution(18980));
                 }
                 else
                 {
                     // This list text and label text also appear at both checks below, so the same
                     // empty state is set when the list has no items, when the folder check fails,
-                    // or when og fails.
-                    ActivatorInvoker.SortSolution(this.ey, RegistryScope.SortSolution(19031));
-                    DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(19074));
+                    // or when IsDirectoryEmpty fails.
+                    ActivatorInvoker.SortSolution(this.loadLists, RegistryScope.SortSolution(19031));
+                    DeploymentDesigner.SortSolution(this.worktext, RegistryScope.SortSolution(19074));
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12724) != 0);
-                    WindowSite.SortSolution(this.ey, AssistantManager.SortSolution(12728) != 0);
+                    WindowSite.SortSolution(this.loadLists, AssistantManager.SortSolution(12728) != 0);
                     WindowSite.SortSolution(this.outputHandle, AssistantManager.SortSolution(12732) != 0);
                 }
-                // og is called only when the folder check passes. Otherwise a looked-up constant
-                // decides.
+                // IsDirectoryEmpty is called only when the folder check passes. Otherwise a looked-up
+                // constant decides.
                 bool flag4 = DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212)))
-                    ? (og(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) == AssistantManager.SortSolution(12748)
+                    ? (IsDirectoryEmpty(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212))) ? 1 : 0) == AssistantManager.SortSolution(12748)
                     : AssistantManager.SortSolution(12752) != 0;
                 if (!flag4)
                 {
-                    ActivatorInvoker.SortSolution(this.ey, RegistryScope.SortSolution(19031));
-                    DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(19074));
+                    ActivatorInvoker.SortSolution(this.loadLists, RegistryScope.SortSolution(19031));
+                    DeploymentDesigner.SortSolution(this.worktext, RegistryScope.SortSolution(19074));
                 }
                 bool flag5 = DiskCollection.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(16212)));
                 if (!flag5)
                 {
-                    ActivatorInvoker.SortSolution(this.ey, RegistryScope.SortSolution(19031));
-                    DeploymentDesigner.SortSolution(this.fk, RegistryScope.SortSolution(19074));
+                    ActivatorInvoker.SortSolution(this.loadLists, RegistryScope.SortSolution(19031));
+                    DeploymentDesigner.SortSolution(this.worktext, RegistryScope.SortSolution(19074));
                 }
                 this.HidePciture();
                 WindowSite.SortSolution(this.timerInstance, AssistantManager.SortSolution(12756) != 0);
-                PathFactory.SortSolution(this, this.ex);
-                this.ListAssistant();
+                PathFactory.SortSolution(this, this.DLocation);
+                this.DisplayStartupNotice();
             }
             catch (Exception exception)
             {
@@ -108,20 +107,20 @@ namespace WHDownloader
             }
         }
 
-        public void SplitGroup()
+        public void ScrollMainListToTop()
         {
             try
             {
                 // Every exception in this sequence is dropped, so a step that fails leaves the
                 // earlier steps applied.
-                bool flag = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(this.fm)) > AssistantManager.SortSolution(12760) ? 1 : 0) == AssistantManager.SortSolution(12764);
+                bool flag = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(this.MainList)) > AssistantManager.SortSolution(12760) ? 1 : 0) == AssistantManager.SortSolution(12764);
                 if (!flag)
                 {
-                    ImageLoader.SortSolution(this.fm);
-                    PcitureManager.SortSolution(this.fm, AssistantManager.SortSolution(12768) != 0);
-                    WindowEventArgs.SortSolution(this.fm, AssistantManager.SortSolution(12772));
-                    PcitureManager.SortSolution(this.fm, AssistantManager.SortSolution(12776) != 0);
-                    EmulatorProvider.SortSolution(this.fm);
+                    ImageLoader.SortSolution(this.MainList);
+                    PcitureManager.SortSolution(this.MainList, AssistantManager.SortSolution(12768) != 0);
+                    WindowEventArgs.SortSolution(this.MainList, AssistantManager.SortSolution(12772));
+                    PcitureManager.SortSolution(this.MainList, AssistantManager.SortSolution(12776) != 0);
+                    EmulatorProvider.SortSolution(this.MainList);
                 }
             }
             catch
@@ -133,7 +132,7 @@ namespace WHDownloader
         /// Removes empty folders under path. Subfolders are handled first, so a folder that held
         /// only empty subfolders is empty by the time its own check runs.
         /// </summary>
-        private static void LoadPane(string path)
+        private static void DeleteDirectoryRecursive(string path)
         {
             bool flag = NodeSerializer.SortSolution(path);
             if (!flag)
@@ -142,7 +141,7 @@ namespace WHDownloader
                 {
                     foreach (string text in PartitionHelper.SortSolution(path))
                     {
-                        OutlineEditor.LoadPane(text);
+                        OutlineEditor.DeleteDirectoryRecursive(text);
                     }
                     // The inner catch lets one folder that can't be removed be skipped without
                     // stopping the rest. The outer catch also covers a listing that fails part
@@ -166,118 +165,118 @@ namespace WHDownloader
             }
         }
 
-        public void ReduceResource()
+        public void LoadNotifyIcon()
         {
-            // gz can be closed by either of its handlers, which both dispose it and set it to
+            // Notify can be closed by either of its handlers, which both dispose it and set it to
             // null.
             NotifyIcon notifyIcon = OptionsTree.SortSolution();
             ActivatorEventArgs.SortSolution(notifyIcon, MenuItemEditor.SortSolution());
             SolutionTree.SortSolution(notifyIcon, AssistantManager.SortSolution(12780) != 0);
-            this.gz = notifyIcon;
-            ComponentOptions.SortSolution(this.gz, RegistryScope.SortSolution(20461));
-            FileScope.SortSolution(this.gz, new EventHandler(this.LoadPane));
-            DialogSet.SortSolution(this.gz, new EventHandler(this.SortSolution));
-            // These two handlers act on ha, so they are attached to whatever ha holds when this
-            // method runs. CleanPciture attached them already, so they are taken off first and
-            // each runs once per click; with no ha there is nothing to attach them to.
-            if (this.ha != null)
+            this.Notify = notifyIcon;
+            ComponentOptions.SortSolution(this.Notify, RegistryScope.SortSolution(20461));
+            FileScope.SortSolution(this.Notify, new EventHandler(this.BalloonClicked));
+            DialogSet.SortSolution(this.Notify, new EventHandler(this.NotifyClick));
+            // These two handlers act on NotifyUp, so they are attached to whatever NotifyUp holds
+            // when this method runs. LoadNotifyIconUp attached them already, so they are taken off
+            // first and each runs once per click; with no NotifyUp there is nothing to attach them to.
+            if (this.NotifyUp != null)
             {
-                this.ha.BalloonTipClicked -= new EventHandler(this.ToggleMenu);
-                this.ha.Click -= new EventHandler(this.ListActivator);
-                FileScope.SortSolution(this.ha, new EventHandler(this.ToggleMenu));
-                DialogSet.SortSolution(this.ha, new EventHandler(this.ListActivator));
+                this.NotifyUp.BalloonTipClicked -= new EventHandler(this.BalloonClickedUp);
+                this.NotifyUp.Click -= new EventHandler(this.NotifyClickUp);
+                FileScope.SortSolution(this.NotifyUp, new EventHandler(this.BalloonClickedUp));
+                DialogSet.SortSolution(this.NotifyUp, new EventHandler(this.NotifyClickUp));
             }
         }
 
-        public void CleanPciture()
+        public void LoadNotifyIconUp()
         {
             NotifyIcon notifyIcon = OptionsTree.SortSolution();
             ActivatorEventArgs.SortSolution(notifyIcon, PackageEditor.SortSolution());
             SolutionTree.SortSolution(notifyIcon, AssistantManager.SortSolution(12784) != 0);
-            this.ha = notifyIcon;
-            ComponentOptions.SortSolution(this.ha, RegistryScope.SortSolution(20484));
-            FileScope.SortSolution(this.ha, new EventHandler(this.ToggleMenu));
-            DialogSet.SortSolution(this.ha, new EventHandler(this.ListActivator));
+            this.NotifyUp = notifyIcon;
+            ComponentOptions.SortSolution(this.NotifyUp, RegistryScope.SortSolution(20484));
+            FileScope.SortSolution(this.NotifyUp, new EventHandler(this.BalloonClickedUp));
+            DialogSet.SortSolution(this.NotifyUp, new EventHandler(this.NotifyClickUp));
         }
 
         /// <summary>
-        /// hb has only a handler that closes it. Unlike gz and ha, it isn't closed through the ia
-        /// check.
+        /// NotifyList has only a handler that closes it. Unlike Notify and NotifyUp, it isn't closed
+        /// through the busy check.
         /// </summary>
-        public void ExtractCommand()
+        public void LoadNotifyIconList()
         {
             NotifyIcon notifyIcon = OptionsTree.SortSolution();
             ActivatorEventArgs.SortSolution(notifyIcon, FunctionConverter.SortSolution());
             SolutionTree.SortSolution(notifyIcon, AssistantManager.SortSolution(12788) != 0);
-            this.hb = notifyIcon;
-            ComponentOptions.SortSolution(this.hb, RegistryScope.SortSolution(20484));
-            DialogSet.SortSolution(this.hb, new EventHandler(this.HideDialog));
+            this.NotifyList = notifyIcon;
+            ComponentOptions.SortSolution(this.NotifyList, RegistryScope.SortSolution(20484));
+            DialogSet.SortSolution(this.NotifyList, new EventHandler(this.NotifyClickList));
         }
 
         /// <summary>
-        /// Needs gz from ReduceResource first, since gz is used without a null check. The balloon
-        /// is shown only when global differs from the looked-up value. Otherwise only the title,
-        /// text and icon change.
+        /// Needs Notify from LoadNotifyIcon first, since Notify is used without a null check. The
+        /// balloon is shown only when global differs from the looked-up value. Otherwise only the
+        /// title, text and icon change.
         /// </summary>
-        public void SortSolution(string title, string text, bool global)
+        public void NotifyMessage(string title, string text, bool global)
         {
-            CommandEventArgs.SortSolution(this.gz, title);
-            RegistrySettings.SortSolution(this.gz, text);
-            ConfigSerializer.SortSolution(this.gz, (ToolTipIcon)AssistantManager.SortSolution(12792));
+            CommandEventArgs.SortSolution(this.Notify, title);
+            RegistrySettings.SortSolution(this.Notify, text);
+            ConfigSerializer.SortSolution(this.Notify, (ToolTipIcon)AssistantManager.SortSolution(12792));
             bool flag = (global ? 1 : 0) != AssistantManager.SortSolution(12796);
             if (flag)
             {
-                VectorType.SortSolution(this.gz, AssistantManager.SortSolution(12800));
+                VectorType.SortSolution(this.Notify, AssistantManager.SortSolution(12800));
             }
         }
 
         /// <summary>
-        /// Same rule for hb, which ExtractCommand creates.
+        /// Same rule for NotifyList, which LoadNotifyIconList creates.
         /// </summary>
-        public void HideDialog(string title, string text, bool global)
+        public void NotifyMessageList(string title, string text, bool global)
         {
-            CommandEventArgs.SortSolution(this.hb, title);
-            RegistrySettings.SortSolution(this.hb, text);
-            ConfigSerializer.SortSolution(this.hb, (ToolTipIcon)AssistantManager.SortSolution(12804));
+            CommandEventArgs.SortSolution(this.NotifyList, title);
+            RegistrySettings.SortSolution(this.NotifyList, text);
+            ConfigSerializer.SortSolution(this.NotifyList, (ToolTipIcon)AssistantManager.SortSolution(12804));
             bool flag = (global ? 1 : 0) != AssistantManager.SortSolution(12808);
             if (flag)
             {
-                VectorType.SortSolution(this.hb, AssistantManager.SortSolution(12812));
+                VectorType.SortSolution(this.NotifyList, AssistantManager.SortSolution(12812));
             }
         }
 
         /// <summary>
-        /// Same rule for ha, which CleanPciture creates.
+        /// Same rule for NotifyUp, which LoadNotifyIconUp creates.
         /// </summary>
-        public void ListActivator(string title, string text, bool global)
+        public void NotifyMessageUp(string title, string text, bool global)
         {
-            CommandEventArgs.SortSolution(this.ha, title);
-            RegistrySettings.SortSolution(this.ha, text);
-            ConfigSerializer.SortSolution(this.ha, (ToolTipIcon)AssistantManager.SortSolution(12816));
+            CommandEventArgs.SortSolution(this.NotifyUp, title);
+            RegistrySettings.SortSolution(this.NotifyUp, text);
+            ConfigSerializer.SortSolution(this.NotifyUp, (ToolTipIcon)AssistantManager.SortSolution(12816));
             bool flag = (global ? 1 : 0) != AssistantManager.SortSolution(12820);
             if (flag)
             {
-                VectorType.SortSolution(this.ha, AssistantManager.SortSolution(12824));
+                VectorType.SortSolution(this.NotifyUp, AssistantManager.SortSolution(12824));
             }
         }
 
-        public void SortSolution(object sender, EventArgs e)
+        public void NotifyClick(object sender, EventArgs e)
         {
             try
             {
-                // While ia is set the icon is kept. The icon is hidden and cleared before it is
+                // While busy is set the icon is kept. The icon is hidden and cleared before it is
                 // disposed, and the field is set to null so a second click finds nothing left to
                 // dispose.
-                bool flag = !this.ia;
+                bool flag = !this.busy;
                 if (flag)
                 {
-                    bool flag2 = this.gz != null;
+                    bool flag2 = this.Notify != null;
                     if (flag2)
                     {
-                        SolutionTree.SortSolution(this.gz, AssistantManager.SortSolution(12828) != 0);
-                        ActivatorEventArgs.SortSolution(this.gz, null);
-                        PageContext.SortSolution(this.gz);
-                        this.gz = null;
+                        SolutionTree.SortSolution(this.Notify, AssistantManager.SortSolution(12828) != 0);
+                        ActivatorEventArgs.SortSolution(this.Notify, null);
+                        PageContext.SortSolution(this.Notify);
+                        this.Notify = null;
                     }
                 }
             }
@@ -286,18 +285,18 @@ namespace WHDownloader
             }
         }
 
-        public void HideDialog(object sender, EventArgs e)
+        public void NotifyClickList(object sender, EventArgs e)
         {
             try
             {
-                // Unlike the other handlers, this one does not check ia.
-                bool flag = this.hb != null;
+                // Unlike the other handlers, this one does not check busy.
+                bool flag = this.NotifyList != null;
                 if (flag)
                 {
-                    SolutionTree.SortSolution(this.hb, AssistantManager.SortSolution(12832) != 0);
-                    ActivatorEventArgs.SortSolution(this.hb, null);
-                    PageContext.SortSolution(this.hb);
-                    this.hb = null;
+                    SolutionTree.SortSolution(this.NotifyList, AssistantManager.SortSolution(12832) != 0);
+                    ActivatorEventArgs.SortSolution(this.NotifyList, null);
+                    PageContext.SortSolution(this.NotifyList);
+                    this.NotifyList = null;
                 }
             }
             catch
@@ -305,20 +304,20 @@ namespace WHDownloader
             }
         }
 
-        public void ListActivator(object sender, EventArgs e)
+        public void NotifyClickUp(object sender, EventArgs e)
         {
             try
             {
-                bool flag = !this.ia;
+                bool flag = !this.busy;
                 if (flag)
                 {
-                    bool flag2 = this.ha != null;
+                    bool flag2 = this.NotifyUp != null;
                     if (flag2)
                     {
-                        SolutionTree.SortSolution(this.ha, AssistantManager.SortSolution(12836) != 0);
-                        ActivatorEventArgs.SortSolution(this.ha, null);
-                        PageContext.SortSolution(this.ha);
-                        this.ha = null;
+                        SolutionTree.SortSolution(this.NotifyUp, AssistantManager.SortSolution(12836) != 0);
+                        ActivatorEventArgs.SortSolution(this.NotifyUp, null);
+                        PageContext.SortSolution(this.NotifyUp);
+                        this.NotifyUp = null;
                     }
                 }
             }
@@ -327,20 +326,20 @@ namespace WHDownloader
             }
         }
 
-        public void LoadPane(object sender, EventArgs e)
+        public void BalloonClicked(object sender, EventArgs e)
         {
             try
             {
-                bool flag = !this.ia;
+                bool flag = !this.busy;
                 if (flag)
                 {
-                    bool flag2 = this.gz != null;
+                    bool flag2 = this.Notify != null;
                     if (flag2)
                     {
-                        SolutionTree.SortSolution(this.gz, AssistantManager.SortSolution(12840) != 0);
-                        ActivatorEventArgs.SortSolution(this.gz, null);
-                        PageContext.SortSolution(this.gz);
-                        this.gz = null;
+                        SolutionTree.SortSolution(this.Notify, AssistantManager.SortSolution(12840) != 0);
+                        ActivatorEventArgs.SortSolution(this.Notify, null);
+                        PageContext.SortSolution(this.Notify);
+                        this.Notify = null;
                     }
                 }
             }
@@ -349,32 +348,32 @@ namespace WHDownloader
             }
         }
 
-        public void ToggleMenu(object sender, EventArgs e)
+        public void BalloonClickedUp(object sender, EventArgs e)
         {
             try
             {
-                bool flag = !this.ia;
+                bool flag = !this.busy;
                 if (flag)
                 {
-                    bool flag2 = this.ha != null;
+                    bool flag2 = this.NotifyUp != null;
                     if (flag2)
                     {
-                        SolutionTree.SortSolution(this.ha, AssistantManager.SortSolution(12844) != 0);
-                        ActivatorEventArgs.SortSolution(this.ha, null);
-                        PageContext.SortSolution(this.ha);
-                        this.ha = null;
+                        SolutionTree.SortSolution(this.NotifyUp, AssistantManager.SortSolution(12844) != 0);
+                        ActivatorEventArgs.SortSolution(this.NotifyUp, null);
+                        PageContext.SortSolution(this.NotifyUp);
+                        this.NotifyUp = null;
                     }
-                    // Each icon gets its own try, so a failure on hb still lets the process start
-                    // below.
+                    // Each icon gets its own try, so a failure on NotifyList still lets the process
+                    // start below.
                     try
                     {
-                        bool flag3 = this.hb != null;
+                        bool flag3 = this.NotifyList != null;
                         if (flag3)
                         {
-                            SolutionTree.SortSolution(this.hb, AssistantManager.SortSolution(12848) != 0);
-                            ActivatorEventArgs.SortSolution(this.hb, null);
-                            PageContext.SortSolution(this.hb);
-                            this.hb = null;
+                            SolutionTree.SortSolution(this.NotifyList, AssistantManager.SortSolution(12848) != 0);
+                            ActivatorEventArgs.SortSolution(this.NotifyList, null);
+                            PageContext.SortSolution(this.NotifyList);
+                            this.NotifyList = null;
                         }
                     }
                     catch
@@ -401,15 +400,15 @@ namespace WHDownloader
             }
         }
 
-        private void SplitDirectory()
+        private void CheckForUpdates()
         {
-            this.SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            this.DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             try
             {
                 MemoryCollection.SortSolution();
                 // Any failure to download, split or parse the remote text is swallowed by the
                 // catch below, so the check simply ends with no notice.
-                string text = OutlineEditor.om(RegistryScope.SortSolution(20592));
+                string text = OutlineEditor.DownloadString(RegistryScope.SortSolution(20592));
                 // The local and remote version texts both lose every occurrence of the same
                 // looked-up string before being read as int. Only the digits left over are
                 // compared.
@@ -418,11 +417,11 @@ namespace WHDownloader
                 string text4 = this.SortSolution(text, AssistantManager.SortSolution(12860));
                 int num = ToolbarOptions.SortSolution(text3);
                 int num2 = ToolbarOptions.SortSolution(text2);
-                // The newer-version notice on ha is raised only when this check returns false.
+                // The newer-version notice on NotifyUp is raised only when this check returns false.
                 bool flag = DialogAttribute.SortSolution(ref num2, num);
                 if (!flag)
                 {
-                    this.ListActivator(TextFileEditor.SortSolution(RegistryScope.SortSolution(20719), text4), RegistryScope.SortSolution(20766), AssistantManager.SortSolution(12864) != 0);
+                    this.NotifyMessageUp(TextFileEditor.SortSolution(RegistryScope.SortSolution(20719), text4), RegistryScope.SortSolution(20766), AssistantManager.SortSolution(12864) != 0);
                 }
             }
             catch
@@ -434,7 +433,7 @@ namespace WHDownloader
         /// Fetches the text at address in one call. Any failure is thrown to the caller, and the
         /// caller shown here catches it.
         /// </summary>
-        public static string om(string address)
+        public static string DownloadString(string address)
         {
             using (WebClient webClient = StreamLayout.SortSolution())
             {

@@ -3,33 +3,33 @@ namespace WHDownloader
     public sealed partial class OutlineEditor : System.Windows.Forms.Form
     {
         [System.Runtime.InteropServices.DllImport("kernel32.dll", EntryPoint = "SetProcessWorkingSetSize")]
-        public static extern bool SortSolution(System.IntPtr proc, int min, int max);
+        public static extern bool SetProcessWorkingSetSize(System.IntPtr proc, int min, int max);
         [System.Runtime.InteropServices.DllImport("psapi.dll", EntryPoint = "EmptyWorkingSet")]
-        public static extern bool HideDialog(System.IntPtr hProcess);
+        public static extern bool EmptyWorkingSet(System.IntPtr hProcess);
         [System.Runtime.InteropServices.DllImport("shell32.dll")]
         private static extern void SHChangeNotify(int eventId, uint flags, System.IntPtr item1, System.IntPtr item2);
 
         private void DeleteNetwork()
         {
-            // Calls the Thread overload below, which sets culture on the thread ImageResolver
-            // returns, before any sizes are parsed or formatted. The same first step opens most
+            // Calls DLang below, which sets culture on the thread ImageResolver returns, before
+            // any sizes are parsed or formatted. The same first step opens most
             // methods here.
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             try
             {
-                // Every item of ev is paired with every item of er, so the work grows with the
+                // Every item of UpsSupList is paired with every item of UpsDown, so the work grows with the
                 // product of the two counts. The pairing runs only when both count checks pass.
-                bool skip = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev)) > AssistantManager.SortSolution(17096) ? 1 : 0) == AssistantManager.SortSolution(17100);
+                bool skip = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)) > AssistantManager.SortSolution(17096) ? 1 : 0) == AssistantManager.SortSolution(17100);
                 if (!skip)
                 {
                     try
                     {
-                        skip = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(er)) > AssistantManager.SortSolution(17108) ? 1 : 0) == AssistantManager.SortSolution(17112);
+                        skip = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsDown)) > AssistantManager.SortSolution(17108) ? 1 : 0) == AssistantManager.SortSolution(17112);
                         if (!skip)
                         {
                             try
                             {
-                                System.Collections.IEnumerator currentItems = AddinProvider.SortSolution(PartitionTable.SortSolution(ev));
+                                System.Collections.IEnumerator currentItems = AddinProvider.SortSolution(PartitionTable.SortSolution(UpsSupList));
                                 try
                                 {
                                     while (SelectionType.SortSolution(currentItems))
@@ -37,7 +37,7 @@ namespace WHDownloader
                                         System.Windows.Forms.ListViewItem currentContext = (System.Windows.Forms.ListViewItem)SolutionList.SortSolution(currentItems);
                                         try
                                         {
-                                            System.Collections.IEnumerator otherItems = AddinProvider.SortSolution(PartitionTable.SortSolution(er));
+                                            System.Collections.IEnumerator otherItems = AddinProvider.SortSolution(PartitionTable.SortSolution(UpsDown));
                                             try
                                             {
                                                 System.Action update = null;
@@ -111,50 +111,50 @@ namespace WHDownloader
                         try
                         {
                             // These UI steps run in the order listed. A failure in any one of them
-                            // skips all that follow, together with the change to ev.
+                            // skips all that follow, together with the change to UpsSupList.
                             ComponentManager.SortSolution(this, new System.Action(SplitActivity));
                             ComponentManager.SortSolution(this, new System.Action(ExitTreeNode));
                             ComponentManager.SortSolution(this, new System.Action(RegisterCommand));
                             ComponentManager.SortSolution(this, new System.Action(FormatMemory));
                             ComponentManager.SortSolution(this, new System.Action(SaveFunction));
                             ComponentManager.SortSolution(this, new System.Action(EditTreeNode));
-                            ev.SortSolution((ClientSerializer)AssistantManager.SortSolution(17156));
+                            UpsSupList.SortSolution((ClientSerializer)AssistantManager.SortSolution(17156));
                         }
                         catch { }
                     }
                     catch { }
                 }
-                ia = AssistantManager.SortSolution(17160) != 0;
-                hq = AssistantManager.SortSolution(17164) != 0;
-                ToolboxService.SortSolution(fi, ComponentFactory.SortSolution(fi));
+                busy = AssistantManager.SortSolution(17160) != 0;
+                expand = AssistantManager.SortSolution(17164) != 0;
+                ToolboxService.SortSolution(ProgressBar, ComponentFactory.SortSolution(ProgressBar));
                 Package.SortSolution(EditorSerializer.SortSolution(this), (FileSettings)AssistantManager.SortSolution(17168));
-                ConfigDesigner.SortSolution(fi, AssistantManager.SortSolution(17172) != 0);
+                ConfigDesigner.SortSolution(ProgressBar, AssistantManager.SortSolution(17172) != 0);
                 MemoryCollection.SortSolution();
-                NodeAttribute.SortSolution(ez, AssistantManager.SortSolution(17176) != 0);
-                ConfigDesigner.SortSolution(fj, AssistantManager.SortSolution(17180) != 0);
-                ia = AssistantManager.SortSolution(17184) != 0;
+                NodeAttribute.SortSolution(btnWork, AssistantManager.SortSolution(17176) != 0);
+                ConfigDesigner.SortSolution(seperator, AssistantManager.SortSolution(17180) != 0);
+                busy = AssistantManager.SortSolution(17184) != 0;
                 object[] parts = new object[AssistantManager.SortSolution(17188)];
                 parts[AssistantManager.SortSolution(17192)] = "";
-                gi = PackageSerializer.SortSolution(parts);
+                Dstatus = PackageSerializer.SortSolution(parts);
                 parts = new object[AssistantManager.SortSolution(17196)];
                 parts[AssistantManager.SortSolution(17200)] = "";
-                gj = PackageSerializer.SortSolution(parts);
-                WindowSite.SortSolution(ff, AssistantManager.SortSolution(17204) != 0);
-                WindowSite.SortSolution(fa, AssistantManager.SortSolution(17208) != 0);
+                Fstatus = PackageSerializer.SortSolution(parts);
+                WindowSite.SortSolution(info, AssistantManager.SortSolution(17204) != 0);
+                WindowSite.SortSolution(tabLayout, AssistantManager.SortSolution(17208) != 0);
                 DiskContext.SortSolution(this, AssistantManager.SortSolution(17212) != 0);
                 DomainSerializer.SortSolution(this, AssistantManager.SortSolution(17216) != 0);
-                skip = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev)) == AssistantManager.SortSolution(17220) ? 1 : 0) == AssistantManager.SortSolution(17224);
+                skip = (MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)) == AssistantManager.SortSolution(17220) ? 1 : 0) == AssistantManager.SortSolution(17224);
                 if (!skip)
                 {
-                    WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(ev), AssistantManager.SortSolution(17228)), RegistryScope.SortSolution(1966));
+                    WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(17228)), RegistryScope.SortSolution(1966));
                 }
                 // These two calls are outside the inner catches. A throw here skips the list file
                 // step and the labels, and is reported below.
-                FreeDeployment((System.Windows.Forms.ListView)ev);
-                CheckPlugin((System.Windows.Forms.ListView)ev);
+                AutoResizeColumns((System.Windows.Forms.ListView)UpsSupList);
+                FitListColumns((System.Windows.Forms.ListView)UpsSupList);
                 try
                 {
-                    string listFile = TextFileEditor.SortSolution(RegistryConverter.SortSolution(ex), RegistryScope.SortSolution(20025));
+                    string listFile = TextFileEditor.SortSolution(RegistryConverter.SortSolution(DLocation), RegistryScope.SortSolution(20025));
                     // The list file is processed only when it exists.
                     skip = (GroupToken.SortSolution(listFile) ? 1 : 0) == AssistantManager.SortSolution(17232);
                     if (!skip)
@@ -162,12 +162,12 @@ namespace WHDownloader
                         try
                         {
                             // A failure here is ignored so the list file is still checked.
-                            NetworkStream.SortSolution(hg);
+                            NetworkStream.SortSolution(LogWriter);
                         }
                         catch { }
                         // Depending on the value GroupConverter.HideDialog gives for the file, the
-                        // file is either deleted or rewritten by ModifyLanguage, with its own line
-                        // count from FilterArray as Row.
+                        // file is either deleted or rewritten by ClearEmptyLines, with its own line
+                        // count from CountLines as Row.
                         skip = (GroupConverter.HideDialog(ControlSerializer.SortSolution(listFile)) == AssistantManager.SortSolution(17236) ? 1 : 0) == AssistantManager.SortSolution(17240);
                         if (!skip)
                         {
@@ -177,7 +177,7 @@ namespace WHDownloader
                         {
                             try
                             {
-                                ModifyLanguage(listFile, FilterArray(listFile));
+                                ClearEmptyLines(listFile, CountLines(listFile));
                             }
                             catch { }
                         }
@@ -195,9 +195,9 @@ namespace WHDownloader
                 }
                 catch { }
                 // Each label shows a text, the item count of one list, and a shared trailing text.
-                ActivatorInvoker.SortSolution(fb, ConfigFactory.SortSolution(RegistryScope.SortSolution(22566), MenuItemDesigner.SortSolution(PartitionTable.SortSolution(fm)), RegistryScope.SortSolution(4401)));
-                ActivatorInvoker.SortSolution(fc, ConfigFactory.SortSolution(RegistryScope.SortSolution(22591), MenuItemDesigner.SortSolution(PartitionTable.SortSolution(er)), RegistryScope.SortSolution(4401)));
-                ActivatorInvoker.SortSolution(fd, ConfigFactory.SortSolution(RegistryScope.SortSolution(22616), MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev)), RegistryScope.SortSolution(4401)));
+                ActivatorInvoker.SortSolution(tabPage1, ConfigFactory.SortSolution(RegistryScope.SortSolution(22566), MenuItemDesigner.SortSolution(PartitionTable.SortSolution(MainList)), RegistryScope.SortSolution(4401)));
+                ActivatorInvoker.SortSolution(tabPage2, ConfigFactory.SortSolution(RegistryScope.SortSolution(22591), MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsDown)), RegistryScope.SortSolution(4401)));
+                ActivatorInvoker.SortSolution(tabPage3, ConfigFactory.SortSolution(RegistryScope.SortSolution(22616), MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList)), RegistryScope.SortSolution(4401)));
             }
             catch (System.Exception error)
             {
@@ -211,14 +211,14 @@ namespace WHDownloader
         /// The index is the item count minus a constant, so lv must hold enough items for that
         /// index to exist. Otherwise the indexer throws to the caller.
         /// </summary>
-        private void CheckPlugin(System.Windows.Forms.ListView lv)
+        private void FitListColumns(System.Windows.Forms.ListView lv)
         {
             DialogHelper.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(lv), FunctionList.SortSolution(DomainAttribute.SortSolution(lv)) - AssistantManager.SortSolution(17244)), AssistantManager.SortSolution(17248));
         }
 
-        private void DeleteNetwork(object sender, System.EventArgs e)
+        private void SetButtonToolTip(object sender, System.EventArgs e)
         {
-            TreeNodeManager.SortSolution(ds, captionInstance, TextFileEditor.SortSolution(RegistryScope.SortSolution(28897), fu));
+            TreeNodeManager.SortSolution(toolTip, actionButton, TextFileEditor.SortSolution(RegistryScope.SortSolution(28897), DPath));
         }
 
         /// <summary>
@@ -226,9 +226,9 @@ namespace WHDownloader
         /// check throws, and so does a missing file. The file at Path is replaced, not edited in
         /// place.
         /// </summary>
-        public static void ModifyLanguage(string Path, int Row)
+        public static void ClearEmptyLines(string Path, int Row)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             bool valid = Path == null
                 ? AssistantManager.SortSolution(17260) != 0
                 : (DatabaseSettings.SortSolution(Path) == AssistantManager.SortSolution(17252) ? 1 : 0) == AssistantManager.SortSolution(17256);
@@ -260,7 +260,7 @@ namespace WHDownloader
                             // EndpointCache counts every line read, blank ones too, because it
                             // grows before the empty check. While it is below Row one writer call
                             // is used; from Row on the other is used. Row should therefore be the
-                            // file's full line count, as FilterArray gives, or that switch never
+                            // file's full line count, as CountLines gives, or that switch never
                             // happens where the file ends.
                             bool plain = EndpointCache < Row
                                 ? AssistantManager.SortSolution(17276) != 0
@@ -281,9 +281,9 @@ namespace WHDownloader
 
         /// <summary>
         /// Returns the start value plus one step per line read. Blank lines are counted as well,
-        /// which keeps the total in step with the counter in ModifyLanguage.
+        /// which keeps the total in step with the counter in ClearEmptyLines.
         /// </summary>
-        private static int FilterArray(string Key)
+        private static int CountLines(string Key)
         {
             int Source = AssistantManager.SortSolution(17284);
             System.IO.StreamReader surface = ConditionProvider.SortSolution(Key);
@@ -299,7 +299,7 @@ namespace WHDownloader
         /// Copies reader to writer and writes each line only the first time it is seen. Memory
         /// grows with the number of distinct lines.
         /// </summary>
-        private static void SortSolution(System.IO.TextReader reader, System.IO.TextWriter writer)
+        private static void WriteUniqueLines(System.IO.TextReader reader, System.IO.TextWriter writer)
         {
             string Middleware;
             System.Collections.Generic.HashSet<string> CreateModal = DomainManager.SortSolution();
@@ -314,9 +314,9 @@ namespace WHDownloader
         /// every file under Client that fails the XmlFileSite test. All failures are swallowed, so
         /// the caller gets no signal.
         /// </summary>
-        public void NavigateReference(string Source, string Client)
+        public void ExtractMSP(string Source, string Client)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             try
             {
                 if (!DiskCollection.SortSolution(Client))
@@ -332,16 +332,16 @@ namespace WHDownloader
                     if (!XmlFileSite.SortSolution(ResourceInvoker.SortSolution(context), RegistryScope.SortSolution(13060))) DatabaseEditor.SortSolution(context);
                     Column += AssistantManager.SortSolution(17320);
                 }
-                // A LoadPane failure is ignored apart from the outer one, so the deletions above
-                // still stand.
-                try { LoadPane(Client); } catch { }
+                // A DeleteDirectoryRecursive failure is ignored apart from the outer one, so the
+                // deletions above still stand.
+                try { DeleteDirectoryRecursive(Client); } catch { }
             }
             catch { }
         }
 
-        private void HandlePartition(string Path)
+        private void DeleteFilesMatching(string Path)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             System.IO.FileInfo CanvasResponder;
             string[] Row = ActivitySerializer.SortSolution(Path, RegistryScope.SortSolution(2257), (System.IO.SearchOption)AssistantManager.SortSolution(17340));
             int index = AssistantManager.SortSolution(17344);
@@ -359,9 +359,9 @@ namespace WHDownloader
             }
         }
 
-        public string SortSolution(System.Windows.Forms.ListView listView2, int column)
+        public string SizeTotal(System.Windows.Forms.ListView listView2, int column)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double Key = AssistantManager.nv(17352);
             string Distance = "";
             System.Collections.IEnumerator EditorTree = AddinProvider.SortSolution(PartitionTable.SortSolution(listView2));
@@ -371,22 +371,22 @@ namespace WHDownloader
                 {
                     System.Windows.Forms.ListViewItem Row = (System.Windows.Forms.ListViewItem)SolutionList.SortSolution(EditorTree);
                     Distance = ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(Row), column));
-                    // There is no catch here. A cell that FreeDeployment cannot turn into a number
+                    // There is no catch here. A cell that SizeToBytes cannot turn into a number
                     // makes the parse throw to the caller, after the enumerator is disposed.
-                    Key += ActionInfo.SortSolution(FreeDeployment(Distance), ClientAttribute.SortSolution());
+                    Key += ActionInfo.SortSolution(SizeToBytes(Distance), ClientAttribute.SortSolution());
                 }
             }
             finally { System.IDisposable Model = EditorTree as System.IDisposable; if (Model != null) Image.SortSolution(Model); }
-            return SortSolution(ConnectionCollection.SortSolution(Key));
+            return ToSizeString(ConnectionCollection.SortSolution(Key));
         }
 
         /// <summary>
-        /// Same totalling as the overload above, but over the collection ToolbarEditor gives for
+        /// Same totalling as SizeTotal above, but over the collection ToolbarEditor gives for
         /// listView2, not over PartitionTable.
         /// </summary>
-        public string HideDialog(System.Windows.Forms.ListView listView2, int column)
+        public string CheckedSizeTotal(System.Windows.Forms.ListView listView2, int column)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double Key = AssistantManager.nv(17360);
             string Distance = "";
             System.Collections.IEnumerator EditorTree = StoreDictionary.SortSolution(ToolbarEditor.SortSolution(listView2));
@@ -396,21 +396,21 @@ namespace WHDownloader
                 {
                     System.Windows.Forms.ListViewItem Row = (System.Windows.Forms.ListViewItem)SolutionList.SortSolution(EditorTree);
                     Distance = ReferenceType.SortSolution(DeviceSet.SortSolution(ActivityType.SortSolution(Row), column));
-                    Key += ActionInfo.SortSolution(FreeDeployment(Distance), ClientAttribute.SortSolution());
+                    Key += ActionInfo.SortSolution(SizeToBytes(Distance), ClientAttribute.SortSolution());
                 }
             }
             finally { System.IDisposable Model = EditorTree as System.IDisposable; if (Model != null) Image.SortSolution(Model); }
-            return SortSolution(ConnectionCollection.SortSolution(Key));
+            return ToSizeString(ConnectionCollection.SortSolution(Key));
         }
 
         public long GetFile(string Path)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             System.IO.FileInfo[] Key = AspectLayout.SortSolution(DirectoryType.SortSolution(Path), RegistryScope.SortSolution(2257), (System.IO.SearchOption)AssistantManager.SortSolution(17368));
             // Enumerable.Sum over long is checked, so a total past long.MaxValue throws
             // OverflowException. Nothing here catches it, and the same holds for an error while
             // listing the files.
-            return System.Linq.Enumerable.Sum<System.IO.FileInfo>(Key, new System.Func<System.IO.FileInfo, long>(OutlineEditor.SortSolution));
+            return System.Linq.Enumerable.Sum<System.IO.FileInfo>(Key, new System.Func<System.IO.FileInfo, long>(OutlineEditor.FileLength));
         }
 
         /// <summary>
@@ -418,9 +418,9 @@ namespace WHDownloader
         /// more factor: with factor f, the second unit gives n·f, the third n·f·f and the fourth
         /// n·f·f·f. Text with an unknown unit comes back as its numeric part, unscaled.
         /// </summary>
-        public string FreeDeployment(string Path)
+        public string SizeToBytes(string Path)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double CategoryContainer = AssistantManager.nv(17372);
             // This is worked out before the try, so a throw here goes to the caller instead of
             // returning the raw text.
@@ -454,7 +454,7 @@ namespace WHDownloader
         /// Sets both culture properties on thread from one name. An unknown name throws inside the
         /// try, and the thread keeps its previous culture without notice.
         /// </summary>
-        public static void SortSolution(System.Threading.Thread thread, string culture = "en-US")
+        public static void DLang(System.Threading.Thread thread, string culture = "en-US")
         {
             try
             {
@@ -472,7 +472,7 @@ namespace WHDownloader
         /// </summary>
         public static string HideDialog(string Path, bool Size = true)
         {
-            SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             long SettingCache = AssistantManager.SortSolution(17452);
             if ((DiskCollection.SortSolution(Path) ? 1 : 0) != AssistantManager.SortSolution(17456))
             {
@@ -502,7 +502,7 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Mirrors FreeDeployment in the other direction: each larger tier divides by one more
+        /// Mirrors SizeToBytes in the other direction: each larger tier divides by one more
         /// factor. A value that fits no tier reaches the last return. Any exception returns a fixed
         /// fallback text.
         /// </summary>
@@ -510,7 +510,7 @@ namespace WHDownloader
         {
             try
             {
-                SortSolution(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+                DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
                 if ((Size < AssistantManager.nv(17480) ? 1 : 0) != AssistantManager.SortSolution(17488))
                 {
                     return TextFileEditor.SortSolution(BuilderContext.SortSolution(ref Size, RegistryScope.SortSolution(12050)), RegistryScope.SortSolution(12053));
@@ -561,23 +561,23 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Each of gz, hb and ha is hidden, cleared and disposed, then nulled, so a second call
-        /// does nothing. Each has its own try: a failure on one does not stop the others, but it
-        /// leaves that field set, so the next call tries it again.
+        /// Each of Notify, NotifyList and NotifyUp is hidden, cleared and disposed, then nulled, so a
+        /// second call does nothing. Each has its own try: a failure on one does not stop the
+        /// others, but it leaves that field set, so the next call tries it again.
         /// </summary>
-        public void PublishComponent()
+        public void DisposeTrayIcons()
         {
-            if (gz != null)
+            if (Notify != null)
             {
-                try { SolutionTree.SortSolution(gz, AssistantManager.SortSolution(17636) != 0); ActivatorEventArgs.SortSolution(gz, null); PageContext.SortSolution(gz); gz = null; } catch { }
+                try { SolutionTree.SortSolution(Notify, AssistantManager.SortSolution(17636) != 0); ActivatorEventArgs.SortSolution(Notify, null); PageContext.SortSolution(Notify); Notify = null; } catch { }
             }
-            if (hb != null)
+            if (NotifyList != null)
             {
-                try { SolutionTree.SortSolution(hb, AssistantManager.SortSolution(17640) != 0); ActivatorEventArgs.SortSolution(hb, null); PageContext.SortSolution(hb); hb = null; } catch { }
+                try { SolutionTree.SortSolution(NotifyList, AssistantManager.SortSolution(17640) != 0); ActivatorEventArgs.SortSolution(NotifyList, null); PageContext.SortSolution(NotifyList); NotifyList = null; } catch { }
             }
-            if (ha != null)
+            if (NotifyUp != null)
             {
-                try { SolutionTree.SortSolution(ha, AssistantManager.SortSolution(17644) != 0); ActivatorEventArgs.SortSolution(ha, null); PageContext.SortSolution(ha); ha = null; } catch { }
+                try { SolutionTree.SortSolution(NotifyUp, AssistantManager.SortSolution(17644) != 0); ActivatorEventArgs.SortSolution(NotifyUp, null); PageContext.SortSolution(NotifyUp); NotifyUp = null; } catch { }
             }
         }
 
@@ -631,7 +631,7 @@ namespace WHDownloader
             try
             {
                 // The tray items are cleared before the form changes and the dialog opens.
-                this.PublishComponent();
+                this.DisposeTrayIcons();
                 PackageFactory.SortSolution(this, AssistantManager.SortSolution(17676) != 0);
                 ProcessEditor f = new ProcessEditor();
                 DiskType.SortSolution(f);
@@ -647,7 +647,7 @@ namespace WHDownloader
             try
             {
                 // The tray items are cleared before the form changes and the dialog opens.
-                this.PublishComponent();
+                this.DisposeTrayIcons();
                 PackageFactory.SortSolution(this, AssistantManager.SortSolution(17680) != 0);
                 WindowList f = new WindowList();
                 DiskType.SortSolution(f);
@@ -659,14 +659,14 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Column clicks on fm are handed to the sorting overload. Errors there are shown to the
+        /// Column clicks on MainList are handed to the sorting overload. Errors there are shown to the
         /// user.
         /// </summary>
-        private void SortSolution(object sender, System.Windows.Forms.ColumnClickEventArgs e)
+        private void OnMainListColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e)
         {
             try
             {
-                this.SortSolution((System.Windows.Forms.ListView)fm, e);
+                this.SortListOnColumnClick((System.Windows.Forms.ListView)MainList, e);
             }
             catch (System.Exception ex)
             {

@@ -13,49 +13,49 @@ namespace WHDownloader
     public sealed partial class OutlineEditor : Form
     {
         /// <summary>
-        /// Bound to psapi's EmptyWorkingSet under another name. It takes a process handle and
-        /// returns false when the call fails. Calls of HideDialog with a ListView and a number bind
-        /// to a different overload, not to this import.
+        /// Bound to psapi's EmptyWorkingSet under its own name. It takes a process handle and
+        /// returns false when the call fails.
         /// </summary>
         [DllImport("psapi.dll", EntryPoint = "EmptyWorkingSet")]
-        public static extern bool HideDialog(IntPtr p0);
+        public static extern bool EmptyWorkingSet(IntPtr p0);
         /// <summary>
-        /// Rewrites a column header of list fm after each check change. The same steps appear below
-        /// for lists er and ev, so keep the three in step or their headers will read differently.
+        /// Rewrites a column header of list MainList after each check change. The same steps appear
+        /// below for lists UpsDown and UpsSupList, so keep the three in step or their headers will
+        /// read differently.
         /// </summary>
-        private void SortSolution(object e, ItemCheckedEventArgs m)
+        private void OnMainListItemChecked(object e, ItemCheckedEventArgs m)
         {
             int x;
-            // While ia is true every check change is ignored and the header keeps its previous
-            // text. The er and ev handlers below have no such guard.
-            if (!ia)
+            // While busy is true every check change is ignored and the header keeps its previous
+            // text. The UpsDown and UpsSupList handlers below have no such guard.
+            if (!busy)
             {
                 try
                 {
                     // x is read once before the branch so both header forms show the same value.
-                    x = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(fm));
+                    x = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(MainList));
                     // One branch writes a short header built from x alone. The other builds a
-                    // longer one that also includes the value compared here and a total from the
-                    // HideDialog overload.
-                    if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(fm)) == AssistantManager.SortSolution(17684)) ? 1 : 0) != AssistantManager.SortSolution(17688))
+                    // longer one that also includes the value compared here and a total from
+                    // CheckedSizeTotal.
+                    if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(MainList)) == AssistantManager.SortSolution(17684)) ? 1 : 0) != AssistantManager.SortSolution(17688))
                     {
-                        WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(fm), AssistantManager.SortSolution(17692)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), x, RegistryScope.SortSolution(4401)));
+                        WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(MainList), AssistantManager.SortSolution(17692)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), x, RegistryScope.SortSolution(4401)));
                     }
                     else
                     {
-                        ColumnHeader header = PaneInvoker.SortSolution(DomainAttribute.SortSolution(fm), AssistantManager.SortSolution(17696));
+                        ColumnHeader header = PaneInvoker.SortSolution(DomainAttribute.SortSolution(MainList), AssistantManager.SortSolution(17696));
                         // Slots are filled by constant index, so the text order follows those
                         // indices, not the order of the statements. Any slot left unset stays null
                         // when the array is handed on.
                         object[] parts = new object[AssistantManager.SortSolution(17700)];
                         parts[AssistantManager.SortSolution(17704)] = RegistryScope.SortSolution(8590);
-                        parts[AssistantManager.SortSolution(17708)] = DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(fm));
+                        parts[AssistantManager.SortSolution(17708)] = DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(MainList));
                         parts[AssistantManager.SortSolution(17712)] = RegistryScope.SortSolution(8609);
                         parts[AssistantManager.SortSolution(17716)] = x;
                         parts[AssistantManager.SortSolution(17720)] = RegistryScope.SortSolution(8612);
                         // Computing the total can throw. The header is written only after every
                         // part exists, so a failure leaves the old header text in place.
-                        parts[AssistantManager.SortSolution(17724)] = HideDialog((ListView) fm, AssistantManager.SortSolution(17728));
+                        parts[AssistantManager.SortSolution(17724)] = CheckedSizeTotal((ListView) MainList, AssistantManager.SortSolution(17728));
                         WindowConverter.SortSolution(header, PackageSerializer.SortSolution(parts));
                     }
                 }
@@ -73,10 +73,10 @@ namespace WHDownloader
         /// Opens the link of each list item whose text holds a fixed marker. This runs only when
         /// the hit test at the computed point passes the check below.
         /// </summary>
-        private void ResolveBookmark(object e, EventArgs m)
+        private void OnMainListDoubleClick(object e, EventArgs m)
         {
-            Point point = ActionProvider.SortSolution(fm, WindowType.SortSolution());
-            ListViewHitTestInfo listViewHitTestInfo = BitmapQueue.SortSolution(fm, point);
+            Point point = ActionProvider.SortSolution(MainList, WindowType.SortSolution());
+            ListViewHitTestInfo listViewHitTestInfo = BitmapQueue.SortSolution(MainList, point);
             int num = ContextStack.SortSolution(ActivityType.SortSolution(TreeNodeQueue.SortSolution(listViewHitTestInfo)), StreamToken.SortSolution(listViewHitTestInfo));
             if (((num == AssistantManager.SortSolution(17732)) ? 1 : 0) != AssistantManager.SortSolution(17736))
             {
@@ -84,7 +84,7 @@ namespace WHDownloader
                 {
                     // The enumerator is walked by hand. The finally block disposes it when it is
                     // disposable, even if starting a link throws.
-                    IEnumerator enumerator = ToolbarManager.SortSolution(PathEventArgs.SortSolution(fm));
+                    IEnumerator enumerator = ToolbarManager.SortSolution(PathEventArgs.SortSolution(MainList));
                     try
                     {
                         while (SelectionType.SortSolution(enumerator))
@@ -123,16 +123,16 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Shows menu dw over list fm only when the expression is zero. When the button test
-        /// passes, zero means the lookup at the click point found an item, so a click on empty
-        /// space shows no menu. ToggleMenu, FreeDeployment and PrintXmlFile use the same pattern
-        /// for the other lists.
+        /// Shows menu downloadContextMenu over list MainList only when the expression is zero. When
+        /// the button test passes, zero means the lookup at the click point found an item, so a
+        /// click on empty space shows no menu. OnUpsDownMouseUp, OnUpsSupMouseUp and
+        /// OnUpsListMouseUp use the same pattern for the other lists.
         /// </summary>
-        private void LoadPane(object e, MouseEventArgs m)
+        private void OnMainListMouseUp(object e, MouseEventArgs m)
         {
-            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17764) ? AssistantManager.SortSolution(17768) : ((OutlineType.SortSolution(fm, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
+            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17764) ? AssistantManager.SortSolution(17768) : ((OutlineType.SortSolution(MainList, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
-                DomainSettings.SortSolution(dw, fm, ClientDictionary.SortSolution(m));
+                DomainSettings.SortSolution(downloadContextMenu, MainList, ClientDictionary.SortSolution(m));
             }
         }
 
@@ -140,11 +140,11 @@ namespace WHDownloader
         /// A cast failure or an exception from the sort goes to the shared report call instead of
         /// out of the handler.
         /// </summary>
-        private void HideDialog(object e, ColumnClickEventArgs m)
+        private void OnUpsDownColumnClick(object e, ColumnClickEventArgs m)
         {
             try
             {
-                SortSolution((ListView) er, m);
+                SortListOnColumnClick((ListView) UpsDown, m);
             }
             catch (Exception exp)
             {
@@ -153,28 +153,28 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Same header update as the fm handler, for list er. It has no ia check, so it runs on
-        /// every check change, including ones made in code.
+        /// Same header update as the MainList handler, for list UpsDown. It has no busy check, so it
+        /// runs on every check change, including ones made in code.
         /// </summary>
-        private void HideDialog(object e, ItemCheckedEventArgs m)
+        private void OnUpsDownItemChecked(object e, ItemCheckedEventArgs m)
         {
             try
             {
-                int num = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(er));
-                if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(er)) == AssistantManager.SortSolution(17772)) ? 1 : 0) != AssistantManager.SortSolution(17776))
+                int num = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsDown));
+                if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(UpsDown)) == AssistantManager.SortSolution(17772)) ? 1 : 0) != AssistantManager.SortSolution(17776))
                 {
-                    WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(er), AssistantManager.SortSolution(17780)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), num, RegistryScope.SortSolution(4401)));
+                    WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsDown), AssistantManager.SortSolution(17780)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), num, RegistryScope.SortSolution(4401)));
                 }
                 else
                 {
-                    ColumnHeader header = PaneInvoker.SortSolution(DomainAttribute.SortSolution(er), AssistantManager.SortSolution(17784));
+                    ColumnHeader header = PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsDown), AssistantManager.SortSolution(17784));
                     object[] parts = new object[AssistantManager.SortSolution(17788)];
                     parts[AssistantManager.SortSolution(17792)] = RegistryScope.SortSolution(8590);
-                    parts[AssistantManager.SortSolution(17796)] = DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(er));
+                    parts[AssistantManager.SortSolution(17796)] = DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(UpsDown));
                     parts[AssistantManager.SortSolution(17800)] = RegistryScope.SortSolution(8609);
                     parts[AssistantManager.SortSolution(17804)] = num;
                     parts[AssistantManager.SortSolution(17808)] = RegistryScope.SortSolution(8612);
-                    parts[AssistantManager.SortSolution(17812)] = HideDialog((ListView) er, AssistantManager.SortSolution(17816));
+                    parts[AssistantManager.SortSolution(17812)] = CheckedSizeTotal((ListView) UpsDown, AssistantManager.SortSolution(17816));
                     WindowConverter.SortSolution(header, PackageSerializer.SortSolution(parts));
                 }
             }
@@ -184,19 +184,19 @@ namespace WHDownloader
             }
         }
 
-        private void ToggleMenu(object e, MouseEventArgs m)
+        private void OnUpsDownMouseUp(object e, MouseEventArgs m)
         {
-            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17820) ? AssistantManager.SortSolution(17824) : ((OutlineType.SortSolution(er, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
+            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17820) ? AssistantManager.SortSolution(17824) : ((OutlineType.SortSolution(UpsDown, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
-                DomainSettings.SortSolution(dx, er, ClientDictionary.SortSolution(m));
+                DomainSettings.SortSolution(cancelContextMenu, UpsDown, ClientDictionary.SortSolution(m));
             }
         }
 
-        private void ListActivator(object e, ColumnClickEventArgs m)
+        private void OnUpsSupColumnClick(object e, ColumnClickEventArgs m)
         {
             try
             {
-                SortSolution((ListView) ev, m);
+                SortListOnColumnClick((ListView) UpsSupList, m);
             }
             catch (Exception exp)
             {
@@ -205,27 +205,27 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Third copy of the header update, for list ev, also without the ia check.
+        /// Third copy of the header update, for list UpsSupList, also without the busy check.
         /// </summary>
-        private void ListActivator(object e, ItemCheckedEventArgs m)
+        private void OnUpsSupItemChecked(object e, ItemCheckedEventArgs m)
         {
             try
             {
-                int num = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(ev));
-                if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(ev)) == AssistantManager.SortSolution(17828)) ? 1 : 0) != AssistantManager.SortSolution(17832))
+                int num = MenuItemDesigner.SortSolution(PartitionTable.SortSolution(UpsSupList));
+                if (((DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(UpsSupList)) == AssistantManager.SortSolution(17828)) ? 1 : 0) != AssistantManager.SortSolution(17832))
                 {
-                    WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(ev), AssistantManager.SortSolution(17836)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), num, RegistryScope.SortSolution(4401)));
+                    WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(17836)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), num, RegistryScope.SortSolution(4401)));
                 }
                 else
                 {
-                    var controller = PaneInvoker.SortSolution(DomainAttribute.SortSolution(ev), AssistantManager.SortSolution(17840));
+                    var controller = PaneInvoker.SortSolution(DomainAttribute.SortSolution(UpsSupList), AssistantManager.SortSolution(17840));
                     object[] bucket = new object[AssistantManager.SortSolution(17844)];
                     bucket[AssistantManager.SortSolution(17848)] = RegistryScope.SortSolution(8590);
-                    bucket[AssistantManager.SortSolution(17852)] = DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(ev));
+                    bucket[AssistantManager.SortSolution(17852)] = DockingPaneToken.SortSolution(ToolbarEditor.SortSolution(UpsSupList));
                     bucket[AssistantManager.SortSolution(17856)] = RegistryScope.SortSolution(8609);
                     bucket[AssistantManager.SortSolution(17860)] = num;
                     bucket[AssistantManager.SortSolution(17864)] = RegistryScope.SortSolution(8612);
-                    bucket[AssistantManager.SortSolution(17868)] = HideDialog((ListView) ev, AssistantManager.SortSolution(17872));
+                    bucket[AssistantManager.SortSolution(17868)] = CheckedSizeTotal((ListView) UpsSupList, AssistantManager.SortSolution(17872));
                     WindowConverter.SortSolution(controller, PackageSerializer.SortSolution(bucket));
                 }
             }
@@ -235,32 +235,32 @@ namespace WHDownloader
             }
         }
 
-        private void FreeDeployment(object e, MouseEventArgs m)
+        private void OnUpsSupMouseUp(object e, MouseEventArgs m)
         {
-            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17876) ? AssistantManager.SortSolution(17880) : ((OutlineType.SortSolution(ev, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
+            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17876) ? AssistantManager.SortSolution(17880) : ((OutlineType.SortSolution(UpsSupList, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
-                DomainSettings.SortSolution(dy, ev, ClientDictionary.SortSolution(m));
+                DomainSettings.SortSolution(selectContextMenu, UpsSupList, ClientDictionary.SortSolution(m));
             }
         }
 
-        private void PrintXmlFile(object e, MouseEventArgs m)
+        private void OnUpsListMouseUp(object e, MouseEventArgs m)
         {
-            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17884) ? AssistantManager.SortSolution(17888) : ((OutlineType.SortSolution(ew, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
+            if ((byte) ((int) DirectorySerializer.SortSolution(m) != AssistantManager.SortSolution(17884) ? AssistantManager.SortSolution(17888) : ((OutlineType.SortSolution(UpsList, ActivatorConverter.SortSolution(m), TreeNodeSet.SortSolution(m)) == null) ? 1 : 0)) == 0)
             {
-                DomainSettings.SortSolution(dt, ew, ClientDictionary.SortSolution(m));
+                DomainSettings.SortSolution(supersededContextMenu, UpsList, ClientDictionary.SortSolution(m));
             }
         }
 
         private void BatchBuildPath(object e, EventArgs m)
         {
-            PathFactory.SortSolution(this, ex);
+            PathFactory.SortSolution(this, DLocation);
         }
 
         /// <summary>
         /// ComponentManager receives SplitEmulator as an Action. Any exception from either is
         /// shown to the user, as in the other handlers.
         /// </summary>
-        private void UpdateSolution(object e, EventArgs m)
+        private void OnFormLoad(object e, EventArgs m)
         {
             try
             {
@@ -273,7 +273,7 @@ namespace WHDownloader
         }
 
         /// <summary>
-        /// Asks for a number and stores it both in field fy and in one line of a settings file.
+        /// Asks for a number and stores it both in field tmout and in one line of a settings file.
         /// </summary>
         private void RemoveBitmap(object e, EventArgs m)
         {
@@ -288,7 +288,7 @@ namespace WHDownloader
                     return;
                 }
 
-                // Rejected input shows a message and returns before fy or the file is touched.
+                // Rejected input shows a message and returns before tmout or the file is touched.
                 if (((VectorHelper.SortSolution(text, RegistryScope.SortSolution(3467)) | DomainQueue.SortSolution(text, "") | ((flag ? 1 : 0) == AssistantManager.SortSolution(17904))) ? 1 : 0) != AssistantManager.SortSolution(17908))
                 {
                     EmulatorConverter.SortSolution(this, RegistryScope.SortSolution(29256), RegistryScope.SortSolution(28096));
@@ -296,15 +296,15 @@ namespace WHDownloader
                 }
 
                 // If this call parses the text, all-digit input can still fail on range. That
-                // failure goes to the catch with fy unchanged. fy is set before the file is read,
-                // so a failed read or write leaves fy new and the file old.
-                fy = ToolbarOptions.SortSolution(text);
+                // failure goes to the catch with tmout unchanged. tmout is set before the file is read,
+                // so a failed read or write leaves tmout new and the file old.
+                tmout = ToolbarOptions.SortSolution(text);
                 string val = TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(23894));
                 // The file is read whole and written back whole to the same path, so only the line
                 // at the fixed index changes. The file must already reach that index, or the
                 // assignment throws and nothing is written.
                 string[] array = DeviceTable.SortSolution(val);
-                array[AssistantManager.SortSolution(17912)] = PluginLayout.SortSolution(RegistryScope.SortSolution(24216), fy);
+                array[AssistantManager.SortSolution(17912)] = PluginLayout.SortSolution(RegistryScope.SortSolution(24216), tmout);
                 BitmapEventArgs.SortSolution(TextFileEditor.SortSolution(DiskDictionary.SortSolution(ControlType.SortSolution()), RegistryScope.SortSolution(23894)), array);
             }
             catch (Exception exp)
@@ -332,17 +332,17 @@ namespace WHDownloader
         /// Unlike the list handlers, no hit test is made, so the menu appears wherever the click
         /// lands.
         /// </summary>
-        private void HidePciture(object e, MouseEventArgs m)
+        private void ToggleOptionsMenu(object e, MouseEventArgs m)
         {
             try
             {
                 if ((((int) DirectorySerializer.SortSolution(m) == AssistantManager.SortSolution(17916)) ? 1 : 0) != AssistantManager.SortSolution(17920))
                 {
-                    DomainSettings.SortSolution(fl, fp, ClientDictionary.SortSolution(m));
+                    DomainSettings.SortSolution(colex, statusLabel, ClientDictionary.SortSolution(m));
                 }
                 else
                 {
-                    Directory.SortSolution(fl);
+                    Directory.SortSolution(colex);
                 }
             }
             catch (Exception exp)
@@ -359,8 +359,8 @@ namespace WHDownloader
         {
             try
             {
-                PathFactory.SortSolution(this, ex);
-                PublishComponent();
+                PathFactory.SortSolution(this, DLocation);
+                DisposeTrayIcons();
                 PackageFactory.SortSolution(this, AssistantManager.SortSolution(17924) != 0);
                 Path path = new Path();
                 var result = DiskType.SortSolution(path);
@@ -375,8 +375,8 @@ namespace WHDownloader
         {
             try
             {
-                PathFactory.SortSolution(this, ex);
-                PublishComponent();
+                PathFactory.SortSolution(this, DLocation);
+                DisposeTrayIcons();
                 PackageFactory.SortSolution(this, AssistantManager.SortSolution(17928) != 0);
                 PluginSite pluginSite = new PluginSite();
                 var result = DiskType.SortSolution(pluginSite);
@@ -404,167 +404,167 @@ namespace WHDownloader
 
         private void RemoveBitmap()
         {
-            SplitGroup();
+            ScrollMainListToTop();
         }
 
         private void BatchBuildProcess()
         {
-            LoadPane((ListView) fm);
+            UpdateColumnDisplay((ListView) MainList);
         }
 
         private void HideControl()
         {
-            ToggleMenu((ListView) fm);
+            AlignColumnHeaders((ListView) MainList);
         }
 
         private void ConnectStream()
         {
-            PrintXmlFile((ListView) fm);
+            CollectGroupRows((ListView) MainList);
         }
 
         private void BuildDevice()
         {
-            LoadPane((ListView) er);
+            UpdateColumnDisplay((ListView) UpsDown);
         }
 
         private void FreeAction()
         {
-            ToggleMenu((ListView) er);
+            AlignColumnHeaders((ListView) UpsDown);
         }
 
         private void ListPackage()
         {
-            CheckPlugin((ListView) er);
+            FitListColumns((ListView) UpsDown);
         }
 
         private void DisableConnection()
         {
-            LoadPane((ListView) fm);
+            UpdateColumnDisplay((ListView) MainList);
         }
 
         private void RebuildAspect()
         {
-            ToggleMenu((ListView) fm);
+            AlignColumnHeaders((ListView) MainList);
         }
 
         private void CloneAction()
         {
-            PrintXmlFile((ListView) fm);
+            CollectGroupRows((ListView) MainList);
         }
 
         private void CheckResource()
         {
-            LoadPane((ListView) er);
+            UpdateColumnDisplay((ListView) UpsDown);
         }
 
         private void FreeSelection()
         {
-            ToggleMenu((ListView) er);
+            AlignColumnHeaders((ListView) UpsDown);
         }
 
         private void DeleteReference()
         {
-            CheckPlugin((ListView) er);
+            FitListColumns((ListView) UpsDown);
         }
 
         private void DeployOutline()
         {
-            string text = HideDialog((ListView) er, AssistantManager.SortSolution(17936));
+            string text = CheckedSizeTotal((ListView) UpsDown, AssistantManager.SortSolution(17936));
         }
 
         private void ReplaceServer()
         {
-            ToggleMenu((ListView) er);
+            AlignColumnHeaders((ListView) UpsDown);
         }
 
         private void SelectControl()
         {
-            CheckPlugin((ListView) er);
+            FitListColumns((ListView) UpsDown);
         }
 
         private void UncheckProject()
         {
-            string text = SortSolution((ListView) er, AssistantManager.SortSolution(17940));
+            string text = SizeTotal((ListView) UpsDown, AssistantManager.SortSolution(17940));
         }
 
         private void ToggleDialog()
         {
-            FreeDeployment((ListView) er);
+            AutoResizeColumns((ListView) UpsDown);
         }
 
         private void BatchBuildReference()
         {
-            string text = SortSolution((ListView) er, AssistantManager.SortSolution(17944));
+            string text = SizeTotal((ListView) UpsDown, AssistantManager.SortSolution(17944));
         }
 
         private void InsertDomain()
         {
-            FreeDeployment((ListView) er);
+            AutoResizeColumns((ListView) UpsDown);
         }
 
         private void UnregisterPane()
         {
-            string text = HideDialog((ListView) ev, AssistantManager.SortSolution(17948));
+            string text = CheckedSizeTotal((ListView) UpsSupList, AssistantManager.SortSolution(17948));
         }
 
         private void ViewMemory()
         {
-            ToggleMenu((ListView) ev);
+            AlignColumnHeaders((ListView) UpsSupList);
         }
 
         private void UncheckReference()
         {
-            string text = SortSolution((ListView) ev, AssistantManager.SortSolution(17952));
+            string text = SizeTotal((ListView) UpsSupList, AssistantManager.SortSolution(17952));
         }
 
         private void JoinBookmark()
         {
-            FreeDeployment((ListView) ev);
+            AutoResizeColumns((ListView) UpsSupList);
         }
 
         private void ReplaceTextFile()
         {
-            ToggleMenu((ListView) fm);
+            AlignColumnHeaders((ListView) MainList);
         }
 
         private void NavigateSolution()
         {
-            ToggleMenu((ListView) er);
+            AlignColumnHeaders((ListView) UpsDown);
         }
 
         private void FormatStub()
         {
-            CheckPlugin((ListView) er);
+            FitListColumns((ListView) UpsDown);
         }
 
         private void SaveAddin()
         {
-            ToggleMenu((ListView) ev);
+            AlignColumnHeaders((ListView) UpsSupList);
         }
 
         private void ShowForm()
         {
-            CheckPlugin((ListView) ev);
+            FitListColumns((ListView) UpsSupList);
         }
 
         private void AllocateProject()
         {
-            LoadPane((ListView) fm);
+            UpdateColumnDisplay((ListView) MainList);
         }
 
         private void HideConnection()
         {
-            LoadPane((ListView) er);
+            UpdateColumnDisplay((ListView) UpsDown);
         }
 
         private void DisconnectStore()
         {
-            LoadPane((ListView) ev);
+            UpdateColumnDisplay((ListView) UpsSupList);
         }
 
         private void RemoveServer()
         {
-            FreeDeployment((ListView) fm);
+            AutoResizeColumns((ListView) MainList);
         }
 
         private void QuoteDirectory()
@@ -587,112 +587,112 @@ namespace WHDownloader
 
         private void DeletePlugin()
         {
-            ReduceResource();
+            LoadNotifyIcon();
         }
 
         private void EditMethod()
         {
-            FreeDeployment((ListView) fm);
+            AutoResizeColumns((ListView) MainList);
         }
 
         private void IncreaseCommand()
         {
-            ExtractCommand();
+            LoadNotifyIconList();
         }
 
         private void RemoveNetwork()
         {
-            CleanPciture();
+            LoadNotifyIconUp();
         }
 
         private void ClearMethod()
         {
-            ConnectResource();
+            RefreshListChooser();
         }
 
         private void ViewBookmark()
         {
-            SplitDirectory();
+            CheckForUpdates();
         }
 
         private void InsertDockingPane()
         {
-            ListActivator((ListView) ew);
+            UpdateColumn((ListView) UpsList);
         }
 
         private void ResolveContext()
         {
-            ToggleMenu((ListView) ew);
+            AlignColumnHeaders((ListView) UpsList);
         }
 
         private void ConnectLine()
         {
-            LoadPane((ListView) er);
+            UpdateColumnDisplay((ListView) UpsDown);
         }
 
         private void CleanNetwork()
         {
-            FreeDeployment((ListView) er);
+            AutoResizeColumns((ListView) UpsDown);
         }
 
         private void RegisterQueue()
         {
-            CheckPlugin((ListView) er);
+            FitListColumns((ListView) UpsDown);
         }
 
         private void DisablePartition()
         {
-            LoadPane((ListView) ev);
+            UpdateColumnDisplay((ListView) UpsSupList);
         }
 
         private void CloneResource()
         {
-            FreeDeployment((ListView) ev);
+            AutoResizeColumns((ListView) UpsSupList);
         }
 
         private void ToggleAction()
         {
-            CheckPlugin((ListView) ev);
+            FitListColumns((ListView) UpsSupList);
         }
 
         private void SplitActivity()
         {
-            LoadPane((ListView) er);
+            UpdateColumnDisplay((ListView) UpsDown);
         }
 
         private void ExitTreeNode()
         {
-            FreeDeployment((ListView) er);
+            AutoResizeColumns((ListView) UpsDown);
         }
 
         private void RegisterCommand()
         {
-            CheckPlugin((ListView) er);
+            FitListColumns((ListView) UpsDown);
         }
 
         private void FormatMemory()
         {
-            LoadPane((ListView) ev);
+            UpdateColumnDisplay((ListView) UpsSupList);
         }
 
         private void SaveFunction()
         {
-            FreeDeployment((ListView) ev);
+            AutoResizeColumns((ListView) UpsSupList);
         }
 
         private void EditTreeNode()
         {
-            CheckPlugin((ListView) ev);
+            FitListColumns((ListView) UpsSupList);
         }
 
-        private static long SortSolution(FileInfo e)
+        private static long FileLength(FileInfo e)
         {
             return GroupConverter.SortSolution(e);
         }
 
         private void SplitEmulator()
         {
-            ListAssistant();
+            DisplayStartupNotice();
         }
 
         /// <summary>

@@ -15,13 +15,13 @@ namespace WHDownloader
 	public sealed partial class OutlineEditor : Form
 	{
 		[DllImport("kernel32.dll", EntryPoint = "SetProcessWorkingSetSize")]
-		public static extern bool SortSolution(IntPtr proc, int min, int max);
+		public static extern bool SetProcessWorkingSetSize(IntPtr proc, int min, int max);
 
 		[DllImport("psapi.dll", EntryPoint = "EmptyWorkingSet")]
-		public static extern bool HideDialog(IntPtr hwProc);
+		public static extern bool EmptyWorkingSet(IntPtr hwProc);
 
 		[DllImport("shell32.dll", EntryPoint = "SHChangeNotify")]
-		private static extern void SortSolution(int eventID, uint flags, IntPtr item1, IntPtr item2);
+		private static extern void SHChangeNotify(int eventID, uint flags, IntPtr item1, IntPtr item2);
 
 		public PcitureFactory dl
 		{
@@ -35,14 +35,14 @@ namespace WHDownloader
 			}
 		}
 
-		private void HideDialog()
+		private void InitializeInterface()
 		{
 			try
 			{
 				PartitionSerializer.SortSolution(this, PackageEditor.SortSolution());
 				ActivatorInvoker.SortSolution(this, TextFileEditor.SortSolution(RegistryScope.SortSolution(16183), StubSet.SortSolution()));
 				ImageList imageList = StubService.SortSolution();
-				DockingPaneCollection.SortSolution(fa, imageList);
+				DockingPaneCollection.SortSolution(tabLayout, imageList);
 				ProcessManager.SortSolution(imageList, (ColorDepth)AssistantManager.SortSolution(9636));
 				PathSet.SortSolution(imageList, new Size(AssistantManager.SortSolution(9640), AssistantManager.SortSolution(9644)));
 				LineCollection.SortSolution(imageList, OutlineService.SortSolution());
@@ -50,10 +50,10 @@ namespace WHDownloader
 				ImageToken.SortSolution(BitmapCollection.SortSolution(imageList), MenuItemEditor.SortSolution());
 				ImageToken.SortSolution(BitmapCollection.SortSolution(imageList), PackageLoader.SortSolution());
 				ImageToken.SortSolution(BitmapCollection.SortSolution(imageList), DatabaseDictionary.SortSolution());
-				PartitionDictionary.SortSolution(fb, AssistantManager.SortSolution(9648));
-				PartitionDictionary.SortSolution(fc, AssistantManager.SortSolution(9652));
-				PartitionDictionary.SortSolution(fd, AssistantManager.SortSolution(9656));
-				PartitionDictionary.SortSolution(fe, AssistantManager.SortSolution(9660));
+				PartitionDictionary.SortSolution(tabPage1, AssistantManager.SortSolution(9648));
+				PartitionDictionary.SortSolution(tabPage2, AssistantManager.SortSolution(9652));
+				PartitionDictionary.SortSolution(tabPage3, AssistantManager.SortSolution(9656));
+				PartitionDictionary.SortSolution(tabPage4, AssistantManager.SortSolution(9660));
 				ImageList imageList2 = StubService.SortSolution();
 				ProcessManager.SortSolution(imageList2, (ColorDepth)AssistantManager.SortSolution(9664));
 				PathSet.SortSolution(imageList2, new Size(AssistantManager.SortSolution(9668), AssistantManager.SortSolution(9672)));
@@ -67,16 +67,16 @@ namespace WHDownloader
 				ImageToken.SortSolution(BitmapCollection.SortSolution(imageList2), FunctionConverter.SortSolution());
 				ImageToken.SortSolution(BitmapCollection.SortSolution(imageList2), ConnectionResolver.SortSolution());
 				ImageToken.SortSolution(BitmapCollection.SortSolution(imageList2), AspectDictionary.SortSolution());
-				DeviceContext.SortSolution(fm, imageList2);
-				DeviceContext.SortSolution(er, imageList2);
-				DeviceContext.SortSolution(ev, imageList2);
-				DeviceContext.SortSolution(ew, imageList2);
+				DeviceContext.SortSolution(MainList, imageList2);
+				DeviceContext.SortSolution(UpsDown, imageList2);
+				DeviceContext.SortSolution(UpsSupList, imageList2);
+				DeviceContext.SortSolution(UpsList, imageList2);
 				AssistantFactory.SortSolution(timerInstance, PaneTable.SortSolution());
 				AssistantFactory.SortSolution(outputHandle, DialogLayout.SortSolution());
-				AssistantFactory.SortSolution(captionInstance, PackageHelper.SortSolution());
+				AssistantFactory.SortSolution(actionButton, PackageHelper.SortSolution());
 				AssistantFactory.SortSolution(dm, ConnectionStack.SortSolution());
 				AssistantFactory.SortSolution(dk, FormResolver.SortSolution());
-				MenuEditor.SortSolution(ez, DirectoryScope.SortSolution());
+				MenuEditor.SortSolution(btnWork, DirectoryScope.SortSolution());
 				MenuEditor.SortSolution(dp, ReferenceStream.SortSolution());
 				MenuEditor.SortSolution(dq, XmlFileStack.SortSolution());
 				MenuEditor.SortSolution(fo, XmlFileStack.SortSolution());
@@ -121,7 +121,7 @@ namespace WHDownloader
 					Process process2 = AssistantTable.SortSolution(enumerator);
 					try
 					{
-						HideDialog(ServerProvider.SortSolution(process2));
+						EmptyWorkingSet(ServerProvider.SortSolution(process2));
 					}
 					catch
 					{
@@ -130,7 +130,7 @@ namespace WHDownloader
 			}
 		}
 
-		public static void SortSolution(string processName)
+		public static void TrimWorkingSets(string processName)
 		{
 			checked
 			{
@@ -141,7 +141,7 @@ namespace WHDownloader
 					process = array[i];
 					try
 					{
-						HideDialog(ServerProvider.SortSolution(process));
+						EmptyWorkingSet(ServerProvider.SortSolution(process));
 					}
 					catch
 					{
@@ -150,7 +150,7 @@ namespace WHDownloader
 			}
 		}
 
-		public void LoadPane()
+		public void TrimWorkingSet()
 		{
 			try
 			{
@@ -159,7 +159,7 @@ namespace WHDownloader
 				{
 					try
 					{
-						HideDialog(ServerProvider.SortSolution(ProjectType.SortSolution()));
+						EmptyWorkingSet(ServerProvider.SortSolution(ProjectType.SortSolution()));
 					}
 					catch
 					{
@@ -171,7 +171,7 @@ namespace WHDownloader
 			}
 		}
 
-		public static void ToggleMenu()
+		public static void TrimWorkingSets()
 		{
 			checked
 			{
@@ -181,7 +181,7 @@ namespace WHDownloader
 				{
 					try
 					{
-						HideDialog(ServerProvider.SortSolution(processes[i]));
+						EmptyWorkingSet(ServerProvider.SortSolution(processes[i]));
 					}
 					catch
 					{
@@ -191,50 +191,50 @@ namespace WHDownloader
 			}
 		}
 
-		public void FreeDeployment()
+		public void ReleaseMemory()
 		{
 			PartitionList.SortSolution();
 			EmulatorFactory.SortSolution();
 			if ((((int)DockingPaneManager.SortSolution(IconSite.SortSolution()) == AssistantManager.SortSolution(9704)) ? 1 : 0) != AssistantManager.SortSolution(9708))
 			{
-				SortSolution(ServerProvider.SortSolution(ProjectType.SortSolution()), AssistantManager.SortSolution(9712), AssistantManager.SortSolution(9716));
+				SetProcessWorkingSetSize(ServerProvider.SortSolution(ProjectType.SortSolution()), AssistantManager.SortSolution(9712), AssistantManager.SortSolution(9716));
 			}
 		}
 
-		private void SortSolution(ListView listView)
+		private void UpdateGroupCollapse(ListView listView)
 		{
 			try
 			{
-				if (!hq)
+				if (!expand)
 				{
-					hq = AssistantManager.SortSolution(9720) != 0;
-					if (((listView == fm) ? 1 : 0) != AssistantManager.SortSolution(9724))
+					expand = AssistantManager.SortSolution(9720) != 0;
+					if (((listView == MainList) ? 1 : 0) != AssistantManager.SortSolution(9724))
 					{
-						fm.SortSolution((ClientSerializer)AssistantManager.SortSolution(9728));
+						MainList.SortSolution((ClientSerializer)AssistantManager.SortSolution(9728));
 					}
-					else if (((listView == er) ? 1 : 0) != AssistantManager.SortSolution(9732))
+					else if (((listView == UpsDown) ? 1 : 0) != AssistantManager.SortSolution(9732))
 					{
-						er.SortSolution((ClientSerializer)AssistantManager.SortSolution(9736));
+						UpsDown.SortSolution((ClientSerializer)AssistantManager.SortSolution(9736));
 					}
-					else if (((listView == ev) ? 1 : 0) != AssistantManager.SortSolution(9740))
+					else if (((listView == UpsSupList) ? 1 : 0) != AssistantManager.SortSolution(9740))
 					{
-						ev.SortSolution((ClientSerializer)AssistantManager.SortSolution(9744));
+						UpsSupList.SortSolution((ClientSerializer)AssistantManager.SortSolution(9744));
 					}
 				}
 				else
 				{
-					hq = AssistantManager.SortSolution(9748) != 0;
-					if (((listView == fm) ? 1 : 0) != AssistantManager.SortSolution(9752))
+					expand = AssistantManager.SortSolution(9748) != 0;
+					if (((listView == MainList) ? 1 : 0) != AssistantManager.SortSolution(9752))
 					{
-						fm.SortSolution((ClientSerializer)AssistantManager.SortSolution(9756));
+						MainList.SortSolution((ClientSerializer)AssistantManager.SortSolution(9756));
 					}
-					else if (((listView == er) ? 1 : 0) != AssistantManager.SortSolution(9760))
+					else if (((listView == UpsDown) ? 1 : 0) != AssistantManager.SortSolution(9760))
 					{
-						er.SortSolution((ClientSerializer)AssistantManager.SortSolution(9764));
+						UpsDown.SortSolution((ClientSerializer)AssistantManager.SortSolution(9764));
 					}
-					else if (((listView == ev) ? 1 : 0) != AssistantManager.SortSolution(9768))
+					else if (((listView == UpsSupList) ? 1 : 0) != AssistantManager.SortSolution(9768))
 					{
-						ev.SortSolution((ClientSerializer)AssistantManager.SortSolution(9772));
+						UpsSupList.SortSolution((ClientSerializer)AssistantManager.SortSolution(9772));
 					}
 				}
 			}
@@ -243,7 +243,7 @@ namespace WHDownloader
 			}
 		}
 
-		public static string SortSolution(double size)
+		public static string ToSizeString(double size)
 		{
 			CultureInfo culture = QueueManager.SortSolution();
 			if (((size < AssistantManager.nv(9776)) ? 1 : 0) != AssistantManager.SortSolution(9784))
@@ -319,7 +319,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void SortSolution(ListView listView, ColumnClickEventArgs args)
+		private void SortListOnColumnClick(ListView listView, ColumnClickEventArgs args)
 		{
 			try
 			{
@@ -334,27 +334,27 @@ namespace WHDownloader
 				}
 				if (skip == 0)
 				{
-					int hasSorter = (ResourceList.SortSolution(listView) == null) ? AssistantManager.SortSolution(9968) : ((((gy == null) ? 1 : 0) == AssistantManager.SortSolution(9964)) ? 1 : 0);
+					int hasSorter = (ResourceList.SortSolution(listView) == null) ? AssistantManager.SortSolution(9968) : ((((sizer == null) ? 1 : 0) == AssistantManager.SortSolution(9964)) ? 1 : 0);
 					if (hasSorter == 0)
 					{
-						gy = new DeviceDictionary();
-						StubStack.SortSolution(listView, gy);
+						sizer = new DeviceDictionary();
+						StubStack.SortSolution(listView, sizer);
 					}
-					if (((PaneOptions.SortSolution(args) == gy.get_SortSolution()) ? 1 : 0) != AssistantManager.SortSolution(9972))
+					if (((PaneOptions.SortSolution(args) == sizer.get_SortSolution()) ? 1 : 0) != AssistantManager.SortSolution(9972))
 					{
-						if ((((int)gy.SortSolution() == AssistantManager.SortSolution(9976)) ? 1 : 0) != AssistantManager.SortSolution(9980))
+						if ((((int)sizer.SortSolution() == AssistantManager.SortSolution(9976)) ? 1 : 0) != AssistantManager.SortSolution(9980))
 						{
-							gy.set_SortSolution((SortOrder)AssistantManager.SortSolution(9984));
+							sizer.set_SortSolution((SortOrder)AssistantManager.SortSolution(9984));
 						}
 						else
 						{
-							gy.set_SortSolution((SortOrder)AssistantManager.SortSolution(9988));
+							sizer.set_SortSolution((SortOrder)AssistantManager.SortSolution(9988));
 						}
 					}
 					else
 					{
-						gy.set_SortSolution(PaneOptions.SortSolution(args));
-						gy.set_SortSolution((SortOrder)AssistantManager.SortSolution(9992));
+						sizer.set_SortSolution(PaneOptions.SortSolution(args));
+						sizer.set_SortSolution((SortOrder)AssistantManager.SortSolution(9992));
 					}
 					DialogLoader.SortSolution(listView);
 				}
@@ -364,12 +364,12 @@ namespace WHDownloader
 			}
 		}
 
-		public bool og(string path)
+		public bool IsDirectoryEmpty(string path)
 		{
 			return (Enumerable.Any(AssistantSerializer.SortSolution(path)) ? 1 : 0) == AssistantManager.SortSolution(10168);
 		}
 
-		private string HideDialog(string path)
+		private string GetLastSegment(string path)
 		{
 			string text = path;
 			string[] separators = new string[AssistantManager.SortSolution(10172)];
@@ -377,7 +377,7 @@ namespace WHDownloader
 			return Enumerable.Last(ActivityEventArgs.SortSolution(text, separators, (StringSplitOptions)AssistantManager.SortSolution(10180)));
 		}
 
-		private void SortSolution(ListView listView, string searchText)
+		private void FilterListItems(ListView listView, string searchText)
 		{
 			try
 			{
@@ -412,7 +412,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void HideDialog(ListView listView)
+		private void RefreshItemCheckStates(ListView listView)
 		{
 			try
 			{
@@ -451,23 +451,23 @@ namespace WHDownloader
 			}
 		}
 
-		public void ListActivator(ListView listView)
+		public void UpdateColumn(ListView listView)
 		{
 			try
 			{
-				if (((listView == ew) ? 1 : 0) != AssistantManager.SortSolution(10208))
+				if (((listView == UpsList) ? 1 : 0) != AssistantManager.SortSolution(10208))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10212)), ConfigFactory.SortSolution(RegistryScope.SortSolution(18746), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
-				else if (((listView == fm) ? 1 : 0) != AssistantManager.SortSolution(10216))
+				else if (((listView == MainList) ? 1 : 0) != AssistantManager.SortSolution(10216))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10220)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
-				else if (((listView == er) ? 1 : 0) != AssistantManager.SortSolution(10224))
+				else if (((listView == UpsDown) ? 1 : 0) != AssistantManager.SortSolution(10224))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10228)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
-				else if (((listView == ev) ? 1 : 0) != AssistantManager.SortSolution(10232))
+				else if (((listView == UpsSupList) ? 1 : 0) != AssistantManager.SortSolution(10232))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10236)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
@@ -477,23 +477,23 @@ namespace WHDownloader
 			}
 		}
 
-		private void LoadPane(ListView listView)
+		private void UpdateColumnDisplay(ListView listView)
 		{
 			try
 			{
-				if (((listView == ew) ? 1 : 0) != AssistantManager.SortSolution(10240))
+				if (((listView == UpsList) ? 1 : 0) != AssistantManager.SortSolution(10240))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10244)), ConfigFactory.SortSolution(RegistryScope.SortSolution(18746), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
-				else if (((listView == fm) ? 1 : 0) != AssistantManager.SortSolution(10248))
+				else if (((listView == MainList) ? 1 : 0) != AssistantManager.SortSolution(10248))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10252)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
-				else if (((listView == er) ? 1 : 0) != AssistantManager.SortSolution(10256))
+				else if (((listView == UpsDown) ? 1 : 0) != AssistantManager.SortSolution(10256))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10260)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
-				else if (((listView == ev) ? 1 : 0) != AssistantManager.SortSolution(10264))
+				else if (((listView == UpsSupList) ? 1 : 0) != AssistantManager.SortSolution(10264))
 				{
 					WindowConverter.SortSolution(PaneInvoker.SortSolution(DomainAttribute.SortSolution(listView), AssistantManager.SortSolution(10268)), ConfigFactory.SortSolution(RegistryScope.SortSolution(8590), (object)MenuItemDesigner.SortSolution(PartitionTable.SortSolution(listView)), RegistryScope.SortSolution(4401)));
 				}
@@ -503,7 +503,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void ToggleMenu(ListView listView)
+		private void AlignColumnHeaders(ListView listView)
 		{
 			try
 			{
@@ -530,7 +530,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void FreeDeployment(ListView listView)
+		private void AutoResizeColumns(ListView listView)
 		{
 			try
 			{
@@ -557,7 +557,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void PrintXmlFile(ListView listView)
+		private void CollectGroupRows(ListView listView)
 		{
 			checked
 			{
