@@ -99,7 +99,7 @@ namespace WHDownloader
                 this.HidePciture();
                 WindowSite.SortSolution(this.timerInstance, AssistantManager.SortSolution(12756) != 0);
                 PathFactory.SortSolution(this, this.DLocation);
-                this.DisplayStartupNotice();
+                this.ShowNewerLists();
             }
             catch (Exception exception)
             {

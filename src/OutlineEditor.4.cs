@@ -12,7 +12,7 @@ namespace WHDownloader
 		/// empty. Any exception ends the method quietly, with no notice and without reaching
 		/// ExitAssembly.
 		/// </summary>
-		private void DisplayStartupNotice()
+		private void ShowNewerLists()
 		{
 			// This call runs before the try, so an exception from it is not swallowed by the empty
 			// catch below and reaches the caller.

@@ -24,7 +24,7 @@ namespace WHDownloader
 		/// path built from DLocation. Any exception goes to the same error report as the other handlers
 		/// and is not rethrown.
 		/// </summary>
-		private void UpdateUiState()
+		private void FinishSupDelete()
 		{
 			try
 			{
@@ -74,7 +74,7 @@ namespace WHDownloader
 		/// they hand to ComponentManager.
 		/// All of them then run the same existence check and HidePciture.
 		/// </summary>
-		private void HandleMouseClick(object e, MouseEventArgs m)
+		private void OnTabLayoutMouseUp(object e, MouseEventArgs m)
 		{
 			try
 			{
@@ -273,7 +273,7 @@ namespace WHDownloader
 		/// Startup clears and reloads the three lists, resets the controls and makes sure the
 		/// working folder and two settings files exist. Only then does it start InitializeWorkspace.
 		/// </summary>
-		private void StartDownload2(object e, EventArgs m)
+		private void FetchLists(object e, EventArgs m)
 		{
 			try
 			{

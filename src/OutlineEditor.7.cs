@@ -419,7 +419,7 @@ namespace WHDownloader
 
         private void ConnectStream()
         {
-            CollectGroupRows((ListView) MainList);
+            ShowGroupCounts((ListView) MainList);
         }
 
         private void BuildDevice()
@@ -449,7 +449,7 @@ namespace WHDownloader
 
         private void CloneAction()
         {
-            CollectGroupRows((ListView) MainList);
+            ShowGroupCounts((ListView) MainList);
         }
 
         private void CheckResource()
@@ -692,7 +692,7 @@ namespace WHDownloader
 
         private void SplitEmulator()
         {
-            DisplayStartupNotice();
+            ShowNewerLists();
         }
 
         /// <summary>

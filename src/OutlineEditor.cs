@@ -201,7 +201,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void UpdateGroupCollapse(ListView listView)
+		private void ToggleGroupCollapse(ListView listView)
 		{
 			try
 			{
@@ -412,7 +412,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void RefreshItemCheckStates(ListView listView)
+		private void InvertGroupChecks(ListView listView)
 		{
 			try
 			{
@@ -557,7 +557,7 @@ namespace WHDownloader
 			}
 		}
 
-		private void CollectGroupRows(ListView listView)
+		private void ShowGroupCounts(ListView listView)
 		{
 			checked
 			{

@@ -1655,7 +1655,7 @@ namespace WHDownloader
             return number;
         }
 
-        private void UpdateGroupCollapse(ListView lst)
+        private void ToggleGroupCollapse(ListView lst)
         {
             try
             {
