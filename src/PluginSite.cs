@@ -1136,7 +1136,7 @@ namespace WHDownloader
             }
         }
 
-        public static void SetCulture(Thread e, string m = "en-US")
+        public static void DLang(Thread e, string m = "en-US")
         {
             try
             {
@@ -1150,7 +1150,7 @@ namespace WHDownloader
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            SetCulture(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             int index;
             int total;
             string source;
@@ -1589,7 +1589,7 @@ namespace WHDownloader
         /// </summary>
         public string SizeTotal(ListView lv, int index)
         {
-            SetCulture(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double size = AssistantManager.nv(4584);
             string strFileSize = "";
             foreach (ListViewItem li in PartitionTable.SortSolution(lv))
@@ -1602,7 +1602,7 @@ namespace WHDownloader
 
         public string CheckedSizeTotal(ListView lv, int index)
         {
-            SetCulture(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double size = AssistantManager.nv(4592);
             string strFileSize = "";
             foreach (ListViewItem li in ToolbarEditor.SortSolution(lv))
@@ -1615,14 +1615,14 @@ namespace WHDownloader
 
         public long DirectorySize(string strDirPath)
         {
-            SetCulture(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             FileInfo[] files = AspectLayout.SortSolution(DirectoryType.SortSolution(strDirPath), RegistryScope.SortSolution(2257), (SearchOption)AssistantManager.SortSolution(4600));
             return Enumerable.Sum(files, new Func<FileInfo, long>(FileLength));
         }
 
         public string SizeToBytes(string strSize)
         {
-            SetCulture(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
+            DLang(ImageResolver.SortSolution(), RegistryScope.SortSolution(5390));
             double value = AssistantManager.nv(4604);
             string number = BitmapLoader.SortSolution(strSize, AssistantManager.SortSolution(4612), DeploymentConverter.SortSolution(strSize, (char)AssistantManager.SortSolution(4616)));
             try
